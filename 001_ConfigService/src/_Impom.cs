@@ -1,0 +1,10 @@
+global using SolreVio.ConfigService.Impl;
+global using SolreVio.ConfigService.Interfaces;
+global using SolreVio.DataBaseService.Interfaces;
+global using SolreVio.LogService.Interfaces;
+global using SolreVio.Models.Configs;
+global using System;
+global using System.Collections.Generic;
+global using System.Linq;
+global using System.Security.Cryptography;
+global using System.Text;

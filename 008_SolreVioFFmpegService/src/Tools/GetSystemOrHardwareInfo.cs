@@ -1,0 +1,11 @@
+namespace SolreVio.FFmpegService.Tools;
+
+/// <summary>
+/// Holds no state or behaviour.
+/// </summary>
+internal class GetSystemOrHardwareInfo
+{
+    public GetSystemOrHardwareInfo()
+    {
+    }
+}

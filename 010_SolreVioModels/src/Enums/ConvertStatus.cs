@@ -1,0 +1,37 @@
+namespace SolreVio.Models.Enums
+{
+    /// <summary>
+    /// 格式工厂转换记录表文件转换状态枚举
+    /// </summary>
+    public enum ConvertStatus : int
+    {
+        /// <summary>
+        /// 未转换
+        /// </summary>
+        UnConverted = 0,
+        /// <summary>
+        /// 转换等待
+        /// </summary>
+        ConvertWait = 10,
+        /// <summary>
+        /// 转换中
+        /// </summary>
+        Converting = 11,
+        /// <summary>
+        /// 转换失败
+        /// </summary>
+        ConvertFail = 12,
+        /// <summary>
+        /// 转换成功
+        /// </summary>
+        ConvertSuccess = 13,
+        /// <summary>
+        /// 转换时用户取消
+        /// </summary>
+        UserCancelConvert = 14,
+        /// <summary>
+        /// 已转换
+        /// </summary>
+        Converted = 20
+    }
+}

@@ -1,0 +1,12 @@
+namespace SolreVio.Controls.DialogWindow.Models
+{
+    /// <summary>
+    /// Empty view model used as the type argument of DialogContentView.
+    /// </summary>
+    public class DialogContentViewModel
+    {
+        public DialogContentViewModel()
+        {
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.WindowsRuntime;
+using System.Runtime.Versioning;
+using WinRT;
+using Windows.Foundation;
+
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // unused fields
+#pragma warning disable 0414 // assigned unused fields
+#pragma warning disable 0649 // fields never assigned
+#pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
+
+namespace Windows.UI.Popups
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class UICommandSeparator : IUICommand, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Forwards COM interface queries to the native separator, except overridable interfaces
+        /// and IInspectable.
+        /// </summary>
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out IntPtr ppv)
+        {
+            // The out pointer must be set on every return path.
+            ppv = default;
+            if (IsOverridableInterface(iid) || typeof(IInspectable).GUID == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            // A negative HRESULT from TryAs means the interface is unsupported, which results in
+            // NotHandled.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> unsafeIface) >= 0)
+            {
+                using (unsafeIface)
+                {
+                    // GetRef hands the caller its own reference before the temporary is disposed.
+                    ppv = unsafeIface.GetRef();
+                    return CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+#pragma warning disable 0108 // new keyword hiding
+
+#pragma warning disable 0169 // never used
+
+#pragma warning disable 0414 // assigned but its value is never used
+
+#pragma warning disable 0649 // never assigned
+
+namespace Windows.UI.Xaml
+{
+#if EMBED
+    internal
+#else
+    public
+#endif
+    sealed partial class BindingFailedEventArgs
+    {
+        private global::Windows.UI.Xaml.IBindingFailedEventArgs CreateDefault()
+        {
+            return (global::Windows.UI.Xaml.IBindingFailedEventArgs)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IBindingFailedEventArgs), _inner);
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+using Windows.Foundation;
+using Windows.Foundation.Metadata;
+using Windows.Foundation.Collections;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Interop;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.ApplicationModel.DataTransfer;
+using Windows.UI.Input.Inking;
+using WinRT;
+using WinRT.Interop;
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    sealed partial class CleanUpVirtualizedItemEventArgs : global::Windows.UI.Xaml.RoutedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        internal CleanUpVirtualizedItemEventArgs(WinRT.IObjectReference objRef) : base(WinRT.DerivedComposed.Instance)
+        {
+            _inner = objRef.As(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.ICleanUpVirtualizedItemEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.ICleanUpVirtualizedItemEventArgs>(() => (global::Windows.UI.Xaml.Controls.ICleanUpVirtualizedItemEventArgs)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.ICleanUpVirtualizedItemEventArgs), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+        {
+            ppv = default;
+            // if not found, QI will return E_NOINTERFACE
+            if (IsOverridableInterface(iid) || iid == typeof(IInspectable).GUID)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            using var nativeInterface = ((IWinRTObject)this).NativeObject.TryAs<IUnknownVftbl>(iid);
+            if (nativeInterface != null)
+            {
+                ppv = nativeInterface.GetRef();
+                return CustomQueryInterfaceResult.Handled;
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+using Windows.Foundation;
+using Windows.Foundation.Metadata;
+using Windows.Foundation.Collections;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Interop;
+using Windows.UI.Xaml.Media.Animation;
+using Windows.ApplicationModel.DataTransfer;
+using Windows.UI.Input.Inking;
+using WinRT;
+using WinRT.Interop;
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 327680u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
+#if EMBED
+    internal
+#else
+    public
+#endif
+    partial class ColorPicker : global::Windows.UI.Xaml.Controls.Control, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        public ColorPicker() : base(WinRT.DerivedComposed.Instance)
+        {
+            bool hasInnerOverride = GetType() != typeof(ColorPicker);
+            var __this = _IColorPickerFactory.Instance.CreateInstance(hasInnerOverride ? this : null, out var __innerLocal);
+            try
+            {
+                WinRT.ComWrappersHelper.Init(hasInnerOverride, this, __this, __innerLocal, out _inner);
+                _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IColorPicker>(() => (global::Windows.UI.Xaml.Controls.IColorPicker)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IColorPicker), _inner));
+                _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+            }
+            finally
+            {
+                Marshal.Release(__innerLocal);
+            }
+        }
+        protected internal ColorPicker(WinRT.IObjectReference objRef) : base(WinRT.DerivedComposed.Instance)
+        {
+            _inner = objRef.As(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Controls.IColorPicker))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Controls.IColorPicker>(() => (global::Windows.UI.Xaml.Controls.IColorPicker)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Controls.IColorPicker), _inner));
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
+        }
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
+        {
+            ppv = default;
+            // if not found, QI will return E_NOINTERFACE
+            if (IsOverridableInterface(iid) || iid == typeof(IInspectable).GUID)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            using var nativeInterface = ((IWinRTObject)this).NativeObject.TryAs<IUnknownVftbl>(iid);
+            if (nativeInterface != null)
+            {
+                ppv = nativeInterface.GetRef();
+                return CustomQueryInterfaceResult.Handled;
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0162 // Unreachable code
+#pragma warning disable 0219 // assigned but value is never used
+#pragma warning disable 1591 // Missing XML comment for publicly visible type or member
+#pragma warning disable 8305 // Type is for evaluation purposes only
+namespace Windows.UI.Xaml.Controls.Maps
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [global::WinRT.ObjectReferenceWrapperAttribute(nameof(_inner))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x50000)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.16299.0")]
+    public sealed partial class MapElementsLayerPointerExitedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Answers a COM QueryInterface on this wrapper by asking the native pointer-exited args it
+        /// wraps.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // IInspectable and overridable interfaces are deferred to the runtime and are never
+            // taken from the native object here.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // If the query fails, ppv stays zero and the method ends with NotHandled.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // GetRef adds a reference that the caller owns; the temporary one in objRef is
+                    // released on leaving the using block.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

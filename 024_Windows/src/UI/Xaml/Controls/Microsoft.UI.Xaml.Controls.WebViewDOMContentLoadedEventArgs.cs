@@ -1,0 +1,42 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0114 // new keyword hiding
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapperAttribute(nameof(_inner))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class WebViewDOMContentLoadedEventArgs :
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Answers COM interface queries. Overridable interfaces and IInspectable are left to the
+        /// runtime, and other supported interfaces come from the native object.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            if (this.IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // A negative result means the native object lacks the interface.
+            if (((WinRT.IWinRTObject)this).NativeObject.TryAs<WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // The caller owns the reference that GetRef adds; disposing objRef releases
+                    // only the temporary reference.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}
+#pragma warning restore 0108
+#pragma warning restore 0114

@@ -1,0 +1,45 @@
+namespace Windows.UI.Xaml.Controls
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class PickerFlyoutPresenter : ContentControl, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Only wraps an existing native presenter.
+        /// </summary>
+        internal PickerFlyoutPresenter(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
+        {
+            // Fails if the object lacks the default interface.
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(IPickerFlyoutPresenter))));
+            _defaultLazy = new(() => (IPickerFlyoutPresenter)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IPickerFlyoutPresenter), _inner));
+            _lazyInterfaces = new();
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // Runtime keeps control of overridable interfaces and IInspectable.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef;
+            // Forwards the query; a failed HRESULT falls through to NotHandled.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // The reference from GetRef belongs to the caller after objRef is disposed.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using WinRT;
+
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0414 // The field 'xxx' is assigned but its value is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value null
+#nullable enable
+
+namespace Windows.UI.Xaml
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class DragStartingEventArgs : global::Windows.UI.Xaml.RoutedEventArgs, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+#if EMBED
+        internal global::System.IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+#else
+        private global::System.IntPtr ThisPtr => _inner is null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+#endif
+        private IDragStartingEventArgs _default => _defaultLazy.Value;
+        public static new global::Windows.UI.Xaml.DragStartingEventArgs FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Windows.UI.Xaml.DragStartingEventArgs>.FromAbi(thisPtr);
+        internal DragStartingEventArgs(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.IDragStartingEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.IDragStartingEventArgs>(() => (global::Windows.UI.Xaml.IDragStartingEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IDragStartingEventArgs), _inner));
+            _lazyInterfaces = new()
+            {
+                { typeof(global::Windows.UI.Xaml.IDragStartingEventArgs2), new global::System.Lazy<global::Windows.UI.Xaml.IDragStartingEventArgs2>(() => (global::Windows.UI.Xaml.IDragStartingEventArgs2)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IDragStartingEventArgs2), _inner ?? ((IWinRTObject)this).NativeObject)) },
+            };
+        }
+        public static bool operator ==(DragStartingEventArgs x, DragStartingEventArgs y) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(DragStartingEventArgs x, DragStartingEventArgs y) => !(x == y);
+        public bool Equals(DragStartingEventArgs other) => this == other;
+        public override bool Equals(object obj) => obj is DragStartingEventArgs other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool IWinRTObject.HasUnwrappableNativeObject => true;
+        IObjectReference IWinRTObject.NativeObject => _inner;
+        private IDragStartingEventArgs AsInternal(InterfaceTag<IDragStartingEventArgs> _) => _default;
+        public global::Windows.UI.Xaml.DragOperationDeferral GetDeferral() => _default.GetDeferral();
+        public Windows.Foundation.Point GetPosition(global::Windows.UI.Xaml.UIElement relativeTo) => _default.GetPosition(relativeTo);
+        private IDragStartingEventArgs2 AsInternal(InterfaceTag<IDragStartingEventArgs2> _) => ((global::System.Lazy<global::Windows.UI.Xaml.IDragStartingEventArgs2>)_lazyInterfaces[typeof(global::Windows.UI.Xaml.IDragStartingEventArgs2)]).Value;
+        [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
+        public global::Windows.ApplicationModel.DataTransfer.DataPackageOperation AllowedOperations { get => AsInternal(new InterfaceTag<IDragStartingEventArgs2>()).AllowedOperations; set => AsInternal(new InterfaceTag<IDragStartingEventArgs2>()).AllowedOperations = value; }
+        public bool Cancel { get => _default.Cancel; set => _default.Cancel = value; }
+        public global::Windows.ApplicationModel.DataTransfer.DataPackage Data => _default.Data;
+        public global::Windows.UI.Xaml.DragUI DragUI => _default.DragUI;
+        protected override bool IsOverridableInterface(global::System.Guid iid) => base.IsOverridableInterface(iid);
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) ||
+                typeof(global::WinRT.IInspectable).GUID == iid) return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            if (((IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

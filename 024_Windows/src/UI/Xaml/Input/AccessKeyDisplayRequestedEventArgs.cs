@@ -1,0 +1,107 @@
+using ABI.Windows.Foundation;
+using ABI.Windows.UI.Xaml;
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable 419
+#pragma warning disable 1573
+#pragma warning disable 1591
+
+namespace Windows.UI.Xaml.Input
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
+    public sealed partial class AccessKeyDisplayRequestedEventArgs
+        : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject
+    {
+
+        private ObjectReference<IUnknownVftbl> _inner;
+
+        /// <summary>
+        /// When _inner is null, the pointer comes from the IWinRTObject native object, so identity
+        /// checks still work.
+        /// </summary>
+        private nint ThisPtr => _inner is null ? ((WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        private IAccessKeyDisplayRequestedEventArgs _default => _defaultLazy.Value;
+
+        /// <summary>
+        /// Activates a new native instance. The chained constructor stores it in _inner before the
+        /// body uses ThisPtr.
+        /// </summary>
+        public AccessKeyDisplayRequestedEventArgs() : this(ActivationFactory<AccessKeyDisplayRequestedEventArgs>.ActivateInstance<IUnknownVftbl>())
+        {
+        // Registration needs ThisPtr, so it can only run after _inner is set by the chained
+        // constructor.
+        ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+        ComWrappersHelper.Init(_inner , false);
+        }
+        // Statics
+        public static AccessKeyDisplayRequestedEventArgs FromAbi(nint thisPtr)
+        {
+            if (thisPtr == global::System.IntPtr.Zero) return null;
+            return global::WinRT.MarshalInspectable<AccessKeyDisplayRequestedEventArgs>.FromAbi(thisPtr);
+        }
+        /// <summary>
+        /// Compares native pointers, not managed references. A null side counts as pointer zero.
+        /// </summary>
+        public static bool operator ==(AccessKeyDisplayRequestedEventArgs x, AccessKeyDisplayRequestedEventArgs y) => (x is object ? x.ThisPtr : global::System.IntPtr.Zero) == (y is object ? y.ThisPtr : System.IntPtr.Zero);
+        public static bool operator !=(AccessKeyDisplayRequestedEventArgs x, AccessKeyDisplayRequestedEventArgs y) => !(x == y);
+        public bool Equals(AccessKeyDisplayRequestedEventArgs other) => this == other;
+        public override bool Equals(object obj) => obj is AccessKeyDisplayRequestedEventArgs that && this == that;
+        /// <summary>
+        /// Hashes the same pointer as ==.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        // interfaces
+
+          bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+          WinRT.IObjectReference WinRT.IWinRTObject.NativeObject { get => _inner; }
+          // exclusive interface methods
+          private IAccessKeyDisplayRequestedEventArgs AsInternal(InterfaceTag<IAccessKeyDisplayRequestedEventArgs> _) => _default;
+
+          // implemented interface methods
+          public string PressedKeys => _default.PressedKeys;
+        
+          // explicitly implemented protected or internal interface methods
+          private bool IsOverridableInterface(Guid iid) => false;
+
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid))
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // IInspectable goes to the runtime's default handling.
+            if (typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // A non-negative HRESULT means success. The caller owns the reference in ppv, and
+            // objRef's is released.
+            if (((WinRT.IWinRTObject)this).NativeObject.TryAs<IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return CustomQueryInterfaceResult.Handled;
+                }
+            }
+
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private IAccessKeyDisplayRequestedEventArgs CreateDefaultInterface() =>
+          (IAccessKeyDisplayRequestedEventArgs)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(IAccessKeyDisplayRequestedEventArgs), _inner);
+
+    }
+}

@@ -1,0 +1,39 @@
+#pragma warning disable CS0108 // hides inherited member
+#pragma warning disable CS0067 // event is never used
+#nullable enable
+namespace Windows.UI.Xaml.Input
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersionAttribute(typeof(global::Windows.Foundation.UniversalApiContract), 65536u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class ManipulationPivot : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Forwards native interface requests to the wrapped system object so native casts reach
+        /// the same instance.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            // Overridable interfaces and IInspectable stay with the runtime and return NotHandled.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            // A failed query is not an error; ppv stays zero and NotHandled is returned.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // The caller's pointer holds its own reference, independent of objRef's
+                    // disposal.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

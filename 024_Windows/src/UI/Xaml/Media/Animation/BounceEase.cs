@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using Windows.Foundation.Metadata;
+using WinRT;
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [SupportedOSPlatform("Windows10.0.10240.0")]
+    [WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [ProjectedRuntimeClass("_default")]
+    [ObjectReferenceWrapper("_inner")]
+    public sealed partial class BounceEase : EasingFunctionBase, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Forwards interface queries to the native easing object. Overridable interfaces and
+        /// IInspectable return NotHandled so the runtime handles them.
+        /// </summary>
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || typeof(IInspectable).GUID == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            // On success the caller takes the reference added by GetRef, and disposing objRef
+            // releases the temporary one.
+            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

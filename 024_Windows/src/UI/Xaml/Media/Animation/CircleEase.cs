@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using Windows.Foundation.Metadata;
+using WinRT;
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [SupportedOSPlatform("Windows10.0.10240.0")]
+    [WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [ProjectedRuntimeClass("_default")]
+    [ObjectReferenceWrapper("_inner")]
+    public sealed partial class CircleEase : EasingFunctionBase, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Forwards interface queries to the native easing object, except overridable interfaces
+        /// and IInspectable, which the runtime answers.
+        /// </summary>
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || typeof(IInspectable).GUID == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            // Success means iid is supported. GetRef gives the caller an owned reference, and
+            // objRef's own reference is released on dispose.
+            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

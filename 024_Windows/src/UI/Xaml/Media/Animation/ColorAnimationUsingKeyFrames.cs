@@ -1,0 +1,42 @@
+using Windows.UI.Xaml.Markup;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using Windows.Foundation.Metadata;
+using WinRT;
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [SupportedOSPlatform("Windows10.0.10240.0")]
+    [WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [ProjectedRuntimeClass("_default")]
+    [ObjectReferenceWrapper("_inner")]
+    [ContentProperty(Name = "KeyFrames")]
+    public sealed partial class ColorAnimationUsingKeyFrames : Timeline, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Forwards interface queries to the native key-frame animation. Overridable interfaces and
+        /// IInspectable fall through to the runtime's default handling.
+        /// </summary>
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || typeof(IInspectable).GUID == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            // A success HRESULT lets GetRef hand the caller its own reference, and disposing
+            // objRef drops the temporary reference.
+            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using Windows.Storage.Streams;
+using Windows.UI.Composition;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Imaging;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using Windows.Foundation.Metadata;
+using WinRT;
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608)]
+    [SupportedOSPlatform("Windows10.0.14393.0")]
+    [WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [ProjectedRuntimeClass("_default")]
+    [ObjectReferenceWrapper("_inner")]
+    public sealed partial class ConnectedAnimationService : global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Forwards interface queries to the native service object. ppv stays null on every
+        /// NotHandled path.
+        /// </summary>
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || typeof(IInspectable).GUID == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            // A success HRESULT means iid is supported. GetRef gives the caller an owned
+            // reference, and the using block releases objRef's own reference.
+            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

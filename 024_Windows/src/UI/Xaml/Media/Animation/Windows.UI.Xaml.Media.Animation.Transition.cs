@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable CS0169
+
+#pragma warning disable CA1416
+
+#nullable enable
+
+namespace Windows.UI.Xaml.Media.Animation
+{
+    [global::WinRT.WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClassAttribute("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public partial class Transition : global::Windows.UI.Xaml.DependencyObject, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Hands interface queries to the native transition except for overridable interfaces and
+        /// IInspectable.
+        /// </summary>
+        CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = (IntPtr)0;
+            // These interfaces go to the runtime's default handling so that managed overrides are
+            // kept.
+            if (this.IsOverridableInterface(iid) || (typeof(global::WinRT.IInspectable).GUID == iid))
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // A failed query is reported as NotHandled, not thrown.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ObjectReference<IUnknownVftbl> objRef) < 0)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+
+            using (objRef)
+            {
+                // The returned pointer holds its own reference, taken before objRef is disposed.
+                ppv = objRef.GetRef();
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using Windows.Foundation.Metadata;
+using WinRT;
+namespace Windows.UI.Xaml.Media.Imaging
+{
+    [ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 65536)]
+    [SupportedOSPlatform("Windows10.0.10240.0")]
+    [WindowsRuntimeTypeAttribute("Windows.Foundation.UniversalApiContract")]
+    [ProjectedRuntimeClass("_default")]
+    [ObjectReferenceWrapper("_inner")]
+    public partial class XamlRenderingBackgroundTask : IXamlRenderingBackgroundTaskOverrides, global::System.Runtime.InteropServices.ICustomQueryInterface, IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Answers a COM interface query on this wrapper by forwarding it to the wrapped native
+        /// object. Overridable interfaces and IInspectable are left to the runtime's default
+        /// handling.
+        /// </summary>
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = default;
+            if (IsOverridableInterface(iid) || typeof(IInspectable).GUID == iid)
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            // A non-negative result is a success HRESULT. GetRef adds a reference that the caller
+            // owns, and disposing objRef drops only the temporary one.
+            if (((IWinRTObject)this).NativeObject.TryAs(iid, out ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace Windows.Web.Http.Headers
+{
+#pragma warning disable CA2252
+
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 0x10000u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
+    public sealed partial class HttpMediaTypeHeaderValue : Windows.Foundation.IStringable,
+                                                                global::System.Runtime.InteropServices.ICustomQueryInterface,
+                                                                global::WinRT.IWinRTObject,
+                                                                global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Answers COM QueryInterface for this wrapper by asking the wrapped native object for the
+        /// requested interface.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
+        {
+            // Cleared first so that every NotHandled return leaves the caller a null pointer.
+            ppv = global::System.IntPtr.Zero;
+            // Overridable interfaces and IInspectable get NotHandled, so the runtime's default
+            // lookup answers them instead of the native object.
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs<global::WinRT.Interop.IUnknownVftbl>(iid, out var objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    // TryAs adds one reference and GetRef another. Disposing objRef removes one,
+                    // which leaves a net gain of one, owned by whoever receives ppv.
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+
+#pragma warning restore CA2252
+}

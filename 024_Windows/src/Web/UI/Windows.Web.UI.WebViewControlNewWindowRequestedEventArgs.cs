@@ -1,0 +1,50 @@
+using ABI.System;
+
+#pragma warning disable CS0108 // hides inherited member
+#pragma warning disable CS0169 // The field '...' is never used
+#pragma warning disable CS0649 // Field '...' is never assigned to, and will always have its default value
+#pragma warning disable CS1591 // Missing XML comment for publicly visible type or member 'Type_Or_Member'
+#nullable enable
+
+namespace Windows.Web.UI
+{
+    [global::WinRT.WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
+    [global::WinRT.ProjectedRuntimeClass("_default")]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 393216u)]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.17134.0")]
+    public sealed partial class WebViewControlNewWindowRequestedEventArgs: global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        /// <summary>
+        /// Lets COM callers obtain, through this wrapper, any interface the native object supports.
+        /// Unless a pointer is produced, the runtime's default handling decides.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            // Must be assigned before any return; zero whenever the result is NotHandled.
+            ppv = default;
+            // Overridable interfaces and IInspectable never reach the native object.
+            if (this.IsOverridableInterface(iid) || iid == typeof(global::WinRT.IInspectable).GUID)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> objRef) >= 0)
+            {
+                using (objRef)
+                {
+                    ppv = objRef.GetRef();
+                    return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+                }
+            }
+            // Reached when TryAs reports a negative HRESULT, meaning the native object does not
+            // support iid.
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}
+
+#pragma warning restore CS0108 // hides inherited member
+#pragma warning restore CS0169 // The field '...' is never used
+#pragma warning restore CS0649 // Field '...' is never assigned to, and will always have its default value
+#pragma warning restore CS1591 // Missing XML comment for publicly visible type or member 'Type_Or_Member'

@@ -1,0 +1,26 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+using SolreVio.Models.Configs;
+
+namespace SolreVio.VideoConverter.ViewModels.Settings
+{
+    /// <summary>
+    /// Settings pages derive from this class. They override Reset to reload from a config, and
+    /// UpdateDataModel to return the edited config. The default implementation returns the original
+    /// model unchanged.
+    /// </summary>
+    public class BaseSettingViewModel : ObservableObject
+    {
+        public BaseSettingViewModel(SystemConfigModel systemConfig)
+        {
+            this.SystemConfig = systemConfig;
+        }
+
+        public SystemConfigModel SystemConfig { get; private set; }
+
+        public string DisplayName { get; set; }
+
+        public virtual void Reset(SystemConfigModel systemConfig) { }
+
+        public virtual SystemConfigModel UpdateDataModel() { return this.SystemConfig; }
+    }
+}

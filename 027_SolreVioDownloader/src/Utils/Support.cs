@@ -1,0 +1,37 @@
+using System;
+using System.Linq;
+
+namespace SolreVio.Downloader.Utils
+{
+    public class Support
+    {
+        /// <summary>
+        /// Returns true only when the lowercased address contains one of the listed host fragments;
+        /// null or empty input returns false before any matching.
+        /// </summary>
+        public static bool SupportAddress(string Address)
+        {
+            bool f= false;
+            if (string.IsNullOrEmpty(Address)) { return false; }
+            // Lowercasing makes the match case-insensitive, so "YouTube.com" and "youtube.com" are
+            // treated alike.
+            Address=Address.ToLower();
+            try
+            {
+                if(Address.Contains("youtube")|| 
+                    Address.Contains("youtu.be") || 
+                    Address.Contains("facebook") || 
+                    Address.Contains("twitter.com") || 
+                    Address.Contains("instagram") || 
+                    Address.Contains("tiktok"))
+                {
+                    f= true;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return f;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace SolreVio.ScreenRecorder.Services.Interfaces;
+
+/// <summary>
+/// Exposes a start and stop test pair.
+/// </summary>
+public interface IScreenRecordHelperService
+{
+    void StartTest();
+    void StopTest();
+
+}
