@@ -135,7 +135,7 @@ namespace SolreVio.Downloader
             {
 
                 WorkId = dowonloadingModel.UUID,
-                Status = WorkingStatus.Pending
+                Status = WorkingStatus.Waiting
 
             });
             var downloadTask = new DownloadTask
@@ -267,7 +267,7 @@ namespace SolreVio.Downloader
             // State 2 means downloading; later code treats any other state after Download returns
             // as cancelled or failed.
             dowonloadingModel.State = 2;
-            _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Running);
+            _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Working);
             // Callback from the downloader; each message kind updates the model and persists it.
             downloadTask.videoDownload.downAction = (ReturnType, DownloadProgress) =>
                 {
@@ -318,7 +318,7 @@ namespace SolreVio.Downloader
                         // The second argument true is passed only on success.
                         PublicViewModel.downloadingViewModel.UpdataToDatabase(dowonloadingModel, true);
                         _logService.Info("Download success." + downloadTask.dowonloadingModel.Url);
-                        _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Completed);
+                        _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Finish);
                     }
                     else if (ReturnType.ToString().Equals("down_error"))
                     {
@@ -326,7 +326,7 @@ namespace SolreVio.Downloader
                         dowonloadingModel.State = 1;
                         PublicViewModel.downloadingViewModel.UpdataToDatabase(dowonloadingModel);
                         _logService.Info("Download error." + downloadTask.dowonloadingModel.Url);
-                        _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Completed);
+                        _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Finish);
                     }
                 };
 
@@ -345,7 +345,7 @@ namespace SolreVio.Downloader
                 Id_index=dowonloadingModel.id_index,
                 UUID=dowonloadingModel.UUID
             };
-            _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Completed);
+            _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Finish);
 
             //开始下载
             await downloadTask.videoDownload.Download(downloadparameter);
@@ -392,7 +392,7 @@ namespace SolreVio.Downloader
             var task = FindTaskByUrl(id_index);
             if (task != null)
             {
-                _workingStatusService?.ChangeWorkingStatus(task.dowonloadingModel.UUID, WorkingStatus.Completed);
+                _workingStatusService?.ChangeWorkingStatus(task.dowonloadingModel.UUID, WorkingStatus.Finish);
                 task.IsDelFile = IdDelFIle;
                 // Cancelling a waiting task makes StartNextDownload skip it; cancelling an active
                 // one also stops the downloader.

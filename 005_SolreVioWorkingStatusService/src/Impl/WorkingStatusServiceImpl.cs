@@ -66,7 +66,7 @@ class WorkingStatusServiceImpl : IWorkingStatusService
         return this._workingStatusModels.Values.All(t => t.Status == WorkingStatus.Finish);
     }
 
-    public void AddExitAction(Action exitAction, [CallerMemberName] string callerFilePath = "")
+    public void AddExitAction(Action exitAction, [CallerFilePath] string callerFilePath = "")
     {
         try
         {

@@ -459,7 +459,7 @@ public partial class ConvertingViewModel : ConvertBaseViewModel
 
         // The timer and working status are paused whether or not the service call above ran.
         convertTaskBaseModel.ConvertTimer.Stop();
-        var model = convertTaskBaseModel.ConvertToWorkingStatusModel(WorkingStatus.Pause);
+        var model = convertTaskBaseModel.ConvertToWorkingStatusModel(WorkingStatus.Finish);
         if (model is not null) _workingStatusService?.ChangeWorkingStatus(model.WorkId, model.Status);
 
         // Deleting marks a task stopped by the user. It counts as finished in the batch-clear
@@ -547,7 +547,7 @@ public partial class ConvertingViewModel : ConvertBaseViewModel
         }
 
         mediaConvertTask.ConvertTimer.Stop();
-        var workingStatus = mediaConvertTask.ConvertToWorkingStatusModel(WorkingStatus.Pause);
+        var workingStatus = mediaConvertTask.ConvertToWorkingStatusModel(WorkingStatus.Finish);
         if (workingStatus is not null)
             _workingStatusService?.ChangeWorkingStatus(workingStatus.WorkId, workingStatus.Status);
         // The view collapses as soon as the last task is removed.
@@ -819,7 +819,7 @@ public partial class ConvertingViewModel : ConvertBaseViewModel
             // ConvertAfterHandler checks whether anything is still pending.
             CheckAndRemoveFromConvertingList(convertTask);
             CheckAndRemoveFromWaitingConvertList(convertTask);
-            UpdateWorkingStatus(convertTask, WorkingStatus.Pause);
+            UpdateWorkingStatus(convertTask, WorkingStatus.Finish);
             ConvertAfterHandler();
         }
         else if (result.Data.ConvertStatus == ConvertStatus.Failure)
@@ -841,7 +841,7 @@ public partial class ConvertingViewModel : ConvertBaseViewModel
             }
 
             convertTask.ConvertTimer.Stop();
-            UpdateWorkingStatus(convertTask, WorkingStatus.Pause);
+            UpdateWorkingStatus(convertTask, WorkingStatus.Finish);
         }
 
         #endregion

@@ -19,7 +19,7 @@ using SolreVio.VideoConverter.Tools;
 using SolreVio.VideoConverter.Views;
 using SolreVio.VideoConverter.Views.Settings;
 using SolreVio.VideoConverter.ViewModels.Settings;
-using SolreVio.WorkingStatusService.Interfaces;
+using SolreVio.WorkingStatusService.ITF;
 using Microsoft.Web.WebView2.Core;
 
 using NGettext.Wpf;

@@ -15,7 +15,7 @@ using SolreVio.FFmpegService.Interfaces;
 using SolreVio.LogService.Interfaces;
 using SolreVio.Models.Configs;
 using SolreVio.Models.Download;
-using SolreVio.WorkingStatusService.Interfaces;
+using SolreVio.WorkingStatusService.ITF;
 
 using Newtonsoft.Json;
 
