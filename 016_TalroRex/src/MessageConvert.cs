@@ -41,8 +41,8 @@ namespace TalroRex
         {
             // 读取数据包长度数据
             byte[] lengthBytes = new byte[4];
-            // A single Read may return fewer than 4 bytes; its return value is not checked.
-            stream.Read(lengthBytes, 0, 4);
+            // Fewer than 4 bytes means the other side has closed the pipe: null tells the caller to stop.
+            if (stream.ReadAtLeast(lengthBytes, 4, false) < 4) return null;
             // 获取数据长度
             int length = BitConverter.ToInt32(lengthBytes, 0);
             // Guards against a negative length, which would otherwise size the buffer below zero.

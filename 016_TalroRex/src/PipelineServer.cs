@@ -25,6 +25,8 @@ namespace TalroRex
             while (true)
             {
                 var data = await MessageConvert.UnpackeBytes(_pipeServer);
+                // The client has gone: Run returns and the program exits.
+                if (data == null) break;
                 // A payload of "null" deserializes to null, which OnApiMessage ignores.
                 var message = JsonConvert.DeserializeObject<ApiMessageRequest>(Encoding.UTF8.GetString(data, 0, data.Length));
                 OnMessage?.Invoke(message);
