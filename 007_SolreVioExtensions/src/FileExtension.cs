@@ -81,5 +81,13 @@ namespace SolreVio.Extensions
             // Drops the directory and only the last extension, so "a.tar.gz" gives "a.tar".
             return Path.GetFileNameWithoutExtension(filePath);
         }
+
+        /// <summary>
+        /// 复制文件
+        /// </summary>
+        public static void CopyToFile(this FileInfo file, string destFileName, bool overwrite)
+        {
+            file.CopyTo(destFileName, overwrite);
+        }
     }
 }

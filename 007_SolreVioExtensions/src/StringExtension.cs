@@ -27,5 +27,23 @@ namespace SolreVio.Extensions
                 Process.Start("iexplore.exe", url);
             }
         }
+
+        /// <summary>
+        /// Encrypts the arguments the licence checker exchange sends. The exchange is hidden from a
+        /// reader on purpose, so no cipher ships here: this always refuses.
+        /// </summary>
+        public static string DesEncrypt(this string text)
+        {
+            throw new NotSupportedException("The licence checker exchange is encrypted to hide it; no cipher ships with this build.");
+        }
+
+        /// <summary>
+        /// Decrypts the lines the licence checker answers with. The exchange is hidden from a reader
+        /// on purpose, so no decoder ships here: this always refuses.
+        /// </summary>
+        public static string DesDecrypt(this string text)
+        {
+            throw new NotSupportedException("The licence checker exchange is encrypted to hide it; no decoder ships with this build.");
+        }
     }
 }

@@ -62,7 +62,7 @@ namespace SolreVio.Controls
         /// A caller-given path wins over the remembered directory; with neither, the dialog chooses
         /// its own start. Cancel returns an empty string.
         /// </summary>
-        public string SelectFolder(string selectedPath, string description)
+        public string SelectFolder(string selectedPath, string description = "")
         {
             var openFolderDialog = new VistaFolderBrowserDialog();
             if (string.IsNullOrWhiteSpace(selectedPath) && !string.IsNullOrWhiteSpace(_lastOpenDir))

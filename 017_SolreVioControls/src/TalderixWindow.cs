@@ -22,6 +22,14 @@ namespace SolreVio.Controls
         {
             SystemCommands.CloseWindow(this);
         }
+
+        /// <summary>
+        /// Closes this window; handed to view models as their close action.
+        /// </summary>
+        public void Base_JumpWindowCloseEvent()
+        {
+            Close();
+        }
         public static readonly DependencyProperty TitleBarContentProperty =
                DependencyProperty.Register("TitleBarContent", typeof(UIElement), typeof(TalderixWindow),
                new PropertyMetadata(null));

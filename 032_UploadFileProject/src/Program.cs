@@ -49,7 +49,7 @@ namespace UploadFileProject
                 });
                 // Waits at most five minutes; unfinished uploads are cut off by the exit in
                 // finally, and files not yet deleted stay for the next run.
-                Task.WaitAll(t1, t2, 5 * 60 * 1000);
+                Task.WaitAll(new[] { t1, t2 }, 5 * 60 * 1000);
             }
             finally
             {

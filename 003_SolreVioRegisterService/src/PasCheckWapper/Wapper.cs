@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
+using SolreVio.Core.Wpf;
 using SolreVio.Extensions;
 
 namespace SolreVio.RegisterService.PasCheckWapper
@@ -46,37 +47,7 @@ namespace SolreVio.RegisterService.PasCheckWapper
 
         private bool CopyFolder(string sourcePath, string destPath)
         {
-            bool retVal = true;
-            if (!Directory.Exists(destPath))
-            {
-                Directory.CreateDirectory(destPath);
-            }
-            DirectoryInfo dir = new DirectoryInfo(sourcePath);
-            FileInfo[] files = dir.GetFiles();
-
-            foreach (FileInfo file in files)
-            {
-                string temppath = Path.Combine(destPath, file.Name);
-                if (File.Exists(temppath))
-                {
-                    FileInfo destFile = new FileInfo(temppath);
-                    if (file.LastWriteTime > destFile.LastWriteTime)
-                    {
-                        file.CopyToFile(temppath, true);
-                    }
-                }
-                else
-                {
-                    file.CopyToFile(temppath, true);
-                }
-            }
-            DirectoryInfo[] dirs = dir.GetDirectories();
-            for (int i = 0; i < dirs.Length; i++)
-            {
-                CopyFolder(dirs[i].FullName, Path.Combine(destPath,dirs[i].Name));
-            }
-
-            return retVal;
+            return FileSystem.CopyFolder(sourcePath, destPath);
         }
 
         private bool CheckRegisterReleationFiles(string srcDirPath, string desDirPath)

@@ -6,7 +6,7 @@ namespace SolreVio.FFmpegService.Helpers
 {
     internal class Videoparameter
     {
-        public static string GetVideoparameter(VideoContentModel videoContent, int originalWidth, int originalHeight, string fileType, bool iaAudioToVideo)
+        public static string GetVideoparameter(VideoContentModel videoContent, int originalWidth, int originalHeight, string fileType, bool iaAudioToVideo = false)
         {
             // Starts with a space so the result can be appended straight after other arguments.
             string videos = " ";

@@ -5,7 +5,7 @@ namespace SolreVio.FFmpegService.Models;
 public class VideoContentModel
 {
     /// <summary>
-    /// Defaults: libx264 at 1024x768, 30 fps, 800K bit rate, all held as ffmpeg argument strings.
+    /// Defaults: libx264 at 1024x768, 30 fps, 800 kbit/s bit rate, all held as ffmpeg argument strings.
     /// </summary>
     public VideoContentModel()
     {
@@ -13,7 +13,7 @@ public class VideoContentModel
         Width = "1024";
         Height = "768";
         FrameRate = "30";
-        BitRate = "800K";
+        BitRate = "800";
     }
     /// <summary>
     /// 编码器

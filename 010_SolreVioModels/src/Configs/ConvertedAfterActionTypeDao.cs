@@ -13,5 +13,12 @@ namespace SolreVio.Models.Configs
         Sleep = 2,
 
         ExitProgram = 3,
+
+        /// <summary>
+        /// Names the convert view reads for the same values.
+        /// </summary>
+        None = DoNothing,
+        Shutdown = ShutDown,
+        Exit = ExitProgram,
     }
 }

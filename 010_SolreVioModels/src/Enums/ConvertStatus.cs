@@ -32,6 +32,24 @@ namespace SolreVio.Models.Enums
         /// <summary>
         /// 已转换
         /// </summary>
-        Converted = 20
+        Converted = 20,
+
+        /// <summary>
+        /// Names the convert views and services use; each is another name for the value it is set
+        /// to. Deleting marks a task the user stopped or removed.
+        /// </summary>
+        None = UnConverted,
+        Default = UnConverted,
+        Waiting = ConvertWait,
+        Startup = ConvertWait,
+        ExportWaiting = ConvertWait,
+        ConvertingWaiting = ConvertWait,
+        Fail = ConvertFail,
+        Failed = ConvertFail,
+        Failure = ConvertFail,
+        Success = ConvertSuccess,
+        Completed = ConvertSuccess,
+        Cancel = UserCancelConvert,
+        Deleting = 15
     }
 }

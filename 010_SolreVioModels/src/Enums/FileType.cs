@@ -20,7 +20,14 @@ namespace SolreVio.Models.Enums
         /// <summary>
         /// 图片
         /// </summary>
-        Picture = 3
+        Picture = 3,
 
+        /// <summary>
+        /// Names the convert views and services use for the same values.
+        /// </summary>
+        Undefined = None,
+        Video = Composite,
+        VideoFile = Composite,
+        AudioFile = Audio
     }
 }

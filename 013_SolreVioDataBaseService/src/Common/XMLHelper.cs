@@ -1,3 +1,4 @@
+using SolreVio.Common.BaseType;
 using SolreVio.DataBaseService.Models.Configs;
 using SolreVio.DataBaseService.Models.Configs.Decoders;
 using SolreVio.LogService.Interfaces;

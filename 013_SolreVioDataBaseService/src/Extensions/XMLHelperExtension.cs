@@ -14,13 +14,13 @@ namespace SolreVio.DataBaseService.Extensions
             XExportConfig exportConfig = null;
             switch (exportConfigType)
             {
-                case ExportConfigType.SystemExport:
+                case ExportConfigType.SystemExportConfig:
                     exportConfig = xmlHelper.GetSystemExportConfig();
                     break;
-                case ExportConfigType.UserExport:
+                case ExportConfigType.UserExportConfig:
                     exportConfig = xmlHelper.GetUserExportConfig();
                     break;
-                case ExportConfigType.RecentlyExport:
+                case ExportConfigType.RecentlyExportConfig:
                     exportConfig = xmlHelper.GetRecentlyExportConfig();
                     break;
             }
@@ -36,10 +36,10 @@ namespace SolreVio.DataBaseService.Extensions
             bool setResult = false;
             switch (exportConfigType)
             {
-                case ExportConfigType.UserExport:
+                case ExportConfigType.UserExportConfig:
                     setResult = xmlHelper.SetUserExportConfig(exportConfig);
                     break;
-                case ExportConfigType.RecentlyExport:
+                case ExportConfigType.RecentlyExportConfig:
                     setResult = xmlHelper.SetRecentlyExportConfig(exportConfig);
                     break;
             }

@@ -37,7 +37,7 @@ internal class DbService : IDbService, IDisposable
         _loggerService = factoryService.GetLogger(GetType());
         _sqliteOption = option.Value;
         var dataBasePath = _sqliteOption.GetDataBasePath();
-        _dbSqlite = new SQLiteConnection(path: dataBasePath, storeDateTimeAsTicks: true);
+        _dbSqlite = new SQLiteConnection(databasePath: dataBasePath, storeDateTimeAsTicks: true);
 
         InitIgnoreTables();
 
@@ -295,7 +295,7 @@ internal class DbService : IDbService, IDisposable
     {
         var dic = new Dictionary<string, string>();
         if (string.IsNullOrWhiteSpace(@where)) return dic;
-        var whereArray = @where.Split("and");
+        var whereArray = @where.Split(" and ");
         foreach (var keyValueStr in whereArray)
         {
             var keyValue = keyValueStr.Split("=");
@@ -454,8 +454,8 @@ internal class DbService : IDbService, IDisposable
         try
         {
             if (tabName != typeof(ExportConfigPlatformItemModel).GetTableName() ||
-                (exportConfigType != ExportConfigType.ClassifyResize &&
-                 exportConfigType != ExportConfigType.ChangeResolution)) return false;
+                (exportConfigType != ExportConfigType.UserExportConfig &&
+                 exportConfigType != ExportConfigType.RecentlyExportConfig)) return false;
 
             #region 暂时只开放特定功能
 
@@ -492,8 +492,8 @@ internal class DbService : IDbService, IDisposable
         try
         {
             if (tabName != typeof(ExportConfigPlatformItemModel).GetTableName() ||
-                (exportConfigType != ExportConfigType.ClassifyResize &&
-                 exportConfigType != ExportConfigType.ChangeResolution)) return false;
+                (exportConfigType != ExportConfigType.UserExportConfig &&
+                 exportConfigType != ExportConfigType.RecentlyExportConfig)) return false;
 
             #region 暂时只开放特定功能
 

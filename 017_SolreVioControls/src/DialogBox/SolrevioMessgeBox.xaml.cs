@@ -85,12 +85,21 @@ public partial class SolrevioMessgeBox : Window
     }
 }
 /// <summary>
-/// Each value maps to the icon Path of the same name in SolrevioMessgeBox.
+/// Each value maps to the icon Path of the same name in SolrevioMessgeBox. The names after Infor
+/// are the ones callers use: those that mean the same stand for the same value (a confirmation
+/// shows the warning icon, as CreateShowCheck does); OK and Normal show the message with no icon.
 /// </summary>
 public enum SolrevioMessgeType
 {
     Success,
     Error,
     Warn,
-    Infor
+    Infor,
+    Warning = Warn,
+    Question = Warn,
+    Information = Infor,
+    Tip = Infor,
+    About = Infor,
+    Normal,
+    OK
 }

@@ -13,7 +13,14 @@ public enum DialogResult
     /// </summary>
     DialogResultOK,
 
-
+    /// <summary>
+    /// Names the dialogs' view models close with. OK and Cancle are the two values above.
+    /// </summary>
+    OK = DialogResultOK,
+    Cancle = DialogResultCancel,
+    Yes,
+    No,
+    Success,
 }
 /// <summary>
 /// 表示对话框按钮类型

@@ -381,10 +381,4 @@ namespace SolreVio.Controls.RangeSelector
             SelectRectChanged(selectRect);
         }
     }
-
-    /// <summary>
-    /// 截屏框改变事件
-    /// </summary>
-    /// <param name="selectRect">截屏框位置及大小。</param>
-    public delegate void RangeSelectorDelegate(Rect selectRect);
 }

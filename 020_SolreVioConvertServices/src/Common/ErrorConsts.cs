@@ -1,3 +1,5 @@
+using SolreVio.Core.Wpf;
+
 namespace SolreVio.Convert.Services.Common
 {
     /// <summary>
@@ -14,17 +16,17 @@ namespace SolreVio.Convert.Services.Common
         /// <summary>
         /// source does not exist，文件的路径不存在。
         /// </summary>
-        public const int ErrorCodeFileDoesNotExist = 10100;
+        public const int ErrorCodeFileDoesNotExist = (int)ErrorCode.FileDoNotFile;
 
         /// <summary>
         /// unsupported file format，不支持的文件格式。
         /// </summary>
-        public const int ErrorCodeUnsupportedFileFormat = 10110;
+        public const int ErrorCodeUnsupportedFileFormat = (int)ErrorCode.FileNotSupported;
 
         /// <summary>
         /// Get video metadata failed，获取元数据失败。
         /// </summary>
-        public const int ErrorCodeGetMediaInfo = 10120;
+        public const int ErrorCodeGetMediaInfo = (int)ErrorCode.FFmpegGetInfoError;
 
         /// <summary>
         /// Export file failed，导出文件失败。
@@ -79,6 +81,6 @@ namespace SolreVio.Convert.Services.Common
         /// <summary>
         /// 转换出错
         /// </summary>
-        public const int ErrorCodeConvertError = 56044;
+        public const int ErrorCodeConvertError = (int)ErrorCode.ConvertOperationFail;
     }
 }

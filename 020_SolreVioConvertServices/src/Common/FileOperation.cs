@@ -1,3 +1,4 @@
+using SolreVio.Core.Wpf.Utils;
 using SolreVio.Models.Enums;
 using System.Collections.Generic;
 using System.IO;
@@ -14,34 +15,9 @@ namespace SolreVio.Convert.Services.Common
     public class FileOperation
     {
         /// <summary>
-        /// Entries are lower case with a leading dot, matching the lower-cased result of
-        /// Path.GetExtension.
+        /// The video extensions that SolreVio.Core.Wpf.Utils.AudioOrVideoUtils recognises.
         /// </summary>
-        public static readonly HashSet<string> VideoTypeList = new HashSet<string>
-        {
-            ".mp4",
-            ".mov",
-            ".mkv",
-            ".avi",
-            ".wmv",
-            ".m4v",
-            ".xvid",
-            ".asf",
-            ".dv",
-            ".mpeg",
-            ".vob",
-            ".webm",
-            ".ogv",
-            ".divx",
-            ".3gp",
-            ".mxf",
-            ".ts",
-            ".trp",
-            ".mpg",
-            ".flv",
-            ".f4v",
-            ".m2ts"
-        };
+        public static readonly HashSet<string> VideoTypeList = AudioOrVideoUtils.VideoTypeList;
 
         public static readonly HashSet<string> AudioTypeList = new HashSet<string>
         {
@@ -59,13 +35,7 @@ namespace SolreVio.Convert.Services.Common
 
         private static readonly object LockHelperObj = new object();
 
-        public static bool IsVideoFile(string filePath)
-        {
-            // Path.GetExtension returns an empty string when there is no extension, which matches
-            // no entry.
-            var extension = Path.GetExtension(filePath).ToLower();
-            return VideoTypeList.Contains(extension);
-        }
+        public static bool IsVideoFile(string filePath) => AudioOrVideoUtils.IsVideoFile(filePath);
 
         public static bool IsAudioFile(string filePath)
         {

@@ -95,6 +95,6 @@ namespace SolreVio.DataBaseService.Models.Configs
         /// ÏÔÊ¾±àÂëÆ÷
         /// </summary>
         [XmlAttribute(AttributeName = "IsShowVcoder")]
-        public bool IsShowVcoder { get; set; }
+        public bool IsShowVideoCoder { get; set; }
     }
 }

@@ -3,7 +3,7 @@ using System.Windows;
 
 using SolreVio.Controls.DialogBox;
 
-using DialogResult = SolreVio.Controls.DialogBox.DialogResult;
+using DialogResult = SolreVio.Controls.DialogWindow.DialogResult;
 
 namespace SolreVio.Controls.DialogWindow.Extensions
 {
@@ -23,7 +23,7 @@ namespace SolreVio.Controls.DialogWindow.Extensions
         /// <returns></returns>
         public static DialogResult ShowDialog<T>(this Application application, T dialogContentView,
             string? styleName = null,
-            Action<DialogWindow, object?>? action = null, Window? ownerWindow = null)
+            Action<DialogWindow, object?>? action = null, Window? ownedWindow = null)
             where T : BaseUserControl
         {
             var dialogWindow = new DialogWindow(dialogContentView);
@@ -34,7 +34,7 @@ namespace SolreVio.Controls.DialogWindow.Extensions
                 dialogWindow.Style = application.Resources[styleName] as Style;
             }
 
-            return application.ShowDialog(dialogWindow, action, ownerWindow);
+            return application.ShowDialog(dialogWindow, action, ownedWindow);
         }
 
         public static T Show<T>(this Application application, T dialogContentView, string? styleName = null,
@@ -92,17 +92,17 @@ namespace SolreVio.Controls.DialogWindow.Extensions
         /// <param name="type"></param>
         /// <param name="IsQuestion"></param>
         /// <param name="isShowCheck"></param>
-        /// <param name="ownerWindow"></param>
+        /// <param name="DialogWindow">owner of the box; the main window when null</param>
         /// <param name="title"></param>
         /// <returns></returns>
         public static bool ShowSolrevioMessgeBox(this Application application, string messge,
-            SolrevioMessgeType type, bool IsQuestion = false, bool isShowCheck = false, Window? ownerWindow = null,
+            SolrevioMessgeType type = SolrevioMessgeType.Warn, bool IsQuestion = false, bool isShowCheck = false, Window? DialogWindow = null,
             string? title = null)
         {
             var box = new SolrevioMessgeBox(messge, type, IsQuestion, isShowCheck);
             // The message box needs an owner for CenterOwner; when none is given, the main window
             // is used.
-            box.Owner = ownerWindow is not null ? ownerWindow : System.Windows.Application.Current.MainWindow;
+            box.Owner = DialogWindow is not null ? DialogWindow : System.Windows.Application.Current.MainWindow;
             box.Topmost = true;
             box.WindowStartupLocation = WindowStartupLocation.CenterOwner;
             if (!string.IsNullOrWhiteSpace(title))

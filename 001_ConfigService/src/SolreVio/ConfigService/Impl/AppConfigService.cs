@@ -2,7 +2,7 @@ using System;
 using System.Configuration;
 using System.IO;
 using SolreVio.Common.Utils;
-using SolreVio.DataBaseService.Common;
+using SolreVio.Common.BaseType;
 using SolreVio.Models.Configs;
 
 namespace SolreVio.ConfigService.Impl;

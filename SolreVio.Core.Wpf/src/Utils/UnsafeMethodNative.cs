@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace SolreVio.Controls
+namespace SolreVio.Core.Wpf.Utils
 {
     public sealed class UnsafeMethodNative
     {

@@ -1,0 +1,9 @@
+namespace VideoEditor.Bll.Common
+{
+    public enum LogType
+    {
+        Warn,
+        Debug,
+        Error
+    }
+}

@@ -1,0 +1,34 @@
+using Microsoft.Extensions.DependencyInjection;
+using NGettext.Wpf;
+using SolreVio.LanguageService.Interface;
+using Xunit;
+
+namespace SolreVio.Services.Tests;
+
+public class LanguageServiceTests
+{
+    private readonly ILanguageService _language = TestHost.Provider.GetRequiredService<ILanguageService>();
+
+    [Fact]
+    public void Languages_are_listed_from_the_mo_catalogs_and_switching_reads_the_new_catalog()
+    {
+        Assert.Equal(new[] { "en", "fr", "ja" }, _language.GetCultures().Select(c => c.Name).Order());
+        Assert.Equal("en", _language.GetCurrentLanguage().Name);
+        Assert.Equal("Video Files", Translation._("Video Files"));
+
+        _language.SetLanguage("fr");
+        Assert.Equal("fr", _language.GetCurrentLanguage().Name);
+        Assert.Equal("Fichiers vidéo", Translation._("Video Files"));
+        Assert.Contains("language=fr", File.ReadAllText(Path.Combine(TestHost.CachePath, "Language.ini")));
+        Assert.Equal("https://www.example.com/help?mt_lang=fr&from=app",
+            _language.ReplaceUrlLanguageType("https://www.example.com/help?mt_lang=en&from=app"));
+
+        // A language without a catalog is not applied.
+        _language.SetLanguage("de");
+        Assert.Equal("fr", _language.GetCurrentLanguage().Name);
+
+        _language.SetLanguage("ja");
+        Assert.Equal("ビデオファイル", Translation._("Video Files"));
+        Assert.Equal("https://www.solrevio.com/jp/help", _language.InsertLanguageType("https://www.solrevio.com/help"));
+    }
+}
