@@ -8,7 +8,6 @@ using SolreVio.Convert.Models.Video;
 using SolreVio.Convert.Services;
 using SolreVio.Extensions;
 using SolreVio.Models.Enums;
-using SolreVio.Models.Tasks;
 using SolreVio.WorkingStatusService.Models;
 using Timer = System.Timers.Timer;
 

@@ -187,13 +187,14 @@ internal class ConvertSettingService : IConvertSettingService
         var exportConfigPlatforms = this.GetExportConfigPlatforms();
         var exportConfigPlatformItemModels =
             exportConfigPlatforms.FirstOrDefault(p => p?.ExportConfigType == ExportConfigType.System);
-        var items = exportConfigPlatformItemModels?.Types[0]?.Items;
+        var items = exportConfigPlatformItemModels?.Types.FirstOrDefault()?.Items;
         if (items != null && items.Any())
         {
             return items[0];
         }
 
-        return exportConfigPlatforms.FirstOrDefault(p => p?.Name == platformName)?.Types[0]?.Items[0];
+        return exportConfigPlatforms.FirstOrDefault(p => p?.Name == platformName)?.Types.FirstOrDefault()?.Items
+            .FirstOrDefault();
     }
 
     /// <summary>
@@ -432,8 +433,8 @@ internal class ConvertSettingService : IConvertSettingService
         // Only the first user platform is read, and only its first type's items are treated as the
         // full set of user items. These are the items loaded unfiltered by type in the user
         // loader.
-        var systemTypesItems = dbUserTypes[0]?.Types;
-        if (systemTypesItems is not null)
+        var systemTypesItems = dbUserTypes.FirstOrDefault()?.Types;
+        if (systemTypesItems is { Count: > 0 })
         {
             // Each user item is moved into every system type whose Name equals the item's Type. An
             // item matching no system type is removed and the index is stepped back, so the next
@@ -467,8 +468,8 @@ internal class ConvertSettingService : IConvertSettingService
         // match receives the stored Recently count, and the copy takes the type's format. Recent
         // entries whose Id is not a system item are dropped here.
         var recentlyTypesItems = new List<ExportConfigPlatformItemModel>();
-        var dbRecentlyTypesTypes = dbRecentlyTypes[0]?.Types;
-        if (dbRecentlyTypesTypes is not null)
+        var dbRecentlyTypesTypes = dbRecentlyTypes.FirstOrDefault()?.Types;
+        if (dbRecentlyTypesTypes is { Count: > 0 })
         {
             foreach (var exportConfigPlatformItemModel in dbRecentlyTypesTypes[0]?.Items)
             {
@@ -505,17 +506,17 @@ internal class ConvertSettingService : IConvertSettingService
         // The recent list is rebuilt from matches only. Entries with Recently of zero are dropped,
         // the rest are sorted with the highest count first and capped at _recentlyCount, which is
         // 10. For example, counts 3, 0 and 7 become 7, 3.
-        dbRecentlyTypes[0]?.Types[0]?.Items.Clear();
+        dbRecentlyTypes.FirstOrDefault()?.Types.FirstOrDefault()?.Items.Clear();
         if (recentlyTypesItems.Any())
         {
             recentlyTypesItems = recentlyTypesItems.Where(r => r?.Recently > 0).OrderByDescending(r => r?.Recently)
                 .Take(this._recentlyCount)
                 .ToList();
-            dbRecentlyTypes[0]?.Types[0]?.Items.AddRange(recentlyTypesItems);
+            dbRecentlyTypes.FirstOrDefault()?.Types.FirstOrDefault()?.Items.AddRange(recentlyTypesItems);
         }
 
         this._exportPlatforms.AddRange(dbSystemTypes);
-        if (dbUserTypes.Any())
+        if (dbUserTypes.Any() && dbRecentlyTypes.Any())
         {
             // The recent platform goes in at index 0, but only when user presets exist.
             // SetRecentlyExport and the recent branch of DelUserExportConfigItem rely on index 0

@@ -24,6 +24,19 @@ namespace SolreVio.Convert.Models.Enums
         /// <summary>
         /// 无
         /// </summary>
-        None = 4
+        None = 4,
+        /// <summary>
+        /// Names the convert services use: the output folder, same as source, the "Browse" entry
+        /// that opens the folder dialog, and a folder the user chose.
+        /// </summary>
+        OutPutPath = Default,
+        SamePath = Source,
+        AddPath = Customize,
+        Custom = Choose,
+        /// <summary>
+        /// 源文件子目录 / 自定义子目录
+        /// </summary>
+        SourceSubfolder = 5,
+        CustomSubfolder = 6
     }
 }
