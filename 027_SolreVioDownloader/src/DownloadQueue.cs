@@ -39,8 +39,8 @@ namespace SolreVio.Downloader
         private readonly object _semaphorlockObject = new object();
         private readonly object _activeDownloadslockObject = new object();
         /// <summary>
-        /// Upper bound on concurrent downloads, read from the system config; zero means nothing
-        /// gets dequeued.
+        /// Upper bound on concurrent downloads, read from the system config (the default count when
+        /// it has none).
         /// </summary>
         private int SlimCount = 0;
         /// <summary>
@@ -102,9 +102,8 @@ namespace SolreVio.Downloader
         public void ChangeSlimCount()
         {
             var systemConfigModel = _configManagerService?.GetSystemConfigModel();
-            // Stays zero when no config is available, which blocks all new downloads until a later
-            // call sets a positive count.
-            var temp_SlimCount = 0;
+            // Without a config the default count is used, so that downloads can still start.
+            var temp_SlimCount = new SettingInformation().OriginalMaxDownloadCount;
             if (systemConfigModel != null)
                 temp_SlimCount = systemConfigModel.DownloadTaskCount;
             if (temp_SlimCount > 0) _logService.Info($"Downloader SemaphoreSlimCount Count:{temp_SlimCount}");
@@ -345,7 +344,6 @@ namespace SolreVio.Downloader
                 Id_index=dowonloadingModel.id_index,
                 UUID=dowonloadingModel.UUID
             };
-            _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Finish);
 
             //开始下载
             await downloadTask.videoDownload.Download(downloadparameter);

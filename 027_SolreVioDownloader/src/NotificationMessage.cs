@@ -15,6 +15,7 @@ namespace SolreVio.Downloader
             switch (MessageTypeMessage.MessageType)
             {
                 case MessageType.Setting:
+                case MessageType.RefreshSystemConfig:
                     HandleDownloadStting(value);
                     break;
                 case MessageType.Exit:

@@ -496,6 +496,7 @@ namespace SolreVio.ScreenRecorder.ViewModels
         private void LoadRecordingSetting()
         {
             _screenRecordingSetting = _settingService.GetSettings();
+            _hotkeyList = _screenRecordingSetting?.HotkeyList;
             // Null settings or an empty hotkey list leave the earlier value in place, but
             // _screenRecordingSetting has already been overwritten with the new result.
             if (_screenRecordingSetting == null || !_screenRecordingSetting.HotkeyList.Any())
@@ -609,17 +610,17 @@ namespace SolreVio.ScreenRecorder.ViewModels
                 case FunctionNames.StartOrStop:
                     StartOrStop();
                     break;
-                case FunctionNames.PageUpOrPauseOrResume:
+                case FunctionNames.PauseOrResume:
                     PauseOrResume();
                     break;
-                case FunctionNames.RegionScreenshot:
+                case FunctionNames.CustomRegion:
                     // The recording type cannot be switched in the middle of a recording.
                     if (!IsRecording)
                     {
                         RecordingTypeItem = _regionalRecordingTypeItem;
                     }
                     break;
-                case FunctionNames.FullScreenScreenshot:
+                case FunctionNames.FullScreen:
                     if (!IsRecording)
                     {
                         RecordingTypeItem = _fullScreenRecordingTypeItem;
@@ -837,7 +838,7 @@ namespace SolreVio.ScreenRecorder.ViewModels
         {
             switch (ffmpegErrorType)
             {
-                case FFmpegErrorType.PermissionInterceptionFailed:
+                case FFmpegErrorType.Errorr:
                     // Recorder callbacks may come from another thread, so the UI work is sent
                     // through the dispatcher.
                     Application.Current.Dispatcher.Invoke(() =>
@@ -847,21 +848,21 @@ namespace SolreVio.ScreenRecorder.ViewModels
                     });
                     break;
 
-                case FFmpegErrorType.FileIsEmpty:
+                case FFmpegErrorType.Tips:
                     Application.Current.Dispatcher.Invoke(() =>
                     {
                         CallbackStop();
                     });
                     break;
 
-                case FFmpegErrorType.LogTime:
+                case FFmpegErrorType.Time:
                     // Duration is in seconds.
                     RecordingTime = TimeSpan.FromSeconds(captureRecord.Duration);
                     break;
-                case FFmpegErrorType.Close:Application.Current.ShowSolrevioMessgeBox(Translation._(error), SolrevioMessgeType.OK);
+                case FFmpegErrorType.Other:Application.Current.ShowSolrevioMessgeBox(Translation._(error), SolrevioMessgeType.OK);
                     break;
 
-                case FFmpegErrorType.Progress:
+                case FFmpegErrorType.CreateRecordingFileComplete:
                     OnCreateRecordingFileComplete?.Invoke();
                     break;
             }

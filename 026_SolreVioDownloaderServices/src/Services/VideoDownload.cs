@@ -223,8 +223,9 @@ namespace SolreVio.Downloader.Services.Services
                     }
                     else if (type == ReturnType.down_success)
                     {
-                        // Stops the main process before a second downloader run fetches subtitles.
-                        killDownProcess();
+                        // Stops the main process before a second downloader run fetches subtitles,
+                        // without reporting a cancel.
+                        downloadProcess.StopDownload();
                         if (!string.IsNullOrEmpty(SubtitlesCode))
                         {
 

@@ -7,14 +7,14 @@ namespace SolreVio.Downloader.Convert;
 /// <summary>
 /// Maps active download records to history records.
 /// </summary>
-public class ModelConvert
+public static class ModelConvert
 {
     /// <summary>
     /// 现在正在下载表 --》历史下载记录数据表
     /// </summary>
     /// <param name="model"></param>
     /// <returns></returns>
-    public static DownloadHistoryModel DowonloadingModelToDownloadHistoryModel(DowonloadingModel model)
+    public static DownloadHistoryModel DowonloadingModelToDownloadHistoryModel(this DowonloadingModel model)
     {
         // The record is created before the copy, so a partial object is returned if any step
         // fails.

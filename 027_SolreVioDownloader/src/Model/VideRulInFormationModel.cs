@@ -28,6 +28,7 @@ public class VideRulInFormationModel
 
     public string uploader { get; set; }
 
+    [JsonProperty("uploader_id")]
     public string uploaderId { get; set; }
 
     public string thumbnail { get; set; }

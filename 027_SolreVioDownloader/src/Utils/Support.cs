@@ -3,13 +3,13 @@ using System.Linq;
 
 namespace SolreVio.Downloader.Utils
 {
-    public class Support
+    public static class Support
     {
         /// <summary>
         /// Returns true only when the lowercased address contains one of the listed host fragments;
         /// null or empty input returns false before any matching.
         /// </summary>
-        public static bool SupportAddress(string Address)
+        public static bool SupportAddress(this string Address)
         {
             bool f= false;
             if (string.IsNullOrEmpty(Address)) { return false; }

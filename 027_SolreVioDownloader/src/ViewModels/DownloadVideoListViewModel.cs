@@ -127,7 +127,8 @@ public partial class DownloadVideoListViewModel : ObservableObject
         UploaderId = videRulInFormationModel.uploaderId;
         Thumbnail = videRulInFormationModel.thumbnail;
         Videurl = videRulInFormationModel.original_url;
-        foreach (var sub in videRulInFormationModel.subtitles)
+        // Sites other than YouTube may send no subtitle or caption map at all.
+        foreach (var sub in videRulInFormationModel.subtitles ?? new())
         {
             try
             {
@@ -147,7 +148,7 @@ public partial class DownloadVideoListViewModel : ObservableObject
                 _logService.Error("DataToModel Error--Subtitles.add!" + e, null);
             }
         }
-        foreach (var sub in videRulInFormationModel.automatic_captions)
+        foreach (var sub in videRulInFormationModel.automatic_captions ?? new())
         {
             try
             {

@@ -50,6 +50,8 @@ namespace SolreVio.Downloader.ViewModels
         [ObservableProperty]
         private int selectTabIndex;
 
+        partial void OnSelectTabIndexChanged(int value) => TabSelectionChanged();
+
         private readonly ILoggerService _Logger = Ioc.Default.GetService<ILogFactoryService>().GetCurrentClassLogger();
         private IDbService _dbService = Ioc.Default.GetService<IDbService>();
 

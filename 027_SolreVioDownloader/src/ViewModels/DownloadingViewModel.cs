@@ -4,6 +4,7 @@ using CommunityToolkit.Mvvm.Input;
 
 using SolreVio.ConfigService.Interfaces;
 using SolreVio.Controls;
+using DialogBox = SolreVio.Controls.DialogBox;
 using SolreVio.Controls.DialogWindow.Extensions;
 using SolreVio.Core.Wpf;
 using SolreVio.DataBaseService.Interfaces;
@@ -48,6 +49,8 @@ namespace SolreVio.Downloader.ViewModels
 
         [ObservableProperty]
         private int pathSelectedIndex;
+
+        partial void OnPathSelectedIndexChanged(int value) => ExportPathSelectionChanged();
 
         [ObservableProperty]
         private Visibility boderVisibility = Visibility.Collapsed;
@@ -448,9 +451,8 @@ namespace SolreVio.Downloader.ViewModels
                 for (int i = 0; i < DowonloadingModels.Count; i++)
                 {
                     // Local files are deleted here only when CancelTask returns false. When it
-                    // returns true, cleanup is left to the queue. This overload does not receive
-                    // isDelLocalFile.
-                    if (!PublicViewModel.downloadQueue.CancelTask(DowonloadingModels[i].id_index))
+                    // returns true, cleanup is left to the queue, which is told isDelLocalFile.
+                    if (!PublicViewModel.downloadQueue.CancelTask(DowonloadingModels[i].id_index, isDelLocalFile))
                     {
                         if (isDelLocalFile)
                         {

@@ -72,7 +72,7 @@ namespace SolreVio.Downloader.ViewModels
                 var result = await _videoDownload.GetVideoInfo(url);
                 // Stops if the paste window was closed while the request ran, so no loading state
                 // is reset and no dialog opens for a dismissed window.
-                if (!AppUtil.FindOpenWindowByName(nameof(PasteURLWindown)))
+                if (!AppUtil.FindOpenWindowByName(nameof(PasteURLView)))
                 {
                     return;
                 }

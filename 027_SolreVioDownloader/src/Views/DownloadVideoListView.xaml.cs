@@ -3,7 +3,7 @@ using SolreVio.DataBaseService.Interfaces;
 using SolreVio.Downloader.Services.Common;
 using SolreVio.Downloader.Services.Interfaces;
 using SolreVio.Downloader.Model;
-using SolreVio.FFmpegService.ITF;
+using SolreVio.FFmpegService.Interfaces;
 using SolreVio.LogService.Interfaces;
 using System;
 using System.Windows;

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using SolreVio.Core.Wpf;
-using SolreVio.Downloader.ExtensionMethods;
 using SolreVio.Downloader.ViewModels;
 
 namespace SolreVio.Downloader.Views

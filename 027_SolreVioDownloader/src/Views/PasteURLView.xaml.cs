@@ -1,6 +1,6 @@
 using SolreVio.Downloader.Services.Common;
 using SolreVio.Downloader.Model;
-using SolreVio.FFmpegService.ITF;
+using SolreVio.FFmpegService.Interfaces;
 using SolreVio.LogService.Interfaces;
 using System;
 using System.Windows;

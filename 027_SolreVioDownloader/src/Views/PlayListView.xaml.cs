@@ -6,7 +6,7 @@ using SolreVio.Downloader.Model;
 using SolreVio.Downloader.Services.Common;
 using SolreVio.Downloader.Services.Interfaces;
 using SolreVio.Downloader.ViewModels;
-using SolreVio.FFmpegService.ITF;
+using SolreVio.FFmpegService.Interfaces;
 using SolreVio.LogService.Interfaces;
 using Newtonsoft.Json.Linq;
 

@@ -26,8 +26,8 @@ class MessageConvert
     {
 
         byte[] lengthBytes = new byte[4];
-        // The 4-byte header is read in a single Read call.
-        stream.Read(lengthBytes, 0, 4);
+        // Fewer than 4 bytes means the other side has closed the pipe: null tells the caller to stop.
+        if (stream.ReadAtLeast(lengthBytes, 4, false) < 4) { return null; }
         int length = BitConverter.ToInt32(lengthBytes, 0);
         byte[] data = new byte[length];
         int offset = 0;

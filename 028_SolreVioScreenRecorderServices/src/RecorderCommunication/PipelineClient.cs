@@ -109,6 +109,8 @@ class PipelineClient
             while (_client.IsConnected)
             {
                 var bytes = await MessageConvert.UnpackeBytes(_client);
+                // The recorder has gone: stop reading and report the lost connection.
+                if (bytes == null) { break; }
                 // Empty frames are dropped and never forwarded.
                 if (bytes != null && bytes.Count() > 0)
                 {

@@ -83,6 +83,10 @@ namespace SolreVio.ScreenRecorder.Services.Services
         /// </summary>
         private AppConfigModel _appConfigModel;
         /// <summary>
+        /// Whether the save after the recorder completes reports to TimerAction; StopRecorder turns it off
+        /// </summary>
+        private bool _isCompleteCallBack = true;
+        /// <summary>
         /// 计时器回调
         /// FFmpegErrorType: 录制状态
         /// CaptureRecordModel: 当前录制文件
@@ -138,8 +142,8 @@ namespace SolreVio.ScreenRecorder.Services.Services
             // Elapsed time is reset after Start; the status callback may already have started the
             // timer, which only adds seconds on its ticks.
             _recordingtimeSpan = new TimeSpan(0, 0, 0);
-            // Unknown with "00:00:00" tells the caller recording began with zero elapsed time.
-            TimerAction?.Invoke(FFmpegErrorType.Unknown, _currentCaptureRecord, _recordingtimeSpan.ToString(@"hh\:mm\:ss"));
+            // Time with "00:00:00" tells the caller recording began with zero elapsed time.
+            TimerAction?.Invoke(FFmpegErrorType.Time, _currentCaptureRecord, _recordingtimeSpan.ToString(@"hh\:mm\:ss"));
             return _currentCaptureRecord;
         }
 
@@ -160,11 +164,11 @@ namespace SolreVio.ScreenRecorder.Services.Services
         public void StopRecorder()
         {
             _loggerService.Info("screen service stop.");
-            // Finishes the pipeline, then saves without invoking TimerAction because the caller
-            // stopped it.
+            // Finishes the pipeline; the save runs once the recorder reports the file complete,
+            // without invoking TimerAction because the caller stopped it.
+            _isCompleteCallBack = false;
             _recorderService?.CompleteRecode();
             StopTimer();
-            RecordingComplete(false);
         }
 
         /// <summary>
@@ -326,9 +330,9 @@ namespace SolreVio.ScreenRecorder.Services.Services
                     this._loggerService.Error("RecordingComplete _currentCaptureRecord equal null");
                     if (isCallBack)
                     {
-                        // On early returns the Fail callback fires here and then Success fires
+                        // On early returns the Errorr callback fires here and then Tips fires
                         // again in finally when isCallBack is true.
-                        TimerAction?.Invoke(FFmpegErrorType.Fail, currentCaptureRecord, String.Empty);
+                        TimerAction?.Invoke(FFmpegErrorType.Errorr, currentCaptureRecord, String.Empty);
                     }
                     return;
                 }
@@ -336,7 +340,7 @@ namespace SolreVio.ScreenRecorder.Services.Services
                 {
                     if (isCallBack)
                     {
-                        TimerAction?.Invoke(FFmpegErrorType.Fail, currentCaptureRecord, String.Empty);
+                        TimerAction?.Invoke(FFmpegErrorType.Errorr, currentCaptureRecord, String.Empty);
                     }
                     _loggerService.Info("RecordingComplete this._currentCaptureRecord.FilePath is not Exists,path:" + _currentCaptureRecord.FilePath);
                     return;
@@ -346,14 +350,14 @@ namespace SolreVio.ScreenRecorder.Services.Services
                 {
                     if (isCallBack)
                     {
-                        TimerAction?.Invoke(FFmpegErrorType.Fail, currentCaptureRecord, String.Empty);
+                        TimerAction?.Invoke(FFmpegErrorType.Errorr, currentCaptureRecord, String.Empty);
                     }
                     _loggerService.Info($"RecordingComplete saved = true ,idindex={_currentCaptureRecord.IdIndex},{_currentCaptureRecord.FilePath}");
                     return;
                 }
                 FileInfo fileInfo = new FileInfo(_currentCaptureRecord.FilePath);
                 // Files under 1 KB are treated as empty output and not saved; finally still
-                // reports Success when called back.
+                // reports Tips when called back.
                 if (fileInfo.Length < 1024)
                 {
                     _loggerService.Info($"RecordingComplete size < 1024,size:{fileInfo.Length},{_currentCaptureRecord.FilePath}");
@@ -376,7 +380,7 @@ namespace SolreVio.ScreenRecorder.Services.Services
             {
                 if (isCallBack)
                 {
-                    TimerAction?.Invoke(FFmpegErrorType.Success, currentCaptureRecord, String.Empty);
+                    TimerAction?.Invoke(FFmpegErrorType.Tips, currentCaptureRecord, String.Empty);
                 }
                 currentCaptureRecord = null;
                 // Reports the elapsed time on every completion, saved or not.
@@ -448,14 +452,13 @@ namespace SolreVio.ScreenRecorder.Services.Services
             _recordingtimeSpan = _recordingtimeSpan.Add(TimeSpan.FromSeconds(1));
             // Runs on a timer thread; assumes a current record exists while the timer is running.
             _currentCaptureRecord.Duration = _recordingtimeSpan.TotalSeconds;
-            TimerAction?.Invoke(FFmpegErrorType.Unknown, _currentCaptureRecord, _recordingtimeSpan.ToString(@"hh\:mm\:ss"));
+            TimerAction?.Invoke(FFmpegErrorType.Time, _currentCaptureRecord, _recordingtimeSpan.ToString(@"hh\:mm\:ss"));
             // A RecordingDuration of 0 means no limit; otherwise recording stops once the seconds
             // reach it.
             if (_recordingSettingModel.RecordingDuration != 0 && _recordingtimeSpan.TotalSeconds >= _recordingSettingModel.RecordingDuration)
             {
                 _recorderService?.CompleteRecode();
                 StopTimer();
-                RecordingComplete(true);
             }
         }
 
@@ -464,8 +467,9 @@ namespace SolreVio.ScreenRecorder.Services.Services
         /// </summary>
         private void Rec_OnRecordingComplete(RecordingCompleteEventArgs e)
         {
-            // Only notifies; saving is done by StopRecorder or the timer limit.
-            TimerAction?.Invoke(FFmpegErrorType.OnComplete, _currentCaptureRecord, "");
+            // The recorder has finished writing the file, so it is saved before the caller is told.
+            RecordingComplete(_isCompleteCallBack);
+            TimerAction?.Invoke(FFmpegErrorType.CreateRecordingFileComplete, _currentCaptureRecord, "");
 
         }
 
@@ -498,10 +502,10 @@ namespace SolreVio.ScreenRecorder.Services.Services
                 {
                     StopTimer();
                     _recorderService?.KillRecording();
-                    // RecordingComplete clears the current record once it saves, so the Fail
+                    // RecordingComplete clears the current record once it saves, so the Errorr
                     // callback below may receive null.
                     RecordingComplete(true);
-                    TimerAction?.Invoke(FFmpegErrorType.Fail, _currentCaptureRecord, e.Error);
+                    TimerAction?.Invoke(FFmpegErrorType.Errorr, _currentCaptureRecord, e.Error);
                 }
             }
             catch (Exception ex)

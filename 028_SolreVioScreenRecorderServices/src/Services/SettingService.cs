@@ -219,10 +219,10 @@ namespace SolreVio.ScreenRecorder.Services.Services
         {
             return new List<HotkeyModel>()
             {
-                new HotkeyModel(FunctionNames.RecordingSelectRegion, Keys.F6, Modifiers.None),//F6
-                new HotkeyModel(FunctionNames.RecordingFullScreen, Keys.F9, Modifiers.None),//F9
-                new HotkeyModel(FunctionNames.Stop, Keys.R, Modifiers.Alt),//Alt+R
-                new HotkeyModel(FunctionNames.ScreenShot, Keys.F, Modifiers.Alt)
+                new HotkeyModel(FunctionNames.CustomRegion, Keys.F6, Modifiers.None),//F6
+                new HotkeyModel(FunctionNames.FullScreen, Keys.F9, Modifiers.None),//F9
+                new HotkeyModel(FunctionNames.StartOrStop, Keys.R, Modifiers.Alt),//Alt+R
+                new HotkeyModel(FunctionNames.PauseOrResume, Keys.F, Modifiers.Alt)
             };
 
         }

@@ -55,9 +55,9 @@ public class HotkeysViewModel : BaseSettingViewModel
         var hotkeyList = RecordingSettingModel.HotkeyList;
 
         // FirstOrDefault gives null when a function has no entry in the list.
-        StartOrStopHotKey = hotkeyList.FirstOrDefault(h => h.FuncName == FunctionNames.StartOrStopHotKey);
-        PauseOrResumeHotKey = hotkeyList.FirstOrDefault(h => h.FuncName == FunctionNames.PauseOrResumeHotKey);
-        CustomRegionHotKey = hotkeyList.FirstOrDefault(h => h.FuncName == FunctionNames.CustomRegionHotKey);
-        FullScreenHotKey = hotkeyList.FirstOrDefault(h => h.FuncName == FunctionNames.FullScreenHotKey);
+        StartOrStopHotKey = hotkeyList.FirstOrDefault(h => h.FuncName == FunctionNames.StartOrStop);
+        PauseOrResumeHotKey = hotkeyList.FirstOrDefault(h => h.FuncName == FunctionNames.PauseOrResume);
+        CustomRegionHotKey = hotkeyList.FirstOrDefault(h => h.FuncName == FunctionNames.CustomRegion);
+        FullScreenHotKey = hotkeyList.FirstOrDefault(h => h.FuncName == FunctionNames.FullScreen);
     }
 }

@@ -182,18 +182,18 @@ public class BaseScreenViewModel : ObservableObject
         if (IsFullScreen)
         {
             var x = (int)Math.Round(RectLeft * DpiHelper.X);
-            var y = (int)Math.Round(RectTop * DpiHelper.X);
+            var y = (int)Math.Round(RectTop * DpiHelper.Y);
             var width = (int)Math.Round(RectWidth * DpiHelper.X);
-            var height = (int)Math.Round(RectHeight * DpiHelper.X);
+            var height = (int)Math.Round(RectHeight * DpiHelper.Y);
 
             rect = new Rectangle(x, y, width, height);
         }
         else
         {
             var x = (int)Math.Round((RectLeft + 4) * DpiHelper.X);
-            var y = (int)Math.Round((RectTop + 4) * DpiHelper.X);
+            var y = (int)Math.Round((RectTop + 4) * DpiHelper.Y);
             var width = (int)Math.Round((RectWidth - 8) * DpiHelper.X);
-            var height = (int)Math.Round((RectHeight - 8) * DpiHelper.X);
+            var height = (int)Math.Round((RectHeight - 8) * DpiHelper.Y);
             rect = new Rectangle(x, y, width, height);
         }
         // 矩形的宽度和高度需要是偶数，不然视频可能录制失败

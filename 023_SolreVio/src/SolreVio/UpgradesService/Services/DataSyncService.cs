@@ -15,9 +15,8 @@ using SolreVio.Models.ScreenRecorder;
 using SolreVio.ScreenRecorder.Models;
 using SolreVio.ScreenRecorder.Models.Enums;
 using SolreVio.ScreenRecorder.Services.Interfaces;
-using SolreVio.UpgradesService.Common;
+using SolreVio.DataBaseService.Common;
 using SolreVio.UpgradesService.Interface;
-using SolreVio.UpgradesService.Models.Configs;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -123,7 +122,7 @@ namespace SolreVio.UpgradesService.Services
             {
                 //InitSystemConfigModel
                 IsSystemConfigSync = false,
-                ConvertedAfterActionType = ConvertedAfterActionTypeDao.EXIT_APP,
+                ConvertedAfterActionType = ConvertedAfterActionTypeDao.ExitProgram,
             };
             _dbService.Insert(configModel);
         }
@@ -172,7 +171,7 @@ namespace SolreVio.UpgradesService.Services
                     {
                         //ParseIsoldRecord
                         Id = item.Id,
-                        ConvertStatus = ConvertStatus.CONVERED,
+                        ConvertStatus = ConvertStatus.Converted,
                         ExportFileName = item.DisplayName,
                         ThumbImagePath = item.ThumImagePath,
                         ExportFileFormat = item.ConvertFileFormat,
@@ -556,10 +555,10 @@ namespace SolreVio.UpgradesService.Services
                             functionName = FunctionNames.StartOrStop;
                             break;
                         case "Pause":
-                            functionName = FunctionNames.Pause;
+                            functionName = FunctionNames.PauseOrResume;
                             break;
                         case "CustomRegion":
-                            functionName = FunctionNames.ChooseAreaRecording;
+                            functionName = FunctionNames.CustomRegion;
                             break;
                         case "FullScreen":
                             functionName = FunctionNames.FullScreen;
