@@ -8,10 +8,12 @@ namespace SolreVio.EditVideo;
 public class PlugModule : PlugModuleBase
 {
     /// <summary>
-    /// Returns false unconditionally and does no work on select.
+    /// Launches MovieMaker (or opens its web page when it is not installed) and returns false, so
+    /// the tab switch is refused and the previous tab stays selected.
     /// </summary>
     public override bool OnSelect()
     {
+        EditVideoHandle.OpenMovieMaker();
         return false;
     }
 }

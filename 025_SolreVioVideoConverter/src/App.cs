@@ -53,6 +53,8 @@ namespace SolreVio.VideoConverter
                 // attached.
                 var logDirPath = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["LogsDirPath"].Value;
                 opt.SetConfigRelativePath(logDirPath);
+                // Configures log4net from Configs/log4net.config, whose file path uses LogsDirPath.
+                opt.SetConfigPathDefault();
             });
 
 

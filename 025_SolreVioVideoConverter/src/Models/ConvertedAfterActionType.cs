@@ -10,6 +10,7 @@ namespace SolreVio.VideoConverter.Models;
 
 /// <summary>
 /// 执行完成后的选项
+/// Action taken after a conversion finishes.
 /// </summary>
 public enum ConvertedAfterActionType
 {

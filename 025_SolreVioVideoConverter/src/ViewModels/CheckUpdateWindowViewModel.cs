@@ -9,7 +9,6 @@ using SolreVio.Controls.DialogWindow.Extensions;
 using SolreVio.LogService.Interfaces;
 using SolreVio.UpgradesService;
 using SolreVio.VideoConverter.Models;
-using SolreVio.VideoConverter.Properties;
 using SolreVio.VideoConverter.Services;
 using NGettext.Wpf;
 

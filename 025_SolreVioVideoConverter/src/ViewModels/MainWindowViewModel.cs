@@ -23,6 +23,7 @@ using SolreVio.WorkingStatusService.ITF;
 using Microsoft.Web.WebView2.Core;
 
 using NGettext.Wpf;
+using static NGettext.Wpf.Translation;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -223,8 +224,9 @@ namespace SolreVio.VideoConverter.ViewModels
 
         private void MessengerHandle(object recipient, MessageTypeMessage model)
         {
-            // Other parts of the app open the store dialog by sending ShowRegister_VC.
-            if (model.MessageType == MessageType.ShowRegister_VC)
+            // Other parts of the app open the store dialog by sending ShowRegister_VC, or
+            // Notice_PurchaseCommand from the register prompt's buy button.
+            if (model.MessageType == MessageType.ShowRegister_VC || model.MessageType == MessageType.Notice_PurchaseCommand)
             {
                 ShowRegister();
             }
@@ -275,8 +277,9 @@ namespace SolreVio.VideoConverter.ViewModels
                 Logger.Error("no module found.");
                 return;
             }
-            // Tabs appear in SortIndex order, and the first one becomes active.
-            _moduleInfoModels = modules.OrderBy(s => s.SortIndex).ToList();
+            // Tabs appear in SortIndex order, and the first one becomes active. A plug-in whose
+            // PlugModule could not be created gets no tab.
+            _moduleInfoModels = modules.Where(s => s.PlugModule != null).OrderBy(s => s.SortIndex).ToList();
             foreach (var module in _moduleInfoModels)
             {
                 var activeItemContent = new ItemContentViewModel()
@@ -289,7 +292,7 @@ namespace SolreVio.VideoConverter.ViewModels
                 Items.Add(activeItemContent);
             }
             ActiveItem = Items.FirstOrDefault();
-            Logger.Info("Load module finished." + "current module name:" + ActiveItem.DisplayName);
+            Logger.Info("Load module finished." + "current module name:" + ActiveItem?.DisplayName);
         }
 
         public void ThemeSelectionChanged()

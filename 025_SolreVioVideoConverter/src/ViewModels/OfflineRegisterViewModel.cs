@@ -90,7 +90,7 @@ namespace SolreVio.VideoConverter.ViewModels
             return !string.IsNullOrWhiteSpace(this.MachineCode);
         }
 
-        [RelayCommand]
+        [RelayCommand(CanExecute = nameof(CanActivate))]
         public void Activate()
         {
             // Rejects null, empty and whitespace-only input before calling the service. This
@@ -109,7 +109,7 @@ namespace SolreVio.VideoConverter.ViewModels
                 // Note that LicenseCode is trimmed here without a null check. If the dialog was
                 // opened with a null license code, this throws and the catch shows the generic
                 // message.
-                isActive = _registerService.ActiveOffline(this.LicenseCode.Trim().ToUpper(), this.ActivationCode.Trim(),ref strMesssage);
+                isActive = _registerService.ActiveOffline(this.LicenseCode.Trim().ToUpper(), this.ActivationCode.Trim(),out strMesssage);
                 this.IsRegisterSuccess = isActive;
             }
             catch (Exception ex)

@@ -15,6 +15,7 @@ using System;
 using System.Configuration;
 using System.Windows;
 using DialogBox = SolreVio.Controls.DialogBox;
+using PasCheckWapper = SolreVio.RegisterService.PasCheckWapper;
 
 namespace SolreVio.VideoConverter.ViewModels
 {
@@ -141,7 +142,7 @@ namespace SolreVio.VideoConverter.ViewModels
             // On failure, the numeric code is kept for callers through ErrorCode. When it is -1,
             // no message is shown and the dialog stays open without feedback. That path is
             // distinct from the enum-based message path.
-            if (_registerService.Activate(licenseKey, ref activationCode, ref errorCode, ref activeCodeEnum) == false)
+            if (_registerService.Activate(licenseKey, out activationCode, out errorCode, out activeCodeEnum) == false)
             {
                 this._errorCode = errorCode;
                 if (errorCode != -1)
@@ -163,55 +164,55 @@ namespace SolreVio.VideoConverter.ViewModels
         /// <summary>
         /// Maps activation result codes to user messages, and several codes share one text.
         /// Unlisted codes get the generic text with the enum name appended, e.g. "(Error
-        /// Code:ERR_X)". S_OK maps to the thank-you text.
+        /// Code:ERROR_X)". ERROR_NO maps to the thank-you text.
         /// </summary>
         private static string ConvertActiveCodeToDisplayMessage(PasCheckWapper.ERROR_CODE_ENUM activeCodeEnum)
         {
             switch (activeCodeEnum)
             {
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_NO_NETWORK:
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_NET:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_NETWORK_NOT_AVAILABLE:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_SERVER_NOT_RESPONDING:
                     return "Your computer is offline. Please check your internet connection and try again.".Translation();
 
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_KEY_EXPIRED:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_LICENSE_OUT_OF_DATE:
                     return "Your license key has expired.".Translation();
 
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_SERVICE_EXPIRED:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_PRODUCT_OUT_OF_DATE:
                     return "Your license key has expired.".Translation();
 
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_ACTIVE_FULL:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_LICENSE_OUT_OF_BIND:
                     return "The license key is already activated. And it reached its activation limit.".Translation();
 
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_KEY_DISABLED:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_LICENSE_DISABLED:
                     return "The license key has been disabled.".Translation();
 
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_INVALID_SN:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_INVALID_LICENSE_CODE:
                     return "Invalid license code or activation code. ".Translation();
 
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_DECRYPT_KEY_FAILED:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_LICENSE_VERIFY_FAILURE:
                     return "Invalid license code or activation code. ".Translation();
 
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_USER_SERVICE_EXPIRED:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_LICENSE_NEED_UPGRADING:
                     return "The upgrading service of your license key is expired.".Translation();
 
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_UPGRADE_SERVICE_EXPIRED:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_INVALID_UPGRADING_TYPE:
                     return "The upgrading service of your license key is expired.".Translation();
 
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_INVALID_PARAM:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_INVALID_PARAM:
                     return "Invalid parameters.".Translation();
 
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_ENCRYPT_DATA_FAILED:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_FAILED_TO_ENCRYPT_DATA:
                     return "Failed to encrypt the data.".Translation();
 
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_DECRYPT_DATA_FAILED:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_FAILED_TO_DENCRYPT_DATA:
                     return "Failed to decrypt the data from server.".Translation();
 
-                case PasCheckWapper.ERROR_CODE_ENUM.ERR_SERVER:
+                case PasCheckWapper.ERROR_CODE_ENUM.ERROR_SERVER_ERROR:
                     return "Server error. Please try again.".Translation();
 
                 default:
                     var defaultErrorMessage = "Invalid license key or activation code.".Translation();
-                    return activeCodeEnum == PasCheckWapper.ERROR_CODE_ENUM.S_OK ? "Thank you for your registration!".Translation() : $"{defaultErrorMessage} ({"Error Code".Translation()}:{activeCodeEnum})";
+                    return activeCodeEnum == PasCheckWapper.ERROR_CODE_ENUM.ERROR_NO ? "Thank you for your registration!".Translation() : $"{defaultErrorMessage} ({"Error Code".Translation()}:{activeCodeEnum})";
             }
         }
 

@@ -20,6 +20,8 @@ namespace SolreVio.VideoConverter.Views
             // The view model is created directly rather than resolved from the service container.
             _viewModel = new CheckUpdateWindowViewModel();
             DataContext = _viewModel;
+            // The window says the new version is downloading, so the download starts as it opens.
+            Loaded += (_, _) => _viewModel.StartDownloadUpgradeFileCommand.Execute(null);
 
         }
     }

@@ -30,7 +30,16 @@ namespace SolreVio.VideoConverter.Views
 
         private void myTab_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            // SelectionChanged bubbles up from selectors inside the plug-in views; only the tab
+            // control's own change is a tab switch.
+            if (e.OriginalSource != myTab)
+                return;
+            (DataContext as MainWindowViewModel)?.TabSelectionChangedCommand.Execute(null);
+        }
 
+        private void themeComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            (DataContext as MainWindowViewModel)?.ThemeSelectionChangedCommand.Execute(null);
         }
 
         /// <summary>

@@ -18,7 +18,6 @@ using Microsoft.Web.WebView2.Wpf;
 using SolreVio.Controls;
 using SolreVio.Core.Wpf.Utils;
 using SolreVio.GAService;
-using SolreVio.GAService.Constants;
 using SolreVio.LogService.Interfaces;
 using SolreVio.Models.Configs;
 using SolreVio.VideoConverter.Extensions;
@@ -93,7 +92,7 @@ public partial class OnlineStoreView : BaseUserControl<OnlineStoreViewModel>
             Thread.Sleep(10 * 1000);
             if (!_tokenSource.Token.IsCancellationRequested)
             {
-                ViewModel.ShowNetworkView(isConnected: false);
+                ViewModel.ShowNetworkView(isConnect: false);
             }
         }, _tokenSource.Token);
     }

@@ -5,8 +5,8 @@ namespace SolreVio.VideoConverter.ViewModels.Settings
 {
     /// <summary>
     /// Settings pages derive from this class. They override Reset to reload from a config, and
-    /// UpdateDataModel to return the edited config. The default implementation returns the original
-    /// model unchanged.
+    /// UpdateDataModel to return the edited config. Reset makes the given config the one the page
+    /// edits; the default UpdateDataModel returns it unchanged.
     /// </summary>
     public class BaseSettingViewModel : ObservableObject
     {
@@ -19,7 +19,7 @@ namespace SolreVio.VideoConverter.ViewModels.Settings
 
         public string DisplayName { get; set; }
 
-        public virtual void Reset(SystemConfigModel systemConfig) { }
+        public virtual void Reset(SystemConfigModel systemConfig) { SystemConfig = systemConfig; }
 
         public virtual SystemConfigModel UpdateDataModel() { return this.SystemConfig; }
     }

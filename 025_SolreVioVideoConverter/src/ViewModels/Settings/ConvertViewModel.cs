@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
+using CommunityToolkit.Mvvm.ComponentModel;
 using SolreVio.Models.Configs;
 using SolreVio.VideoConverter.Models;
 

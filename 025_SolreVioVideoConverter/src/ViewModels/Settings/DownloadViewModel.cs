@@ -1,4 +1,6 @@
 using System.Collections.ObjectModel;
+using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Input;
 using SolreVio.Controls;
 using SolreVio.Models.Configs;
 using NGettext.Wpf;

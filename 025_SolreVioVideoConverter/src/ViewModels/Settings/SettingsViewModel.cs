@@ -3,6 +3,10 @@ using System.IO;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.DependencyInjection;
+using CommunityToolkit.Mvvm.Input;
+using CommunityToolkit.Mvvm.Messaging;
 using SolreVio.ConfigService.Interfaces;
 using SolreVio.Core.Wpf;
 using SolreVio.Controls.DialogWindow;
@@ -54,7 +58,7 @@ public partial class SettingsViewModel : ObservableObject
     {
         // Works on a copy so that Cancel leaves the stored config untouched; this assumes a row
         // exists, else it throws.
-        _systemConfigModel = _dbService.GetLastDefault<SystemConfigModel>()!.Copy();
+        _systemConfigModel = _dbService.GetLastDefault<SystemConfigModel>()!.Copy<SystemConfigModel>();
 
         var screenRecordingConfigModel = _dbService.GetLastDefault<ScreenRecordingConfigModel>();
 
@@ -98,8 +102,8 @@ public partial class SettingsViewModel : ObservableObject
             return;
         }
 
-        // Reset builds a new object, but the pages still hold the old one, so OK saves the edits
-        // into the old object and not these defaults.
+        // Reset builds a new object and hands it to every page, so OK saves the pages' edits into
+        // these defaults.
         _systemConfigModel = new()
         {
             IdIndex = id,
