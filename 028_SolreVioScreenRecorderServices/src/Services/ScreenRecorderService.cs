@@ -136,6 +136,7 @@ namespace SolreVio.ScreenRecorder.Services.Services
             // writes at a time.
             _recorderService?.KillRecording();
             _recorderService = new PipelineRecorderService(this.Rec_OnStatusChanged, this.Rec_OnRecordingComplete, this.Rec_OnRecordingFailed);
+            _isCompleteCallBack = true;
             _loggerService.Info("screen service start .--" + _currentCaptureRecord.FilePath);
             // The path must be set on the options before Start, since the pipeline writes to it.
             _recorderService.Start(_recorderOptions);
