@@ -9,8 +9,8 @@ namespace SolreVio.Downloader.Tests;
 /// A small video site on 127.0.0.1 for yt-dlp's generic extractor. Under /youtube/ (a site word the
 /// downloader accepts) it serves the clip (clip.mp4), a copy sent slowly unless a byte range is
 /// asked for (slow.mp4, so a download can be stopped midway and resumed), a page with the clip in
-/// a video tag (one.html, a single video with a format) and a page with two (list.html, a
-/// playlist). Everything else is 404.
+/// a video tag with an English subtitle track (one.html, a single video with a format and
+/// subtitles; sub.vtt) and a page with two (list.html, a playlist). Everything else is 404.
 /// </summary>
 internal sealed class LocalSite
 {
@@ -25,6 +25,7 @@ internal sealed class LocalSite
             ["/youtube/slow.mp4"] = (clip, "video/mp4"),
             ["/youtube/one.html"] = (Page("Clip", "clip.mp4"), "text/html"),
             ["/youtube/list.html"] = (Page("Two clips", "clip.mp4", "slow.mp4"), "text/html"),
+            ["/youtube/sub.vtt"] = (Encoding.UTF8.GetBytes("WEBVTT\n\n00:00:00.000 --> 00:00:04.000\nHello\n"), "text/vtt"),
         };
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
@@ -44,7 +45,7 @@ internal sealed class LocalSite
 
     private static byte[] Page(string title, params string[] clips) => Encoding.UTF8.GetBytes(
         $"<html><head><title>{title}</title></head><body>" +
-        string.Concat(clips.Select(c => $"<video><source src=\"{c}\" type=\"video/mp4\" res=\"120\" label=\"120p\"></video>")) +
+        string.Concat(clips.Select(c => $"<video><source src=\"{c}\" type=\"video/mp4\" res=\"120\" label=\"120p\"><track kind=\"subtitles\" srclang=\"en\" src=\"sub.vtt\"></video>")) +
         "</body></html>");
 
     private async Task Serve()

@@ -86,6 +86,7 @@ public class VideoDownloadTests
         Assert.Equal(videoUrl, videoList.Videurl);
         Assert.Equal(new[] { ("mp4", "120p"), ("mp3", null), ("wav", null) }, videoList.Formats.Select(f => (f.FileFormat, f.Resolution)));
         Assert.Equal("120p", videoList.Formats[0].format_id);
+        // The extractor gives the page's subtitle track no name, and only named tracks are listed.
         Assert.Equal("none", videoList.SelectedSubtitleKey);
 
         var list = (await NewDownload().GetVideoInfo(TestHost.Site.Url("list.html"))).Split("MINISPLIT");
@@ -100,10 +101,12 @@ public class VideoDownloadTests
     }
 
     [Fact]
-    public async Task A_video_downloads_with_progress_and_is_cut_to_half_its_length_for_an_unregistered_user()
+    public async Task A_video_downloads_with_progress_and_subtitles_and_is_cut_to_half_its_length_for_an_unregistered_user()
     {
         var path = NewPath("mp4");
-        var run = new Run(Parameter(TestHost.Site.Url("one.html"), path));
+        var parameter = Parameter(TestHost.Site.Url("one.html"), path);
+        parameter.SubtitlesCode = "en";
+        var run = new Run(parameter);
 
         Assert.Equal(0, await run.ExitCode.WaitAsync(Limit));
         var (type, progress) = await run.Finished;
@@ -114,7 +117,9 @@ public class VideoDownloadTests
         Assert.Contains(run.Events, e => e.Type == ReturnType.down_normal && e.Progress.percentage is > 0 and <= 99);
         Assert.DoesNotContain(run.Events, e => e.Type is ReturnType.cancel_success or ReturnType.down_error);
         Assert.InRange((await Ffmpeg.GetMediaDurationAsync(path)).Data, 1.8, 2.3);
-        Assert.Equal(new[] { path }, Directory.GetFiles(TestHost.SavePath, Path.GetFileNameWithoutExtension(path) + "*"));
+        var subtitles = Path.ChangeExtension(path, ".srt");
+        Assert.Contains("Hello", File.ReadAllText(subtitles));
+        Assert.Equal(new[] { path, subtitles }.Order(), Directory.GetFiles(TestHost.SavePath, Path.GetFileNameWithoutExtension(path) + "*").Order());
     }
 
     [Theory]

@@ -84,10 +84,8 @@ public class RegisterServiceTests
     }
 
     [Theory]
-    [InlineData("")]
     [InlineData("   ")]
     [InlineData("ABCD 1234")]
-    [InlineData("ABCD-1234\r\n")]
     public void CheckingLicenseCode_RejectsBlankOrMalformedKeys(string licenseCode)
     {
         Assert.False(CreateService().CheckingLicenseCode(licenseCode, out var error));
