@@ -22,7 +22,7 @@ public class SettingTests
     public SettingTests(ConvertFixture fixture) => _fixture = fixture;
 
     [Fact]
-    public async Task Export_path_kinds_decide_where_the_output_goes_and_are_saved()
+    public async Task Export_path_kinds_and_the_name_decide_where_the_output_goes_and_are_saved()
     {
         var settings = _fixture.SettingService;
         var config = _fixture.Provider.GetRequiredService<IConfigManagerService>();
@@ -47,6 +47,8 @@ public class SettingTests
             Assert.True(settings.SetExportPathItem(custom));
             _fixture.ConvertService.SetExportPath(custom);
             Assert.Equal(Path.Combine(customDir, "clip.mp4"), record.ExportFilePath);
+            Assert.True(_fixture.ConvertService.SetConvertExportName(record.Id, "renamed"));
+            Assert.Equal(Path.Combine(customDir, "renamed.mp4"), record.ExportFilePath);
             var saved = config.GetSystemConfigModel();
             Assert.Equal(customDir, saved.ConvertSavePath);
             Assert.False(saved.ConvertExportPathIsSourcePath);

@@ -457,7 +457,7 @@ public partial class ConvertingViewModel : ConvertBaseViewModel
             }
         }
 
-        // The timer and working status are paused whether or not the service call above ran.
+        // The timer stops and the work is marked finished whether or not the service call above ran.
         convertTaskBaseModel.ConvertTimer.Stop();
         var model = convertTaskBaseModel.ConvertToWorkingStatusModel(WorkingStatus.Finish);
         if (model is not null) _workingStatusService?.ChangeWorkingStatus(model.WorkId, model.Status);

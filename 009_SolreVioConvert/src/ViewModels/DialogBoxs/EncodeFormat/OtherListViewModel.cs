@@ -245,7 +245,8 @@ namespace SolreVio.Convert.ViewModels.DialogBoxs.EncodeFormat
         /// </summary>
         public void SelectTypeItemChanged()
         {
-            _isSelectTypeChanged = true;
+            // Reloading Items raises a selection change only when an item was selected.
+            _isSelectTypeChanged = SelectItem is not null;
             if (SelectTypeItem is null)
             {
                 // With no category the list is emptied in place instead of being replaced.
