@@ -10,7 +10,6 @@ internal static class LegacyData
     {
         var cache = TestHost.CachePath;
         var records = TestHost.LegacyRecordFolder.Replace("\\", "\\\\");
-        Directory.CreateDirectory(Path.Combine(cache, "ScreenRecorder", "Settings"));
         Directory.CreateDirectory(Path.Combine(cache, "ScreenRecorder", "Data"));
         Directory.CreateDirectory(Path.Combine(cache, "Configs"));
 
@@ -25,20 +24,6 @@ internal static class LegacyData
             """);
         File.WriteAllText(Path.Combine(cache, "ScreenRecorder", "SettingService.dat"),
             $$"""{ "OutPutPath": "{{records}}" }""");
-        File.WriteAllText(Path.Combine(cache, "ScreenRecorder", "Settings", "Settings.json"),
-            $$"""
-            {
-              "OutPutFolder": "{{records}}",
-              "VideoSettings": { "OutPutFormat": "MP4", "Quality": 2, "FrameRate": 30 },
-              "RecordingSettings": { "RecordingDuration": 600, "FloatWindowEnable": false },
-              "HotkeySettings": { "Hotkeys": [
-                { "ServiceName": "Recording", "Key": "F10", "Modifiers": "None" },
-                { "ServiceName": "Pause", "Key": "F11", "Modifiers": "Ctrl" },
-                { "ServiceName": "CustomRegion", "Key": "F6", "Modifiers": "Alt" },
-                { "ServiceName": "FullScreen", "Key": "F9", "Modifiers": "Shift" } ] },
-              "MainPanelSettings": { "ToTrayWhenStartReocrding": false }
-            }
-            """);
         File.WriteAllText(Path.Combine(cache, "config.cnf"),
             """{ "DefaultDownloadFolder": "/legacy/downloads", "MaxConcurrentDownloadCount": 4 }""");
         File.WriteAllText(Path.Combine(cache, "Configs", "DownLoaderHistoryConfig.json"),

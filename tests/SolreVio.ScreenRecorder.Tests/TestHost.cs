@@ -10,7 +10,6 @@ using SolreVio.GAService;
 using SolreVio.LanguageService;
 using SolreVio.LogService;
 using SolreVio.Models.Configs;
-using SolreVio.Models.ScreenRecorder;
 using SolreVio.RegisterService;
 using SolreVio.ScreenRecorder.Services;
 using SolreVio.UpgradesService;
@@ -44,10 +43,8 @@ internal static class TestHost
 
     public static string LegacyRecordFolder => Path.Combine(Root, "Legacy Records");
 
-    /// <summary>The rows as 023's CheckUpdateApp left them, before any test changed them.</summary>
+    /// <summary>The row as 023's CheckUpdateApp left it, before any test changed it.</summary>
     public static SystemConfigModel SystemConfigAfterUpgrade { get; private set; }
-
-    public static ScreenRecordingConfigModel RecordingConfigAfterUpgrade { get; private set; }
 
     [ModuleInitializer]
     internal static void SetUpEnvironment()
@@ -88,7 +85,6 @@ internal static class TestHost
         provider.GetRequiredService<IUpgradesService>().CheckUpdateApp();
         var db = provider.GetRequiredService<IDbService>();
         SystemConfigAfterUpgrade = db.GetLastDefault<SystemConfigModel>();
-        RecordingConfigAfterUpgrade = db.GetLastDefault<ScreenRecordingConfigModel>();
         return provider;
     }
 

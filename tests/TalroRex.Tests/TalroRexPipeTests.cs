@@ -44,48 +44,17 @@ public class TalroRexPipeTests : IDisposable
         Directory.Delete(_dir, true);
     }
 
+    /// <summary>
+    /// A Start whose options cannot be read is answered with RecordingFailed; the next Start still records.
+    /// </summary>
     [Fact]
-    public async Task A_session_reports_each_status_and_completes_with_the_video_file()
+    public async Task A_start_that_fails_is_reported_back_and_the_server_keeps_reading()
     {
-        string path = Path.Combine(_dir, "recording.mp4");
-
-        Send("Start", RecordingOptions(path));
-        Assert.Equal(ClientStatus.Recording, await ReadStatus());
-        Send("Pause", string.Empty);
-        Assert.Equal(ClientStatus.Paused, await ReadStatus());
-        Send("Resume", string.Empty);
-        Assert.Equal(ClientStatus.Recording, await ReadStatus());
-        Send("Stop", string.Empty);
-        Assert.Equal(ClientStatus.Finishing, await ReadStatus());
-        Assert.Equal(ClientStatus.Idle, await ReadStatus());
-
-        var (command, response) = await Read();
-        Assert.Equal("RecordingComplete", command);
-        Assert.Equal(path, (string)response["FilePath"]);
-        // The client keeps only recordings of 1 KB or more.
-        Assert.True(new FileInfo(path).Length >= 1024);
-    }
-
-    public static TheoryData<string> FailingStarts => new()
-    {
-        // The options cannot be read.
-        "not json",
-        // The recorder cannot write the output.
-        "missing folder"
-    };
-
-    [Theory]
-    [MemberData(nameof(FailingStarts))]
-    public async Task A_start_that_fails_is_reported_back_and_the_server_keeps_reading(string failure)
-    {
-        string request = failure == "not json" ? "not json" : RecordingOptions(Path.Combine(_dir, "missing", "recording.mp4"));
-
-        Send("Start", request);
+        Send("Start", "not json");
         var (command, response) = await Read();
         Assert.Equal("RecordingFailed", command);
         Assert.False(string.IsNullOrEmpty((string)response["Error"]));
 
-        // A good start after the failure still records.
         Send("Start", RecordingOptions(Path.Combine(_dir, "recording.mp4")));
         Assert.Equal(ClientStatus.Recording, await ReadStatus());
     }

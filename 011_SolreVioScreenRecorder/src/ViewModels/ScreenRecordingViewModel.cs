@@ -496,13 +496,13 @@ namespace SolreVio.ScreenRecorder.ViewModels
         private void LoadRecordingSetting()
         {
             _screenRecordingSetting = _settingService.GetSettings();
-            _hotkeyList = _screenRecordingSetting?.HotkeyList;
             // Null settings or an empty hotkey list leave the earlier value in place, but
             // _screenRecordingSetting has already been overwritten with the new result.
             if (_screenRecordingSetting == null || !_screenRecordingSetting.HotkeyList.Any())
             {
                 return;
             }
+            _hotkeyList = _screenRecordingSetting.HotkeyList;
             if (_screenRecordingSetting.HotkeyList == null || !_screenRecordingSetting.HotkeyList.Any())
             {
                 Logger.Error("ProcessHotkey hotkeyList is empty,list:" + _screenRecordingSetting.ToJson());

@@ -16,7 +16,7 @@ namespace SolreVio.ScreenRecorder.Services.Extensions
         public static string GetDisplayName(this HotkeyModel hotkeyModel)
         {
             string name = "";
-            if (hotkeyModel.Modifiers.HasFlag(Modifiers.Ctrl)) { name += "Ctrl + "; }
+            if (hotkeyModel.Modifiers.HasFlag(Modifiers.Control)) { name += "Ctrl + "; }
             if (hotkeyModel.Modifiers.HasFlag(Modifiers.Alt)) { name += "Alt + "; }
             if (hotkeyModel.Modifiers.HasFlag(Modifiers.Shift)) { name += "Shift + "; }
 

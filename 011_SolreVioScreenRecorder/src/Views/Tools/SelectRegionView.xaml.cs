@@ -1,11 +1,10 @@
-using System.Windows.Controls.Primitives;
 using SolreVio.Controls;
 using SolreVio.ScreenRecorder.ViewModels.Tools;
 
 namespace SolreVio.ScreenRecorder.Views.Tools;
 
 /// <summary>
-/// Overlay that frames the selected region; the frame can be moved until recording starts.
+/// Overlay that frames the selected region; the frame can be moved and resized until recording starts.
 /// </summary>
 public partial class SelectRegionView : BaseUserControl<SelectRegionViewModel>
 {
@@ -20,14 +19,8 @@ public partial class SelectRegionView : BaseUserControl<SelectRegionViewModel>
         Unloaded += (_, _) => ViewModel.UnLoadView();
     }
 
-    private void Frame_DragDelta(object sender, DragDeltaEventArgs e)
+    private void RangeSelector_SelectRectChanged(Rect selectRect)
     {
-        ViewModel.RectLeft += e.HorizontalChange;
-        ViewModel.RectTop += e.VerticalChange;
-    }
-
-    private void Frame_DragCompleted(object sender, DragCompletedEventArgs e)
-    {
-        ViewModel.SelectRectChangedCommand.Execute(ViewModel.SelectRect);
+        ViewModel.SelectRectChangedCommand.Execute(selectRect);
     }
 }

@@ -1,4 +1,3 @@
-using SolreVio.Common.BaseType;
 using Microsoft.Extensions.DependencyInjection;
 using SolreVio.DataBaseService.Models.Configs;
 using SolreVio.DataBaseService.Models.Configs.Decoders;

@@ -9,6 +9,10 @@ namespace SolreVio.ScreenRecorder.Models.Enums
         None = 0x0000,
         Alt = 0x0001,
         Ctrl = 0x0002,
-        Shift = 0x0004
+        Shift = 0x0004,
+        /// <summary>
+        /// The name the recorder service and older stored settings use for Ctrl.
+        /// </summary>
+        Control = Ctrl
     }
 }
