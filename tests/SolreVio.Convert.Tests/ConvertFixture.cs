@@ -46,14 +46,8 @@ internal static class TestEnvironment
             File.Copy(xml, target, true);
         }
 
-        foreach (var tool in new[] { "ffmpeg", "ffprobe" })
-        {
-            var link = Path.Combine(AppContext.BaseDirectory, $"FFmpeg\\{tool}.exe");
-            if (!File.Exists(link))
-            {
-                File.CreateSymbolicLink(link, $"/usr/bin/{tool}");
-            }
-        }
+        TestSetup.LinkTool("FFmpeg\\ffmpeg.exe", "/usr/bin/ffmpeg");
+        TestSetup.LinkTool("FFmpeg\\ffprobe.exe", "/usr/bin/ffprobe");
     }
 }
 

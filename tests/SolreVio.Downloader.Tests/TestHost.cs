@@ -47,9 +47,9 @@ internal static class TestHost
 
     private static IServiceProvider Build()
     {
-        LinkTool("FFmpeg\\minitooldownload.exe", "/usr/bin/yt-dlp");
-        LinkTool("FFmpeg\\ffmpeg.exe", "/usr/bin/ffmpeg");
-        LinkTool("FFmpeg\\ffprobe.exe", "/usr/bin/ffprobe");
+        TestSetup.LinkTool("FFmpeg\\minitooldownload.exe", "/usr/bin/yt-dlp");
+        TestSetup.LinkTool("FFmpeg\\ffmpeg.exe", "/usr/bin/ffmpeg");
+        TestSetup.LinkTool("FFmpeg\\ffprobe.exe", "/usr/bin/ffprobe");
         // 026 starts the downloader by a path relative to the working directory, which is the
         // program's folder when it runs.
         Directory.SetCurrentDirectory(BaseDir);
@@ -72,15 +72,6 @@ internal static class TestHost
         db.CreateUpdateTable<DownloadHistoryModel>();
         db.Insert(new SystemConfigModel { DownloadSavePath = SavePath, DownloadTaskCount = 2 });
         return provider;
-    }
-
-    private static void LinkTool(string name, string target)
-    {
-        var link = Path.Combine(BaseDir, name);
-        if (!File.Exists(link))
-        {
-            File.CreateSymbolicLink(link, target);
-        }
     }
 
     /// <summary>A 4 s, 160x120 H.264 + AAC clip made with ffmpeg's test sources.</summary>

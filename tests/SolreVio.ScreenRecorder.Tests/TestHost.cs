@@ -1,4 +1,3 @@
-using System.Configuration;
 using System.Runtime.CompilerServices;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
@@ -56,19 +55,14 @@ internal static class TestHost
 
     private static IServiceProvider Build()
     {
-        LinkTool("FFmpeg\\ffmpeg.exe", "/usr/bin/ffmpeg");
-        LinkTool("FFmpeg\\ffprobe.exe", "/usr/bin/ffprobe");
+        TestSetup.LinkTool("FFmpeg\\ffmpeg.exe", "/usr/bin/ffmpeg");
+        TestSetup.LinkTool("FFmpeg\\ffprobe.exe", "/usr/bin/ffprobe");
         File.Copy(Path.Combine(BaseDir, "Configs", "log4net.config"), BaseDir + "\\Configs\\log4net.config", true);
         WriteTalroRexStarter();
         LegacyData.Write();
 
         var services = new ServiceCollection();
-        services.AddLogFactoryService(opt =>
-        {
-            var logDirPath = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["LogsDirPath"].Value;
-            opt.SetConfigRelativePath(logDirPath);
-            opt.SetConfigPathDefault();
-        });
+        services.AddLogFactoryAsApp();
         services.AddConfigService();
         services.AddLanguageService(op => op.SetDefault());
         services.AddSqliteService(op => op.SetDefaultConnect());
@@ -98,14 +92,5 @@ internal static class TestHost
         File.WriteAllText(starter,
             "#!/bin/sh\nexec \"${DOTNET_HOST_PATH:-dotnet}\" \"" + Path.Combine(BaseDir, "TalroRex.dll") + "\" \"$@\"\n");
         File.SetUnixFileMode(starter, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
-    }
-
-    private static void LinkTool(string name, string target)
-    {
-        var link = Path.Combine(BaseDir, name);
-        if (!File.Exists(link))
-        {
-            File.CreateSymbolicLink(link, target);
-        }
     }
 }

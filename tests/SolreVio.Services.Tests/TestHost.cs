@@ -1,4 +1,3 @@
-using System.Configuration;
 using System.Runtime.CompilerServices;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
@@ -50,8 +49,8 @@ internal static class TestHost
 
     private static IServiceProvider Build()
     {
-        LinkTool("FFmpeg\\ffmpeg.exe", "/usr/bin/ffmpeg");
-        LinkTool("FFmpeg\\ffprobe.exe", "/usr/bin/ffprobe");
+        TestSetup.LinkTool("FFmpeg\\ffmpeg.exe", "/usr/bin/ffmpeg");
+        TestSetup.LinkTool("FFmpeg\\ffprobe.exe", "/usr/bin/ffprobe");
         File.Copy(Path.Combine(BaseDir, "Configs", "log4net.config"), BaseDir + "\\Configs\\log4net.config", true);
 
         // 023 copies <exe dir>/Configs into the cache folder; XMLHelper reads them there.
@@ -69,12 +68,7 @@ internal static class TestHost
         Directory.CreateDirectory(Path.Combine(BaseDir, "Locale", "de", "LC_MESSAGES"));
 
         var services = new ServiceCollection();
-        services.AddLogFactoryService(opt =>
-        {
-            var logDirPath = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["LogsDirPath"].Value;
-            opt.SetConfigRelativePath(logDirPath);
-            opt.SetConfigPathDefault();
-        });
+        services.AddLogFactoryAsApp();
         services.AddConfigService();
         services.AddLanguageService(op => op.SetDefault());
         services.AddSqliteService(op => op.SetConnection(DataBasePath));
@@ -83,14 +77,5 @@ internal static class TestHost
         var provider = services.BuildServiceProvider();
         Ioc.Default.ConfigureServices(provider);
         return provider;
-    }
-
-    private static void LinkTool(string name, string target)
-    {
-        var link = Path.Combine(BaseDir, name);
-        if (!File.Exists(link))
-        {
-            File.CreateSymbolicLink(link, target);
-        }
     }
 }

@@ -1,4 +1,3 @@
-using System.Configuration;
 using System.Runtime.CompilerServices;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
@@ -51,12 +50,7 @@ internal static class TestHost
     private static IServiceProvider Build()
     {
         var services = new ServiceCollection();
-        services.AddLogFactoryService(opt =>
-        {
-            var logDirPath = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["LogsDirPath"].Value;
-            opt.SetConfigRelativePath(logDirPath);
-            opt.SetConfigPathDefault();
-        });
+        services.AddLogFactoryAsApp();
         services.AddConfigService();
         services.AddLanguageService(op => op.SetDefault());
         services.AddSqliteService(op => op.SetDefaultConnect());
