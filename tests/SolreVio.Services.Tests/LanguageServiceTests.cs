@@ -28,7 +28,7 @@ public class LanguageServiceTests
         Assert.Equal("fr", _language.GetCurrentLanguage().Name);
 
         _language.SetLanguage("ja");
-        Assert.Equal("ビデオファイル", Translation._("Video Files"));
+        Assert.Equal("動画変換", Translation._("Video Convert"));
         Assert.Equal("https://www.solrevio.com/jp/help", _language.InsertLanguageType("https://www.solrevio.com/help"));
     }
 }

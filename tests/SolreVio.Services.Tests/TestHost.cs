@@ -60,10 +60,9 @@ internal static class TestHost
             File.Copy(file, Path.Combine(CachePath, "Configs\\Export\\" + Path.GetFileName(file)), true);
         }
 
+        // en and ja are the shipped catalogs (012 Locale); fr is added here.
         MoCatalog.Write(Path.Combine(BaseDir, "Locale", "fr", "LC_MESSAGES", "VideoConverter.mo"),
             new Dictionary<string, string> { ["Video Files"] = "Fichiers vidéo" });
-        MoCatalog.Write(Path.Combine(BaseDir, "Locale", "ja", "LC_MESSAGES", "VideoConverter.mo"),
-            new Dictionary<string, string> { ["Video Files"] = "ビデオファイル" });
         // A culture folder without the catalog is not offered.
         Directory.CreateDirectory(Path.Combine(BaseDir, "Locale", "de", "LC_MESSAGES"));
 

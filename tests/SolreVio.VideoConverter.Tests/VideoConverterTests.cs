@@ -41,12 +41,16 @@ public class VideoConverterTests
     /// <summary>
     /// Settings, reset then OK: the convert page shows the stored values, and after a reset its
     /// edits are saved into the reset settings (the object the dialog stores), the after-conversion
-    /// action under the name the database keeps.
+    /// action under the name the database keeps, and 023's sync flags kept from the replaced settings.
     /// </summary>
     [Fact]
     public void ConvertPageSavesItsEditsIntoTheSettingsItWasResetTo()
     {
-        var stored = new SystemConfigModel { ConvertTaskCount = 4, ConvertedAfterActionType = ConvertedAfterActionTypeDao.Sleep };
+        var stored = new SystemConfigModel
+        {
+            ConvertTaskCount = 4, ConvertedAfterActionType = ConvertedAfterActionTypeDao.Sleep,
+            IsSystemConfigSync = true, DownloadHistoryModelIsSynced = true, IsConvertRecordSync = true, IsScreenRecordSync = true,
+        };
         var page = new ConvertViewModel(stored);
         Assert.Equal("4", page.ConvertTaskCount);
         Assert.Equal(ConvertedAfterActionType.Sleep, page.CurrentConvertedAfterActionType.Value);
@@ -60,6 +64,7 @@ public class VideoConverterTests
         Assert.Same(defaults, saved);
         Assert.Equal(3, defaults.ConvertTaskCount);
         Assert.Equal(ConvertedAfterActionTypeDao.ExitProgram, defaults.ConvertedAfterActionType);
+        Assert.True(defaults.IsSystemConfigSync && defaults.DownloadHistoryModelIsSynced && defaults.IsConvertRecordSync && defaults.IsScreenRecordSync);
         Assert.Equal(4, stored.ConvertTaskCount);
     }
 

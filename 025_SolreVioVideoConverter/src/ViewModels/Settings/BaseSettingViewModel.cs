@@ -19,7 +19,16 @@ namespace SolreVio.VideoConverter.ViewModels.Settings
 
         public string DisplayName { get; set; }
 
-        public virtual void Reset(SystemConfigModel systemConfig) { SystemConfig = systemConfig; }
+        public virtual void Reset(SystemConfigModel systemConfig)
+        {
+            // The sync flags 023 sets after its one-time import are kept from the replaced
+            // config, so that saving a reset does not make the next start import the old data again.
+            systemConfig.IsSystemConfigSync = SystemConfig.IsSystemConfigSync;
+            systemConfig.DownloadHistoryModelIsSynced = SystemConfig.DownloadHistoryModelIsSynced;
+            systemConfig.IsConvertRecordSync = SystemConfig.IsConvertRecordSync;
+            systemConfig.IsScreenRecordSync = SystemConfig.IsScreenRecordSync;
+            SystemConfig = systemConfig;
+        }
 
         public virtual SystemConfigModel UpdateDataModel() { return this.SystemConfig; }
     }
