@@ -3,6 +3,7 @@ using System.Drawing;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using SolreVio.ConfigService.Interfaces;
+using SolreVio.ScreenRecorder.Models.Enums;
 using SolreVio.ScreenRecorder.Services.Interfaces;
 using SolreVio.ScreenRecorder.Services.RecorderCommunication;
 using Xunit;
@@ -11,8 +12,8 @@ namespace SolreVio.ScreenRecorder.Tests;
 
 /// <summary>
 /// 028's pipe client against the real TalroRex process (016 with the ScreenRecorderLib stand-in).
-/// The recording service above it is not used here: it reads the screen size and the hotkeys
-/// through Windows Forms, which does not run on Linux.
+/// The recording service above it is reached only through its failure handler: its StartRecorder
+/// reads the screen size and the hotkeys through Windows Forms, which does not run on Linux.
 /// </summary>
 public class RecorderPipeTests
 {
@@ -71,14 +72,21 @@ public class RecorderPipeTests
     [Fact]
     public void A_recorder_failure_reaches_the_client_and_the_recorder_log()
     {
+        // The failure goes on to 028's recording service as its StartRecorder wires it, and the
+        // service reports it to the view model once.
+        var service = TestHost.Provider.GetRequiredService<IScreenRecorderService>();
+        var reports = new ConcurrentQueue<FFmpegErrorType>();
+        service.TimerAction = (type, _, _) => reports.Enqueue(type);
+        var onFailed = (Action<RecordingFailedEventArgs>)Delegate.CreateDelegate(typeof(Action<RecordingFailedEventArgs>), service, "Rec_OnRecordingFailed");
         var failed = new TaskCompletionSource<RecordingFailedEventArgs>();
-        var recorder = new PipelineRecorderService(_ => { }, _ => { }, e => failed.TrySetResult(e));
+        var recorder = new PipelineRecorderService(_ => { }, _ => { }, e => { onFailed(e); failed.TrySetResult(e); });
         var file = Path.Combine(TestHost.Root, "missing", "folder", "failed.mp4");
 
         recorder.Start(Options(file));
 
         Assert.True(failed.Task.Wait(Timeout));
         Assert.Contains(file, failed.Task.Result.Error);
+        Assert.Single(reports, FFmpegErrorType.Errorr);
         recorder.Dispose();
         // 028 hands TalroRex its log path (under the program's data folder, as the code names it).
         Assert.Contains(file, File.ReadAllText(Path.Combine(TestHost.CachePath, "Logs\\recorder.log")));

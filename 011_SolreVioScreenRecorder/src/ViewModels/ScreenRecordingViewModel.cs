@@ -12,6 +12,7 @@ using SolreVio.LogService.Interfaces;
 using SolreVio.Models.ScreenRecorder;
 using SolreVio.ScreenRecorder.Models;
 using SolreVio.ScreenRecorder.Models.Enums;
+using SolreVio.ScreenRecorder.Services.Extensions;
 using SolreVio.ScreenRecorder.Services.Interfaces;
 using SolreVio.ScreenRecorder.Views;
 using SolreVio.ScreenRecorder.Views.Tools;
@@ -681,12 +682,13 @@ namespace SolreVio.ScreenRecorder.ViewModels
             // to false and clear _isCountdown.
             IsRecording = true;
             var screenRecordingSetting = _settingService.GetSettings();
-            // A missing output folder falls back to the default one. The change is made on the
-            // copy fetched here.
+            // A missing output folder falls back to the default one, saved so that the recorder
+            // service records into it.
             if (!Directory.Exists(screenRecordingSetting.OutPutFolder))
             {
                 var defaultSettings = _settingService.GetDefaultSettings();
                 screenRecordingSetting.OutPutFolder = defaultSettings.OutPutFolder;
+                _settingService.SettingsSaved(screenRecordingSetting);
             }
             if (!PermissionDetection.CheckFolderPermissionAndNotify(screenRecordingSetting.OutPutFolder))
             {
@@ -818,12 +820,8 @@ namespace SolreVio.ScreenRecorder.ViewModels
             string hotkey = string.Empty;
             if (hotkeyModel != null)
             { 
-                // Builds the label shown in the countdown, such as "Control+F9". The modifier part
-                // is left out when there is none.
-                if(hotkeyModel.Modifiers!=Modifiers.None)
-                    hotkey =hotkeyModel.Modifiers.ToString()+"+"+ hotkeyModel.KeyName.ToString();
-                else
-                    hotkey = hotkeyModel.KeyName.ToString();
+                // The label shown in the countdown, as the hotkey settings show it, such as "Ctrl + Shift + F10".
+                hotkey = hotkeyModel.GetDisplayName();
             }
             Application.Current.ShowDialog<CountdownView>(new CountdownView(new Tools.CountdownViewModel(hotkey)), "OverLayWindowStyle");
         }

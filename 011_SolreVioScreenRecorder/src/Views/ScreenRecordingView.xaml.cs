@@ -4,7 +4,7 @@ using SolreVio.ScreenRecorder.ViewModels;
 namespace SolreVio.ScreenRecorder.Views;
 
 /// <summary>
-/// The recording panel: recording type, audio, start/stop and the toolbar shown while recording.
+/// The recording panel: recording type, audio and start/stop; the toolbar shown while recording is in SelectRegionView.
 /// </summary>
 public partial class ScreenRecordingView : BaseUserControl<ScreenRecordingViewModel>
 {

@@ -503,9 +503,10 @@ namespace SolreVio.ScreenRecorder.Services.Services
                 {
                     StopTimer();
                     _recorderService?.KillRecording();
-                    // RecordingComplete clears the current record once it saves, so the Errorr
-                    // callback below may receive null.
-                    RecordingComplete(true);
+                    // RecordingComplete saves what was written without calling back, so the failure
+                    // is reported once, below; it clears the current record once it saves, so the
+                    // Errorr callback may receive null.
+                    RecordingComplete(false);
                     TimerAction?.Invoke(FFmpegErrorType.Errorr, _currentCaptureRecord, e.Error);
                 }
             }
