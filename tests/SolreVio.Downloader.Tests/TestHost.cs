@@ -74,12 +74,15 @@ internal static class TestHost
         return provider;
     }
 
-    /// <summary>A 4 s, 160x120 H.264 + AAC clip made with ffmpeg's test sources.</summary>
+    /// <summary>
+    /// A 4.1 s, 160x120 H.264 + AAC clip made with ffmpeg's test sources (half of it, the cut, is
+    /// no whole number of seconds).
+    /// </summary>
     private static byte[] MakeClip()
     {
         var clip = Path.Combine(Root, "clip.mp4");
         var ffmpeg = Process.Start(new ProcessStartInfo("/usr/bin/ffmpeg",
-            "-v error -y -f lavfi -i testsrc=size=160x120:rate=10:duration=4 -f lavfi -i sine=frequency=440:duration=4 " +
+            "-v error -y -f lavfi -i testsrc=size=160x120:rate=10:duration=4.1 -f lavfi -i sine=frequency=440:duration=4.1 " +
             $"-c:v libx264 -pix_fmt yuv420p -c:a aac -shortest \"{clip}\"") { UseShellExecute = false })!;
         ffmpeg.WaitForExit();
         Assert.Equal(0, ffmpeg.ExitCode);

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
 using Microsoft.Extensions.DependencyInjection;
@@ -106,9 +107,23 @@ public class VideoDownloadTests
         var path = NewPath("mp4");
         var parameter = Parameter(TestHost.Site.Url("one.html"), path);
         parameter.SubtitlesCode = "en";
+        // The cut runs under a decimal-comma culture (de-DE has one only with ICU, not under
+        // invariant globalization); the numbers ffprobe and ffmpeg read and write stay invariant.
+        var culture = CultureInfo.CurrentCulture;
+        var german = new CultureInfo("de-DE");
+        Assert.Equal("2,5", 2.5.ToString(german));
+        CultureInfo.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = german;
         var run = new Run(parameter);
-
-        Assert.Equal(0, await run.ExitCode.WaitAsync(Limit));
+        try
+        {
+            Assert.Equal(0, await run.ExitCode.WaitAsync(Limit));
+            await run.Finished;
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+            CultureInfo.DefaultThreadCurrentCulture = null;
+        }
         var (type, progress) = await run.Finished;
 
         Assert.Equal(ReturnType.down_success, type);

@@ -106,9 +106,8 @@ internal class FFMpegHelp : FFmpegCli
         argsString.Append("-i");
         argsString.Append(" \"" + Videopath + "\"");
         argsString.Append(" -t ");
-        // Duration uses the current culture, so a comma decimal separator could produce an invalid
-        // -t value.
-        argsString.Append(Duration.ToString());
+        // ffmpeg reads -t with a decimal point, whatever the current culture.
+        argsString.Append(Duration.ToString(System.Globalization.CultureInfo.InvariantCulture));
         // Video files copy all streams; other files copy only audio.
         if (AudioOrVideoUtils.IsVideoFile(videoExtension))
         {

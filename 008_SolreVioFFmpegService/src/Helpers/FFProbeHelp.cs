@@ -86,7 +86,7 @@ internal class FFProbeHelp : FFmpegCli
 
         // Unparsable or empty output (for example "N/A") falls back to 0 seconds instead of
         // throwing.
-        if (double.TryParse(execResult.StandardOutput.Trim(), out var duration))
+        if (double.TryParse(execResult.StandardOutput.Trim(), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var duration))
         {
             return duration;
         }

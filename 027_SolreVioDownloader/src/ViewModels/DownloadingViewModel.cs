@@ -131,7 +131,8 @@ namespace SolreVio.Downloader.ViewModels
         [RelayCommand]
         public void ResumetAll()
         {
-            foreach (DowonloadingModel dowonloadingModel in DowonloadingModels)
+            // Only failed (1) and paused tasks, the ones whose row offers Resume or Retry.
+            foreach (DowonloadingModel dowonloadingModel in DowonloadingModels.Where(m => m.State is 1 or (int)DownloadState.Paused))
             {
                 Resume(dowonloadingModel);
             }
@@ -310,6 +311,7 @@ namespace SolreVio.Downloader.ViewModels
             DowonloadingModels.Add(dowonloadingModel);
             dowonloadingModel.IsPlayList = IsPlaylist;
             dowonloadingModel.UUID = Guid.NewGuid().ToString();
+            dowonloadingModel.State = (int)DownloadState.Waiting;
             savaDowonloading(dowonloadingModel);
             //由于id_index这个标识生成是在数据库中生成的，所以数据插入数据库后才知道那个index<=>id这个联合标识说明此时id和id_index是相等的
             int? index = _videoDownloadSetting.GetDownLoaderHistoryLastt()?.IdIndex;
@@ -318,7 +320,6 @@ namespace SolreVio.Downloader.ViewModels
                 return;
             }
             dowonloadingModel.id_index = index.Value;
-            dowonloadingModel.State = (int)DownloadState.Waiting;
             Download(dowonloadingModel);
         }
 
