@@ -26,9 +26,10 @@ public class UpgradesServiceTests
         Assert.Equal(("/legacy/downloads", 4), (system.DownloadSavePath, system.DownloadTaskCount));
         Assert.Equal(TestHost.LegacyRecordFolder, system.RecordSavePath);
 
-        // ConvertHistoryConfig.xml becomes a converted export record.
+        // ConvertHistoryConfig.xml becomes a converted export record that the Converted tab lists
+        // (it drops a record without a file type) and opens at its output (success status).
         var history = _db.Query<ExportRecordModel>().Single(r => r.Id == "legacy1");
-        Assert.Equal(ConvertStatus.Converted, history.ConvertStatus);
+        Assert.Equal((ConvertStatus.Success, FileType.Video, FileType.Video), (history.ConvertStatus, history.FileType, history.ExportFileType));
         Assert.Equal(("holiday", "mp4", 90d, "1920x1080", 2560d, "C:\\out\\holiday.mp4"),
             (history.ExportFileName, history.ExportFileFormat, history.ExportDuration, history.ExportResolution,
              history.ExportFileSize, history.ExportFilePath));

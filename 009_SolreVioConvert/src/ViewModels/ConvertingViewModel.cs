@@ -809,6 +809,8 @@ public partial class ConvertingViewModel : ConvertBaseViewModel
         else if (result.Data.ConvertStatus == ConvertStatus.Completed)
         {
             convertTask.ConvertTimer.Stop();
+            // The record holds the path really written (a rename, or a numbered name).
+            convertTask.UpdateMediaConvertTaskTargetInfo(result.Data);
 
             if (progress >= 0)
             {

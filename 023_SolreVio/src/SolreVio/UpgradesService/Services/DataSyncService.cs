@@ -1,6 +1,7 @@
 using Microsoft.Extensions.DependencyInjection;
 
 using SolreVio.ConfigService.Interfaces;
+using SolreVio.Convert.Services.Common;
 using SolreVio.Core.Wpf;
 using SolreVio.DataBaseService.Interfaces;
 using SolreVio.DataBaseService.Models.Configs;
@@ -171,7 +172,9 @@ namespace SolreVio.UpgradesService.Services
                     {
                         //ParseIsoldRecord
                         Id = item.Id,
-                        ConvertStatus = ConvertStatus.Converted,
+                        ConvertStatus = ConvertStatus.Success,
+                        FileType = FileOperation.GetFileType($".{item.ConvertFileFormat}"),
+                        ExportFileType = FileOperation.GetFileType($".{item.ConvertFileFormat}"),
                         ExportFileName = item.DisplayName,
                         ThumbImagePath = item.ThumImagePath,
                         ExportFileFormat = item.ConvertFileFormat,
