@@ -22,6 +22,7 @@ public class GAService : IGAService
     public GAService(IConfigManagerService configManagerService, ILogFactoryService logFactoryService,
                      IRegisterService registerService, ILanguageService languageService)
     {
+        _languageService = languageService;
         var appConfigModel = configManagerService.GetAppConfigModel();
         if (appConfigModel is not null)
         {
@@ -37,7 +38,6 @@ public class GAService : IGAService
             }
 
             mt_edition = registerService.Get_mt_edition();
-            _languageService = languageService;
         }
     }
 
