@@ -149,8 +149,10 @@ internal class FFMpegHelp : FFmpegCli
         //视频路径同目录，截取路径保存为srt格式
         SubtitlesPathPath_srt = Path.Combine(VideoDirectoryName, videoFileName + ".srt");
 
-        // Checks the video's extension, not the subtitle's.
-        if (!videoExtension.Equals(".srt"))
+        // Converts unless the subtitle already is the target .srt file.
+        bool isSameFile = !string.IsNullOrEmpty(SubtitlesPath)
+            && string.Equals(Path.GetFullPath(SubtitlesPath), Path.GetFullPath(SubtitlesPathPath_srt), StringComparison.OrdinalIgnoreCase);
+        if (!isSameFile)
         {
             var argsString = new StringBuilder();
             argsString.Append(" -i");
@@ -159,7 +161,7 @@ internal class FFMpegHelp : FFmpegCli
             await this.ExecuteAsync(argsString.ToString());
         }
         // Deletes the source subtitle once the .srt exists.
-        if (File.Exists(SubtitlesPathPath_srt))
+        if (!isSameFile && File.Exists(SubtitlesPathPath_srt))
         {
             File.Delete(SubtitlesPath);
         }
@@ -181,6 +183,7 @@ internal class FFMpegHelp : FFmpegCli
         {
             return re;
         }
+        string tempPath = string.Empty;
         StringBuilder argsString = new StringBuilder();
         argsString.Append(" -i");
         argsString.Append(" \"" + Videopath + "\"");
@@ -193,13 +196,22 @@ internal class FFMpegHelp : FFmpegCli
         }
         else
         {
-            argsString.Append(" \"" + Videopath + "\"");
+            tempPath = Path.Combine(Path.GetDirectoryName(Videopath), Path.GetFileNameWithoutExtension(Videopath) + Guid.NewGuid().ToString() + Path.GetExtension(Videopath));
+            argsString.Append(" \"" + tempPath + "\"");
         }
         string Result = argsString.ToString();
         var result = await this.ExecuteAsync(Result);
         if (result.IsSuccess)
         {
+            if (!string.IsNullOrEmpty(tempPath))
+            {
+                File.Move(tempPath, Videopath, true);
+            }
             re = true;
+        }
+        else if (!string.IsNullOrEmpty(tempPath) && File.Exists(tempPath))
+        {
+            File.Delete(tempPath);
         }
         return re;
     }
@@ -230,6 +242,7 @@ internal class FFMpegHelp : FFmpegCli
         //转换存储
         string NewAudiopath = Path.Combine(AudioDirectoryName, Audiofilename + AudioEXT);
 
+        bool converted = true;
         //验证路径是否为srt格式，不是则转换存储
         if (!srt.Equals(".srt"))
         {
@@ -242,8 +255,10 @@ internal class FFMpegHelp : FFmpegCli
             argsString.Append(Bitrate.Replace("bps", ""));
             argsString.Append(" \"" + NewAudiopath + "\"");
             var result = await this.ExecuteAsync(argsString.ToString());
+            converted = result.IsSuccess;
         }
-        if (File.Exists(NewAudiopath))
+        if (converted && File.Exists(NewAudiopath)
+            && !string.Equals(Path.GetFullPath(NewAudiopath), Path.GetFullPath(Audiopath), StringComparison.OrdinalIgnoreCase))
         {
             File.Delete(Audiopath);
             re = NewAudiopath;
