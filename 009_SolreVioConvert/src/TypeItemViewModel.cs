@@ -196,9 +196,10 @@ namespace SolreVio.Convert
                 if (configAudioDecoder != null)
                 {
                     newType.AudioDecoder = configAudioDecoder.Codec;
-                    // The audio codec name goes into Name, which is then replaced by the preset
-                    // name after validation; it is never put into AudioDecoderName.
+                    // The audio codec name goes into AudioDecoderName and into Name, which is then
+                    // replaced by the preset name after validation.
                     newType.Name = configAudioDecoder.Name;
+                    newType.AudioDecoderName = configAudioDecoder.Name;
 
                 }
                 else
