@@ -511,11 +511,10 @@ namespace SolreVio.Convert.ViewModel
                         // The file format is copied in upper case. The convert resolution starts
                         // as the source resolution.
                         materialModel.ConvertResolution = materialModel.Resolution;
-                        // The platform type is copied from OldSelectExportConfigPlatformType,
-                        // while the null check is on SelectExportConfigPlatformType.
+                        // The platform type is copied from the current SelectExportConfigPlatformType.
                         if (this.FormateMenuViewModel.SelectExportConfigPlatformType != null)
                         {
-                            materialModel.SelectExportConfigPlatformType = this.FormateMenuViewModel.OldSelectExportConfigPlatformType.ExportConfigPlatformType;
+                            materialModel.SelectExportConfigPlatformType = this.FormateMenuViewModel.SelectExportConfigPlatformType.ExportConfigPlatformType;
                         }
                         if (this.FormateMenuViewModel.SelectTypeItem != null)
                         {
@@ -530,7 +529,7 @@ namespace SolreVio.Convert.ViewModel
                             materialVM.MaterialModel = materialModel;
                             if (this.FormateMenuViewModel.SelectExportConfigPlatformType != null)
                             {
-                                materialVM.SelectExportConfigPlatformType = this.FormateMenuViewModel.OldSelectExportConfigPlatformType;
+                                materialVM.SelectExportConfigPlatformType = this.FormateMenuViewModel.SelectExportConfigPlatformType;
                             }
                             if (this.FormateMenuViewModel.SelectTypeItem != null)
                             {
