@@ -111,8 +111,8 @@ namespace SolreVio.Convert.ViewModel
             Window window = null;
             var parent = VisualTreeHelper.GetParent(element);
             window = parent as Window;
-            if(window == null)
-                window = FindWindow(parent as FrameworkElement);
+            if(window == null && parent is FrameworkElement parentElement)
+                window = FindWindow(parentElement);
             return window;
         }
         /// <summary>
