@@ -255,6 +255,7 @@ namespace SolreVio.Convert.ViewModel
                             else if (SelectVideoDecoderQuality.Name == FormateQuality.Better.ToString())
                             {
                                 Better = true;
+                                formateQuality = FormateQuality.Better;
                             }
                             else if (SelectVideoDecoderQuality.Name == FormateQuality.Good.ToString())
                             {
