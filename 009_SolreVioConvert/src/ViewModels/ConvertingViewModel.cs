@@ -1061,7 +1061,7 @@ public partial class ConvertingViewModel : ConvertBaseViewModel
         // Worked example: with 4 waiting tasks, 1 completed and 1 converting at 0.5, the value is
         // (1 + 0.5) / 4 = 0.375, shown as 37.50%. Each running task adds its fractional
         // ConvertProgress, so it should stay within 0..1.
-        BatchProgressValue = (batchValue + progessValue) / batchTotal;
+        BatchProgressValue = batchTotal > 0 ? (batchValue + progessValue) / batchTotal : 0;
         // Once every task has reached an end state (Deleting included), the list is cleared so the
         // next batch counts from zero. CheckIsBatchStatus then turns IsBatch off.
         if (WaitingConvertTasks.All(s => s.ConvertStatus is ConvertStatus.Completed or ConvertStatus.Failure or ConvertStatus.Deleting or ConvertStatus.Cancel))
