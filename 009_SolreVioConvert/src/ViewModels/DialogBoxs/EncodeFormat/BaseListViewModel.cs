@@ -242,7 +242,8 @@ namespace SolreVio.Convert.ViewModels.DialogBoxs.EncodeFormat
         public ExportConfigPlatformTypeModel? GetExportConfigPlatformItem(EncodeFormatTypeModel encodeFormatType)
         {
             return _exportConfigPlatform?.Types?.FirstOrDefault(
-                t => t.Name == encodeFormatType.Name);
+                t => t.ExportConfigType == encodeFormatType.ExportConfigType
+                     && t.Name == encodeFormatType.Name);
         }
 
         public ExportConfigPlatformItemModel? GetExportConfigPlatformItem(EncodeFormatItemModel encodeFormatItem)
