@@ -330,7 +330,7 @@ namespace SolreVio.Convert.ViewModels.DialogBoxs.EncodeFormat
                 return true;
             }
 
-            if (_selectExportConfigPlatformTypeItem?.Quality == _formatQuality.ToString())
+            if (isVideoFormat && !string.Equals(_selectExportConfigPlatformTypeItem?.Quality, _formatQuality.ToString(), StringComparison.OrdinalIgnoreCase))
             {
                 return true;
             }
