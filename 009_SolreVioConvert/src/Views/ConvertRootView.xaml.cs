@@ -38,7 +38,7 @@ public partial class ConvertRootView : UserControl
     {
         List<string> filePaths = new List<string>();
         //将拖拽进来的文件及文件夹全部获取到
-        foreach (var item in (Array)e.Data.GetData(System.Windows.DataFormats.FileDrop))
+        foreach (var item in (e.Data.GetData(System.Windows.DataFormats.FileDrop) as Array) ?? Array.Empty<object>())
         {
             string thisPath = item.ToString();
             if (File.Exists(thisPath))
