@@ -47,7 +47,12 @@ namespace SolreVio.Convert.Views
         {
             List<string> filePaths = new List<string>();
             //将拖拽进来的文件及文件夹全部获取到
-            foreach (var item in (Array)e.Data.GetData(System.Windows.DataFormats.FileDrop))
+            var droppedItems = e.Data.GetData(System.Windows.DataFormats.FileDrop) as Array;
+            if (droppedItems == null)
+            {
+                return;
+            }
+            foreach (var item in droppedItems)
             {
                 string thisPath = item.ToString();
                 if (File.Exists(thisPath))
