@@ -55,9 +55,10 @@ namespace SolreVio.ScreenRecorder.Controls
                 return;
             }
 
-            // Clearing the property returns here and leaves any handler already attached in place.
+            // Clearing the property detaches the key handler and returns.
             if (args.NewValue is not HotkeyModel hotkey)
             {
+                txb.RemoveHandler(TextBox.PreviewKeyDownEvent, new KeyEventHandler(PreviewKeyDown));
                 return;
             }
             //显示快捷键内容
@@ -69,8 +70,9 @@ namespace SolreVio.ScreenRecorder.Controls
             //添加预览键盘按下事件
             keyEventHandler = new KeyEventHandler(PreviewKeyDown);
 
-            // Attaching again on each new value adds another handler, so one key press may be
-            // handled more than once.
+            // Detached first, so the handler is attached once however often the value changes and
+            // clearing the value removes it.
+            txb.RemoveHandler(TextBox.PreviewKeyDownEvent, keyEventHandler);
             txb.AddHandler(TextBox.PreviewKeyDownEvent, keyEventHandler);
         }
 
@@ -105,8 +107,8 @@ namespace SolreVio.ScreenRecorder.Controls
                     return;
                 }
 
-                //设置单按键修饰符为Alt
-                HotkeyEdited(e.SystemKey, Modifiers.Alt, txb);
+                //使用实际按下的修饰符
+                HotkeyEdited(e.SystemKey, (Modifiers)e.KeyboardDevice.Modifiers, txb);
                 return;
             }
 
