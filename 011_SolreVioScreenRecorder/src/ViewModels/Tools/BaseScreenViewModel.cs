@@ -154,8 +154,8 @@ public class BaseScreenViewModel : ObservableObject
 
     public static BitmapSource CaptureScreen()
     {
-        var width = (int)SystemParameters.PrimaryScreenWidth;
-        var height = (int)SystemParameters.PrimaryScreenHeight;
+        var width = System.Windows.Forms.Screen.PrimaryScreen!.Bounds.Width;
+        var height = System.Windows.Forms.Screen.PrimaryScreen!.Bounds.Height;
 
         using var image = new Bitmap(width, height);
         using (var g = Graphics.FromImage(image))
