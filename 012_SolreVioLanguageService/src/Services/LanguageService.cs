@@ -60,9 +60,9 @@ namespace SolreVio.LanguageService.Services
             {
                 var cultures = GetCultures();
                 string langName = GetInstallCulture();
-                // If the saved name is not in the shipped list this is null, and
-                // SetDefaultLanguage then fails on .Name.
-                _languageDefault = cultures.FirstOrDefault(li => li.Name == langName)!;
+                // If the saved name is not in the shipped list this falls back to "en".
+                _languageDefault = cultures.FirstOrDefault(li => li.Name == langName)
+                                   ?? CultureInfo.GetCultureInfo("en");
             }
 
             return _languageDefault;
