@@ -220,14 +220,16 @@ namespace SolreVio.DataBaseService.Common
 
         /// <summary>
         /// Moves non-system and recent presets from the old ExportConfig.xml into the user and
-        /// recent files. The old file is never deleted, so this runs on every start and adds the
-        /// items again each time.
+        /// recent files. The old file is deleted once both files are saved, so the items are
+        /// added only once.
         /// </summary>
         private void ExportConfigVersionUp()
         {
             try
             {
                 if (!File.Exists(_ExportConfigPath))
+                    return;
+                if (File.Exists(_UserExportConfigPath) && GetXmlFileConfig<XExportConfig>(_UserExportConfigPath) == null)
                     return;
                 var m_Code = "_Code";
                 var exportConfig = GetExportConfig();
@@ -266,8 +268,8 @@ namespace SolreVio.DataBaseService.Common
                         recentlyExportConfig.Platforms[0].Types[0].Items.Add(items[i]);
                     }
                 }
-                SetUserExportConfig(userExportConfig);
-                SetRecentlyExportConfig(recentlyExportConfig);
+                if (SetUserExportConfig(userExportConfig) && SetRecentlyExportConfig(recentlyExportConfig))
+                    File.Delete(_ExportConfigPath);
             }
             catch (Exception ex)
             {
