@@ -42,7 +42,7 @@ namespace SolreVio.Controls
 
                 return _viewModel;
             }
-            set { DataContext = value; }
+            set { DataContext = value; _viewModel = value; }
         }
     }
 
