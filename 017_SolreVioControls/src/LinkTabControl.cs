@@ -46,6 +46,7 @@ namespace SolreVio.Controls
         {
             PreviewKeyDown += LinkTabControl_PreviewKeyDown;
             Unloaded += LinkTabControl_Unloaded;
+            Loaded += LinkTabControl_Loaded;
         }
 
         private void LinkTabControl_PreviewKeyDown(object sender, KeyEventArgs e)
@@ -57,6 +58,16 @@ namespace SolreVio.Controls
             {
                 e.Handled = true;
             }
+        }
+
+        private void LinkTabControl_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (ListView == null || ContentScrollViewer == null)
+                return;
+            ListView.SelectionChanged -= ListView_SelectionChanged;
+            ListView.SelectionChanged += ListView_SelectionChanged;
+            ContentScrollViewer.ScrollChanged -= ContentScrollViewer_ScrollChanged;
+            ContentScrollViewer.ScrollChanged += ContentScrollViewer_ScrollChanged;
         }
 
         private void LinkTabControl_Unloaded(object sender, RoutedEventArgs e)
@@ -78,6 +89,8 @@ namespace SolreVio.Controls
         private void ListView_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             var SelectIndex = ListView.SelectedIndex;
+            if (SelectIndex < 0)
+                return;
             var containerItem = ListView.ItemContainerGenerator.ContainerFromIndex(SelectIndex);
             // The list and the content must hold the same items in the same order, with
             // ContentPresenter containers. The position is relative to the viewport, so adding the
