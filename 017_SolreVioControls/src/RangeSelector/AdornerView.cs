@@ -223,6 +223,17 @@ namespace SolreVio.Controls.RangeSelector
                     height += e.VerticalChange;
                 }
             }
+            if (thumb?.HorizontalAlignment == HorizontalAlignment.Left && left < ParentRect.Left)
+            {
+                width -= ParentRect.Left - left;
+                left = ParentRect.Left;
+            }
+
+            if (thumb?.VerticalAlignment == VerticalAlignment.Top && top < ParentRect.Top)
+            {
+                height -= ParentRect.Top - top;
+                top = ParentRect.Top;
+            }
             OnChangedCallBack(left, top, width, height);
         }
 
