@@ -169,7 +169,7 @@ namespace SolreVio.Controls.RangeSelector
         public static readonly DependencyProperty IsSelectRegionProperty = DependencyProperty.Register(
             "IsSelectRegion", typeof(bool),
             typeof(RangeSelector),
-            new PropertyMetadata(false));
+            new PropertyMetadata(false, IsSelectRegionChangedCallback));
 
         public bool IsSelectRegion
         {
@@ -177,6 +177,13 @@ namespace SolreVio.Controls.RangeSelector
             set => SetValue(IsSelectRegionProperty, value);
         }
 
+
+        private static void IsSelectRegionChangedCallback(DependencyObject sender,
+            DependencyPropertyChangedEventArgs args)
+        {
+            if (sender is RangeSelector range && range.StateControl is not null && (bool)args.NewValue)
+                range.StateControl.ClearValue(VisibilityProperty);
+        }
 
         /// <summary>
         /// Forwards IsEdit to the adorner once it exists; before Loaded there is no adorner, and
