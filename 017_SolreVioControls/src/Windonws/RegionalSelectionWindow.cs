@@ -203,7 +203,7 @@ namespace SolreVio.Controls.Windonws
         protected override void OnPreviewMouseLeftButtonUp(MouseButtonEventArgs e)
         {
             var position = new Point(Canvas.GetLeft(_border) + 2, Canvas.GetTop(_border) + 2);
-            var size = new Size(_border.ActualWidth - 4, _border.ActualHeight - 4);
+            var size = new Size(Math.Max(0, _border.ActualWidth - 4), Math.Max(0, _border.ActualHeight - 4));
             action?.Invoke(true, position, size);
             Close();
         }
