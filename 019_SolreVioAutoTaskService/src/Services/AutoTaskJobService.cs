@@ -134,7 +134,7 @@ internal class AutoTaskJobService : IAutoTaskJobService
                     task.Status = AutoTaskTaskStatus.Running;
                     // This blocks the loop while the concurrency limit is reached, and it resumes
                     // when a running task releases a slot.
-                    _slim.Wait();
+                    _slim.Wait(_cancellationToken.Token);
 
                     // This call is not awaited, so the loop moves on while the task runs.
                     ExecuteTaskAsync(task);
@@ -148,6 +148,10 @@ internal class AutoTaskJobService : IAutoTaskJobService
 
                 RemoveByCompletedOrCancelled();
             }
+        }
+        catch (OperationCanceledException)
+        {
+            return;
         }
         catch (Exception ex)
         {
@@ -253,8 +257,8 @@ internal class AutoTaskJobService : IAutoTaskJobService
     /// </summary>
     public void Dispose()
     {
-        // The loop stops at its next check, while tasks already started keep running.
+        // The loop stops at its next check or while waiting for a slot, while tasks already
+        // started keep running and still release the semaphore, so it is not disposed here.
         _cancellationToken?.Cancel();
-        _slim?.Dispose();
     }
 }
