@@ -108,16 +108,16 @@ namespace SolreVio.Convert.Services.Services {
 
             // When the stream header reports no video duration, a separate duration probe is
             // tried, and the import fails only if that probe also gives zero or less.
-            if (materialModel.FileType == FileType.Video && (mediaInfo.VideoStream.Duration <= 0))
+            if (materialModel.FileType == FileType.Video && ((mediaInfo.VideoStream?.Duration ?? 0) <= 0))
             {
                 var durationRs=await _mpegService.GetMediaDurationAsync(filePath);
-                if (durationRs.IsSuccess)
+                if (durationRs.IsSuccess && mediaInfo.VideoStream != null)
                 {
                     mediaInfo.VideoStream.Duration = durationRs.Data;
                     mediaInfo.VideoStream.Time = durationRs.Data.ToTime();
                 }
 
-                if (mediaInfo.VideoStream.Duration <= 0)
+                if ((mediaInfo.VideoStream?.Duration ?? 0) <= 0)
                 {
                     _loggerService.Error($"import video file:{filePath} error duration is 0.0.");
                     result.Message = "video duration is 0.0.";
