@@ -286,8 +286,8 @@ namespace SolreVio.UpgradesService.Common
             // upgrade goes wrong.
             try
             {
-                // With no old ExportConfig.xml there is nothing to move. Because the old file is
-                // not deleted, this upgrade runs again on every start while it exists.
+                // With no old ExportConfig.xml there is nothing to move. The old file is deleted
+                // once both new files are saved, so the upgrade runs only until it succeeds.
                 if (!File.Exists(_ExportConfigPath))
                 {
                     return;
@@ -341,10 +341,13 @@ namespace SolreVio.UpgradesService.Common
                     }
                 }
 
-                // The return values are ignored, so a failed save is only logged by
-                // SetXmlFileConfig.
-                SetUserExportConfig(xExportConfigU);
-                SetRecentlyExportConfig(xExportConfigR);
+                // A failed save is only logged by SetXmlFileConfig, and the old file is kept.
+                bool userSaved = SetUserExportConfig(xExportConfigU);
+                bool recentlySaved = SetRecentlyExportConfig(xExportConfigR);
+                if (userSaved && recentlySaved)
+                {
+                    File.Delete(_ExportConfigPath);
+                }
 
             }
             catch (Exception ex)
