@@ -57,7 +57,7 @@ namespace Windows.UI.Xaml
         }
         private global::Windows.UI.Xaml.IApplication CreateDefaultComposed()
         {
-            return (global::Windows.UI.Xaml.IApplication)(object)new WinRT.IInspectable(((WinRT.IWinRTObject)this).NativeObject) as IApplication;
+            return (global::Windows.UI.Xaml.IApplication)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.IApplication), _inner ?? ((WinRT.IWinRTObject)this).NativeObject) as IApplication;
         }
         private global::Windows.UI.Xaml.IApplication2 CreateApplication2Composed()
         {
