@@ -68,7 +68,10 @@ namespace Windows.UI.Xaml.Automation.Peers
             {
                 // Drops the factory's reference in inner on both the success path and the
                 // exception path.
-                Marshal.Release(inner);
+                if (inner != IntPtr.Zero)
+                {
+                    Marshal.Release(inner);
+                }
             }
         }
 
