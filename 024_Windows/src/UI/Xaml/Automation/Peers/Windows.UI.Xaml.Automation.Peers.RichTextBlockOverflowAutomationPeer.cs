@@ -35,7 +35,10 @@ namespace Windows.UI.Xaml.Automation.Peers
             finally
             {
                 // Runs even if Init throws, so the factory's reference is never leaked.
-                global::System.Runtime.InteropServices.Marshal.Release(____innerInterface);
+                if (____innerInterface != 0)
+                {
+                    global::System.Runtime.InteropServices.Marshal.Release(____innerInterface);
+                }
             }
         }
 
