@@ -35,7 +35,10 @@ namespace Windows.UI.Xaml.Controls
             finally
             {
                 // Always released, whether Init succeeds or throws.
-                global::System.Runtime.InteropServices.Marshal.Release(__innerInspectable);
+                if (__innerInspectable != global::System.IntPtr.Zero)
+                {
+                    global::System.Runtime.InteropServices.Marshal.Release(__innerInspectable);
+                }
             }
         }
 
