@@ -35,7 +35,10 @@ namespace Windows.UI.Xaml.Controls.Maps
             {
                 // The out pointer's reference is released in finally so that it does not leak,
                 // whether or not Init throws.
-                global::System.Runtime.InteropServices.Marshal.Release(__innerIntPtr);
+                if (__innerIntPtr != global::System.IntPtr.Zero)
+                {
+                    global::System.Runtime.InteropServices.Marshal.Release(__innerIntPtr);
+                }
             }
         }
 
