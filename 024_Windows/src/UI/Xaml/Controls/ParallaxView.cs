@@ -35,7 +35,10 @@ namespace Windows.UI.Xaml.Controls
             {
                 // Released in finally so the factory's inner reference is dropped even if Init
                 // throws.
-                global::System.Runtime.InteropServices.Marshal.Release(__innerInterface);
+                if (__innerInterface != global::System.IntPtr.Zero)
+                {
+                    global::System.Runtime.InteropServices.Marshal.Release(__innerInterface);
+                }
             }
         }
 
