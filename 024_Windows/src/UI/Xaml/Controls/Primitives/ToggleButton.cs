@@ -39,7 +39,10 @@ namespace Windows.UI.Xaml.Controls.Primitives
             {
                 // In finally so the reference from CreateInstance is released even when Init
                 // throws.
-                global::System.Runtime.InteropServices.Marshal.Release(innerPtr);
+                if (innerPtr != global::System.IntPtr.Zero)
+                {
+                    global::System.Runtime.InteropServices.Marshal.Release(innerPtr);
+                }
             }
         }
 
