@@ -39,7 +39,10 @@ namespace Windows.UI.Xaml.Input
             }
             finally
             {
-                System.Runtime.InteropServices.Marshal.Release(baseInspectablePtr);
+                if (baseInspectablePtr != IntPtr.Zero)
+                {
+                    System.Runtime.InteropServices.Marshal.Release(baseInspectablePtr);
+                }
             }
         }
 
