@@ -50,7 +50,7 @@ namespace Windows.UI.Xaml.Media.Animation
             // Starts empty; other interfaces are added as they are first requested.
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
-        public static bool operator ==(QuarticEase x, QuarticEase y) => ((object)x?.ThisPtr ?? global::System.IntPtr.Zero) == ((object)y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator ==(QuarticEase x, QuarticEase y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(QuarticEase x, QuarticEase y) => !(x == y);
         public bool Equals(QuarticEase other) => this == other;
         public override bool Equals(object obj) => (obj is QuarticEase that) && this == that;
@@ -130,7 +130,7 @@ namespace Windows.UI.Xaml.Media.Animation
             });
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
-        public static bool operator ==(QuinticEase x, QuinticEase y) => ((object)x?.ThisPtr ?? global::System.IntPtr.Zero) == ((object)y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator ==(QuinticEase x, QuinticEase y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(QuinticEase x, QuinticEase y) => !(x == y);
         public bool Equals(QuinticEase other) => this == other;
         public override bool Equals(object obj) => (obj is QuinticEase that) && this == that;
@@ -196,7 +196,7 @@ namespace Windows.UI.Xaml.Media.Animation
             });
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
-        public static bool operator ==(ReorderThemeTransition x, ReorderThemeTransition y) => ((object)x?.ThisPtr ?? global::System.IntPtr.Zero) == ((object)y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator ==(ReorderThemeTransition x, ReorderThemeTransition y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(ReorderThemeTransition x, ReorderThemeTransition y) => !(x == y);
         public bool Equals(ReorderThemeTransition other) => this == other;
         public override bool Equals(object obj) => (obj is ReorderThemeTransition that) && this == that;
@@ -286,7 +286,7 @@ namespace Windows.UI.Xaml.Media.Animation
             return global::WinRT.MarshalInspectable<RepeatBehaviorHelper>.FromAbi(thisPtr);
         }
 
-        public static bool operator ==(RepeatBehaviorHelper x, RepeatBehaviorHelper y) => ((object)x?.ThisPtr ?? global::System.IntPtr.Zero) == ((object)y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator ==(RepeatBehaviorHelper x, RepeatBehaviorHelper y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(RepeatBehaviorHelper x, RepeatBehaviorHelper y) => !(x == y);
         public bool Equals(RepeatBehaviorHelper other) => this == other;
         public override bool Equals(object obj) => (obj is RepeatBehaviorHelper that) && this == that;
@@ -376,7 +376,7 @@ namespace Windows.UI.Xaml.Media.Animation
             });
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
-        public static bool operator ==(RepositionThemeAnimation x, RepositionThemeAnimation y) => ((object)x?.ThisPtr ?? global::System.IntPtr.Zero) == ((object)y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator ==(RepositionThemeAnimation x, RepositionThemeAnimation y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(RepositionThemeAnimation x, RepositionThemeAnimation y) => !(x == y);
         public bool Equals(RepositionThemeAnimation other) => this == other;
         public override bool Equals(object obj) => (obj is RepositionThemeAnimation that) && this == that;
