@@ -98,7 +98,7 @@ namespace Windows.UI.Xaml.Media
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.IGeometryGroup))));
             // The lambda reads _inner on first use, so _inner must be assigned before any
             // forwarder runs.
-            _defaultLazy = new global::System.Lazy<IGeometryGroup>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(IGeometryGroup), _inner));
+            _defaultLazy = new global::System.Lazy<IGeometryGroup>(() => (IGeometryGroup)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IGeometryGroup), _inner));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
@@ -202,7 +202,7 @@ namespace Windows.UI.Xaml.Media
         /// <summary>
         /// Builds the same wrapper as the lazy set in the constructor.
         /// </summary>
-        private global::Windows.UI.Xaml.Media.IGeometryGroup CreateDefaultInterface() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IGeometryGroup), _inner);
+        private global::Windows.UI.Xaml.Media.IGeometryGroup CreateDefaultInterface() => (global::Windows.UI.Xaml.Media.IGeometryGroup)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IGeometryGroup), _inner);
         internal partial class _IGeometryGroupStatics : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
 
