@@ -195,12 +195,12 @@ namespace Windows.UI.Xaml.Media
         /// <summary>
         /// Builds the list wrapper over _inner; it must not run before _inner is set.
         /// </summary>
-        private global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.GradientStop> CreateListInterface() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.GradientStop>), _inner);
+        private global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.GradientStop> CreateListInterface() => (global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.GradientStop>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Media.GradientStop>), _inner);
         /// <summary>
         /// Falls back to NativeObject when _inner is null, so enumeration still has an object
         /// reference to wrap.
         /// </summary>
-        private global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.GradientStop> CreateEnumerableInterface() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.GradientStop>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.GradientStop> CreateEnumerableInterface() => (global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.GradientStop>)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.Collections.Generic.IEnumerable<global::Windows.UI.Xaml.Media.GradientStop>), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
     }
 }
 #pragma warning restore 108
