@@ -80,7 +80,7 @@ public override bool Equals(object obj) => obj is GeneralTransform that && this 
         /// </summary>
         protected GeneralTransform(global::WinRT.DerivedComposed _) : base(_)
         {
-            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.IGeneralTransform>(() => (global::Windows.UI.Xaml.Media.IGeneralTransform)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+            _defaultLazy = new global::System.Lazy<global::Windows.UI.Xaml.Media.IGeneralTransform>(() => (global::Windows.UI.Xaml.Media.IGeneralTransform)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IGeneralTransform), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 { typeof(global::Windows.UI.Xaml.Media.IGeneralTransformOverrides), new global::System.Lazy<global::Windows.UI.Xaml.Media.IGeneralTransformOverrides>(() => (global::Windows.UI.Xaml.Media.IGeneralTransformOverrides)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IGeneralTransformOverrides), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject)) }
