@@ -39,7 +39,10 @@ namespace Windows.UI.Xaml.Printing
             {
                 // Runs even if Init throws, so the inner reference from CreateInstance is never
                 // held past the constructor.
-                global::System.Runtime.InteropServices.Marshal.Release(innerPtr);
+                if (innerPtr != global::System.IntPtr.Zero)
+                {
+                    global::System.Runtime.InteropServices.Marshal.Release(innerPtr);
+                }
             }
         }
         /// <summary>
