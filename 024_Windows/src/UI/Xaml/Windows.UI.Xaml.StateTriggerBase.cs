@@ -18,13 +18,13 @@ namespace Windows.UI.Xaml
             bool isAggregation = GetType() != typeof(StateTriggerBase);
             object baseInspectable = isAggregation ? (object)this : default;
             // The factory returns defaultInterface with a reference the caller must release, and
-            // _inner is the non-delegating inner object.
-            var _inner = _IStateTriggerBaseFactory.Instance.CreateInstance(baseInspectable, out var defaultInterface);
+            // newInstance is the new object.
+            var newInstance = _IStateTriggerBaseFactory.Instance.CreateInstance(baseInspectable, out var defaultInterface);
             try
             {
-                // Init sets this._inner. The lambdas that follow capture the local _inner instead,
-                // so they do not depend on field state.
-                global::WinRT.ComWrappersHelper.Init(isAggregation, this, _inner, defaultInterface, out this._inner);
+                // Init sets this._inner, which the lambdas that follow read when they are
+                // first evaluated.
+                global::WinRT.ComWrappersHelper.Init(isAggregation, this, newInstance, defaultInterface, out this._inner);
                 this._defaultLazy = new global::System.Lazy<IStateTriggerBase>(() => (IStateTriggerBase)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IStateTriggerBase), _inner));
                 // The protected interface is resolved lazily. It falls back to the native object
                 // when _inner is null.
