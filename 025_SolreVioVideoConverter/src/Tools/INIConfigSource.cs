@@ -50,7 +50,7 @@ namespace SolreVio.VideoConverter.Tools
                         sectionList.Add(section);
                     }
 
-                    string[] item = line.Split('=');
+                    string[] item = line.Split(new[] { '=' }, 2);
                     if (item != null && item.Length > 1)
                     {
                         var kv = new INIKeyValue
