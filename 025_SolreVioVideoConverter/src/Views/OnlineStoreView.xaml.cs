@@ -98,7 +98,7 @@ public partial class OnlineStoreView : BaseUserControl<OnlineStoreViewModel>
     }
     private void Webview2_NavigationCompleted(object sender, CoreWebView2NavigationCompletedEventArgs e)
     {
-        if (e.IsSuccess || !_tokenSource.Token.IsCancellationRequested)
+        if (e.IsSuccess && !_tokenSource.Token.IsCancellationRequested)
         {
             _tokenSource.Cancel();
         }
