@@ -5,6 +5,7 @@ using SolreVio.LogService.Interfaces;
 using SolreVio.Models;
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -277,6 +278,7 @@ namespace SolreVio.Downloader.Services.Common
             DownVideoOrAudioprocess.BeginOutputReadLine();
             DownVideoOrAudioprocess.BeginErrorReadLine();
             DownVideoOrAudioprocess.WaitForExit();
+            result = DownVideoOrAudioprocess.ExitCode == 0;
 
             // Kill runs after exit as well, which cleans up any leftover process.
             DownVideoOrAudioprocess.Kill();
@@ -378,7 +380,7 @@ namespace SolreVio.Downloader.Services.Common
             var matches = _regProcess.Matches(data);
             if (matches.Count > 0)
             {
-                if (double.TryParse(matches[0].Value, out val))
+                if (double.TryParse(matches[0].Value, NumberStyles.Float, CultureInfo.InvariantCulture, out val))
                 {
                     return true;
                 }
