@@ -311,8 +311,8 @@ namespace SolreVio.Downloader.Services.Services
                 {
                     myloggerServic.Error($"download action Error", ex);
 
-                    // Wraps the exception so it carries the full original text.
-                    throw new Exception($"download action Error: {ex}");
+                    // Reports the failure to the caller rather than letting it leave the handler.
+                    downAction?.Invoke(ReturnType.down_error, downloadProgress ?? default);
                 }
             };
             // The handler above must be attached before this call, or early events are lost.
