@@ -459,11 +459,11 @@ namespace SolreVio.Downloader.ViewModels
                         {
                             var fielpathdirectory = Path.GetDirectoryName(DowonloadingModels[i].FilePath);
                             var fielnamewithoutextension = Path.GetFileNameWithoutExtension(DowonloadingModels[i].FilePath);
-                            // Every file in the folder whose name begins with the task's file name
-                            // is matched, so partial and side files with the same stem are removed
+                            // Every file in the folder whose name is the task's file name followed
+                            // by a dot is matched, so partial and side files with the same stem are removed
                             // as well. An empty or missing FilePath makes GetDirectoryName or
                             // GetFiles throw, and the outer catch then stops the whole delete-all.
-                            string[] filenames = Directory.GetFiles(fielpathdirectory, fielnamewithoutextension + "*");
+                            string[] filenames = Directory.GetFiles(fielpathdirectory, fielnamewithoutextension + ".*");
                             foreach (var filename in filenames)
                             {
                                 try
@@ -505,11 +505,11 @@ namespace SolreVio.Downloader.ViewModels
             if (!PublicViewModel.downloadQueue.CancelTask(dowonloadingModel.id_index, isDelLocalFile))//执行取消视频下载
             {
                 //是否删除本地文件
-                if (isDelLocalFile)
+                if (isDelLocalFile && !string.IsNullOrEmpty(dowonloadingModel.FilePath))
                 {
                     var fielpathdirectory = Path.GetDirectoryName(dowonloadingModel.FilePath);
                     var fielnamewithoutextension = Path.GetFileNameWithoutExtension(dowonloadingModel.FilePath);
-                    string[] filenames = Directory.GetFiles(fielpathdirectory, fielnamewithoutextension + "*");
+                    string[] filenames = Directory.Exists(fielpathdirectory) ? Directory.GetFiles(fielpathdirectory, fielnamewithoutextension + ".*") : Array.Empty<string>();
                     foreach (var filename in filenames)
                     {
                         try
