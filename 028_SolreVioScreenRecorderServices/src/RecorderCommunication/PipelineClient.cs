@@ -1,5 +1,6 @@
 using System.IO.Pipes;
 using System.Text;
+using System.Threading;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using SolreVio.ConfigService.Interfaces;
 using SolreVio.Extensions;
@@ -88,9 +89,16 @@ class PipelineClient
     private bool ConnectPipeServer()
     {
         _client = new NamedPipeClientStream(".", _pipeName, PipeDirection.InOut, PipeOptions.Asynchronous);
-        // Connect with no timeout blocks until the server appears, so a recorder that never opens
-        // the pipe hangs Start.
-        _client.Connect();//关键,会等待
+        // Connect blocks until the server appears or the recorder process exits.
+        using var connectCancel = new CancellationTokenSource();
+        var connectTask = _client.ConnectAsync(connectCancel.Token);//关键,会等待
+        Task.WhenAny(connectTask, _recorderProcess.WaitForExit()).Wait();
+        if (!connectTask.IsCompleted)
+        {
+            connectCancel.Cancel();
+            return false;
+        }
+        connectTask.GetAwaiter().GetResult();
         bool isConnect = _client.IsConnected;
         if (isConnect)
         {
