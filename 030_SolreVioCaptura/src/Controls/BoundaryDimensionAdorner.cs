@@ -133,14 +133,14 @@ namespace SolreVio.Captura.Controls
             var finalRectLocation = new Point(-(_strokeThickness + border), -(_strokeThickness + border));
             var screenLocation = AdornedElement.PointToScreen(finalRectLocation);
             // The test uses screen coordinates. When the point is outside, the local position is
-            // set to the scope's left or top value.
+            // set to the scope's left or top edge, converted back to local coordinates.
             if (screenLocation.X < ScopeLimitUtil.ScopeLeft)
             {
-                finalRectLocation.X = ScopeLimitUtil.ScopeLeft;
+                finalRectLocation.X = AdornedElement.PointFromScreen(new Point(ScopeLimitUtil.ScopeLeft, screenLocation.Y)).X;
             }
             if (screenLocation.Y < ScopeLimitUtil.ScopeTop)
             {
-                finalRectLocation.Y = ScopeLimitUtil.ScopeTop;
+                finalRectLocation.Y = AdornedElement.PointFromScreen(new Point(screenLocation.X, ScopeLimitUtil.ScopeTop)).Y;
             }
 
             return new Rect(finalRectLocation, finalRectSize);
