@@ -140,7 +140,7 @@ namespace SolreVio.Captura.Controls
             if (BeginPuntured)
             {
                 // The point is clamped, so the region never extends past the control's edges.
-                endPoint = PointInScope(e.GetPosition(null));
+                endPoint = PointInScope(e.GetPosition(this));
                 var region = GetDraggingRegion();
                 // A click without movement, or a drag under 0.1 wide or high, leaves the previous
                 // region unchanged.
@@ -286,7 +286,7 @@ namespace SolreVio.Captura.Controls
             var adornerLayer = AdornerLayer.GetAdornerLayer(this);
             if (adornerLayer != null)
             {
-                var adorners = adornerLayer.GetAdorners(this)?.ToList();
+                var adorners = adornerLayer.GetAdorners(RegionRect)?.ToList();
                 if (adorners != null)
                 {
                     _boundaryDimensionAdorner = adorners.FirstOrDefault(t => t.GetType() == typeof(BoundaryDimensionAdorner)) as BoundaryDimensionAdorner;
