@@ -34,7 +34,7 @@ namespace SolreVio.Captura.Models
         /// </summary>
         public IEnumerable<LabelledValue<int>> GetVideoFrequencies()
         {
-            yield return new LabelledValue<int>((800).ToString(), 800);
+            yield return new LabelledValue<int>((8000).ToString(), 8000);
             yield return new LabelledValue<int>((16000).ToString(), 16000);
             yield return new LabelledValue<int>((44100).ToString(), 44100);
         }
