@@ -57,8 +57,10 @@ namespace SolreVio.Captura.Models {
                 if (SetAndNotify(ref _recordMicrophone, value)) {
                     MicPeakLevel = 0;
                     if (value) {
+                        selectedMicrophone?.StartListeningForPeakLevel();
                         continueListeningMicrophone.Set();
                     } else {
+                        selectedMicrophone?.StopListeningForPeakLevel();
                         continueListeningMicrophone.Reset();
                     }
                 }
