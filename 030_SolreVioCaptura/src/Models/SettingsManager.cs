@@ -74,6 +74,7 @@ namespace SolreVio.Captura.Models
 
         public HotkeySettingModel HotkeySettings { get; private set; }
 
+        [JsonProperty]
         public BaseTheme Theme { get; private set; }
 
         public IWindowManager WindowManager => _container.Get<IWindowManager>();
