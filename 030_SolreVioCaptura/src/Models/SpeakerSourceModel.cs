@@ -56,8 +56,10 @@ namespace SolreVio.Captura.Models {
                     SpeakerPeakLevel = 0;
 
                     if (value) {
+                        selectedSpeaker?.StartListeningForPeakLevel();
                         continueListeningSpeaker.Set();
                     } else {
+                        selectedSpeaker?.StopListeningForPeakLevel();
                         continueListeningSpeaker.Reset();
                     }
                 }
