@@ -413,14 +413,20 @@ namespace SolreVio.Captura.ViewModels
                 // source hotkeys until then.
                 IsOpenModal = true;
                 settingOpening = true;
-                _logger.Info($"Show Settings Start {DateTime.Now}");
-                // "HotKey" makes the dialog open on the hotkey page, which is applied when its
-                // view loads.
-                if (paramete?.ToString() == "HotKey") SettingsViewModel.ShowHotkeySettingModel();
+                try
+                {
+                    _logger.Info($"Show Settings Start {DateTime.Now}");
+                    // "HotKey" makes the dialog open on the hotkey page, which is applied when its
+                    // view loads.
+                    if (paramete?.ToString() == "HotKey") SettingsViewModel.ShowHotkeySettingModel();
 
-                WindowManager.ShowDialog(SettingsViewModel);
-                IsOpenModal = false;
-                settingOpening = false;
+                    WindowManager.ShowDialog(SettingsViewModel);
+                }
+                finally
+                {
+                    IsOpenModal = false;
+                    settingOpening = false;
+                }
             }
             catch (Exception e)
             {
