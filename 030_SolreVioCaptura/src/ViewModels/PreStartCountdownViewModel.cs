@@ -81,10 +81,13 @@ namespace SolreVio.Captura.ViewModels
             else
             {
                 _timer.Stop(); 
-                if (IsActive)
+                Execute.OnUIThread(() =>
                 {
-                    RequestClose(true);
-                }
+                    if (IsActive)
+                    {
+                        RequestClose(true);
+                    }
+                });
             }
         }
 
