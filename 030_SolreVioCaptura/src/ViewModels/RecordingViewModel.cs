@@ -419,7 +419,7 @@ namespace SolreVio.Captura.ViewModels
                 }
 
             }
-            else if (RecorderState == RecorderState.NotRecording)
+            else if (RecorderState == RecorderState.Recording)
             {
                 try
                 {
