@@ -4,6 +4,7 @@ using SolreVio.Captura.Service;
 using StyletIoC;
 using System;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Media;
@@ -228,16 +229,30 @@ namespace SolreVio.Captura.ViewModels.Tools
         {      
             // The screen as it looks at this moment becomes the overlay background while the user
             // picks.
-            var bitmap = GetScreenSnapshot();
-            BackgroundBrush = new ImageBrush
+            using (var bitmap = GetScreenSnapshot())
             {
-                ImageSource = Imaging.CreateBitmapSourceFromHBitmap(
-                    bitmap.GetHbitmap(), 
-                    IntPtr.Zero, 
-                    Int32Rect.Empty, 
-                    BitmapSizeOptions.FromEmptyOptions())
-            };
+                var hBitmap = bitmap.GetHbitmap();
+                try
+                {
+                    BackgroundBrush = new ImageBrush
+                    {
+                        ImageSource = Imaging.CreateBitmapSourceFromHBitmap(
+                            hBitmap, 
+                            IntPtr.Zero, 
+                            Int32Rect.Empty, 
+                            BitmapSizeOptions.FromEmptyOptions())
+                    };
+                }
+                finally
+                {
+                    DeleteObject(hBitmap);
+                }
+            }
         }
+
+        [DllImport("gdi32.dll")]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        private static extern bool DeleteObject(IntPtr hObject);
 
         /// <summary>
         /// 生成区域
