@@ -134,9 +134,9 @@ namespace SolreVio.UIContainer.ViewModels
 
         private List<string> GetCultureTypesFromMos()
         {
-            // The "locale" path is relative, so it resolves against the process working directory,
-            // not the application folder; a missing folder makes Directory.GetFiles throw.
-            var files = Directory.GetFiles("locale", "*.mo", SearchOption.TopDirectoryOnly);
+            // The "locale" path is resolved against the application folder, not the process working
+            // directory; a missing folder makes Directory.GetFiles throw.
+            var files = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "locale"), "*.mo", SearchOption.TopDirectoryOnly);
             var resultname = new List<string>();
             foreach (var item in files)
             {
