@@ -292,6 +292,10 @@ namespace SolreVio.UpgradesService.Common
                 {
                     return;
                 }
+                if (File.Exists(_UserExportConfigPath) && GetXmlFileConfig<XExportConfig>(_UserExportConfigPath) == null)
+                {
+                    return;
+                }
                 string code = "_Code";
                 XExportConfig? xExportConfig = GetExportConfig();
 
