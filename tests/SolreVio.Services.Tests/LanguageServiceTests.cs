@@ -1,5 +1,7 @@
 using Microsoft.Extensions.DependencyInjection;
 using NGettext.Wpf;
+using SolreVio.ConfigService.Interfaces;
+using SolreVio.LanguageService;
 using SolreVio.LanguageService.Interface;
 using Xunit;
 
@@ -30,5 +32,28 @@ public class LanguageServiceTests
         _language.SetLanguage("ja");
         Assert.Equal("動画変換", Translation._("Video Convert"));
         Assert.Equal("https://www.solrevio.com/jp/help", _language.InsertLanguageType("https://www.solrevio.com/help"));
+    }
+
+    [Fact]
+    public void A_saved_language_without_a_catalog_starts_in_english()
+    {
+        var iniPath = Path.Combine(TestHost.CachePath, "Language.ini");
+        var saved = File.Exists(iniPath) ? File.ReadAllText(iniPath) : null;
+        File.WriteAllText(iniPath, "[Config]\nlanguage=de");
+        try
+        {
+            var language = new ServiceCollection()
+                .AddSingleton(TestHost.Provider.GetRequiredService<IConfigManagerService>())
+                .AddLanguageService(op => { })
+                .BuildServiceProvider()
+                .GetRequiredService<ILanguageService>();
+
+            Assert.Equal("en", language.GetCurrentLanguage().Name);
+        }
+        finally
+        {
+            if (saved is null) File.Delete(iniPath);
+            else File.WriteAllText(iniPath, saved);
+        }
     }
 }
