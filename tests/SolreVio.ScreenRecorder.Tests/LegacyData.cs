@@ -22,6 +22,13 @@ internal static class LegacyData
                        resolution="1920x1080" convertFileSize="2.5" convertedPathStr="C:\out" />
             </Historys></category>
             """);
+        File.WriteAllText(Path.Combine(cache, "Configs\\Export\\ExportConfig.xml"),
+            """
+            <category><platforms><Platform name="Video"><type platform="Video" name="MP4" format="mp4">
+              <item id="legacy_mp4" name="My MP4" Recently="0" vcodec="h264" resolution="1280x720" fame_rate="30"
+                    vbit_rate="2500" acodec="aac" smp_rate="44100" channel="2" abit_rate="128" isSystem="false" />
+            </type></Platform></platforms></category>
+            """);
         File.WriteAllText(Path.Combine(cache, "ScreenRecorder", "SettingService.dat"),
             $$"""{ "OutPutPath": "{{records}}" }""");
         File.WriteAllText(Path.Combine(cache, "config.cnf"),

@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Microsoft.Extensions.DependencyInjection;
 using SolreVio.DataBaseService.Interfaces;
 using SolreVio.Models.Configs;
@@ -44,5 +45,15 @@ public class UpgradesServiceTests
         var record = _db.Query<CaptureRecordModel>().Single(r => r.FilePath == old);
         Assert.Equal(("MP4", 5d, 1.5, Path.Combine(TestHost.LegacyRecordFolder, "old.png")),
             (record.FormatName, record.Duration, record.Size, record.ThumImagePath));
+    }
+
+    [Fact]
+    public void The_legacy_user_presets_are_moved_once()
+    {
+        var export = Path.Combine(TestHost.CachePath, "Configs\\Export\\");
+        var userPresets = File.ReadAllText(export + "UserExportConfig.xml");
+
+        Assert.Single(Regex.Matches(userPresets, "id=\"legacy_mp4\""));
+        Assert.False(File.Exists(export + "ExportConfig.xml"));
     }
 }
