@@ -120,6 +120,27 @@ public class RecorderPipeTests
     }
 
     [Fact]
+    public void Start_fails_instead_of_waiting_when_the_recorder_ends_before_it_opens_the_pipe()
+    {
+        var starter = Path.Combine(TestHost.BaseDir, "Plugs", "ScreenRecorder", "TalroRex", "TalroRex.exe");
+        File.WriteAllText(starter, "#!/bin/sh\nexit 1\n");
+        try
+        {
+            var events = new BlockingCollection<string>();
+            var client = new PipelineClient((command, _) => events.Add(command));
+            var start = Task.Run(client.Start);
+
+            Assert.True(start.Wait(Timeout), "Start still waits for the pipe of a recorder that has ended");
+            Assert.False(start.Result);
+            Assert.Contains("ConnectPipeFail", events);
+        }
+        finally
+        {
+            TestHost.WriteTalroRexStarter();
+        }
+    }
+
+    [Fact]
     public void The_self_test_at_start_marks_the_recorder_checked_and_removes_its_file()
     {
         var config = TestHost.Provider.GetRequiredService<IConfigManagerService>();

@@ -85,7 +85,7 @@ internal static class TestHost
     /// <summary>
     /// 028 starts Plugs/ScreenRecorder/TalroRex/TalroRex.exe with the pipe name and log path.
     /// </summary>
-    private static void WriteTalroRexStarter()
+    internal static void WriteTalroRexStarter()
     {
         var starter = Path.Combine(BaseDir, "Plugs", "ScreenRecorder", "TalroRex", "TalroRex.exe");
         Directory.CreateDirectory(Path.GetDirectoryName(starter)!);
