@@ -255,13 +255,12 @@ namespace SolreVio.Controls.Windonws
         }
 
         /// <summary>
-        /// Copies the primary screen into a BitmapSource, sized from SystemParameters and truncated
-        /// to whole units.
+        /// Copies the primary screen into a BitmapSource, sized from the screen's pixel bounds.
         /// </summary>
         private ImageSource GetScreenCaptureAsImageSource()
         {
-            int screenWidth = (int)SystemParameters.PrimaryScreenWidth;
-            int screenHeight = (int)SystemParameters.PrimaryScreenHeight;
+            int screenWidth = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
+            int screenHeight = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height;
 
             var screenDC = GetDC(IntPtr.Zero);
             var memDC = CreateCompatibleDC(screenDC);
