@@ -36,9 +36,9 @@ public class BaseUserControl<T> : UserControl where T : new()
         }
         set
         {
-            // Only DataContext is set; the cache fills on the next get, and a later set does not
-            // clear it.
+            // The cache is set too, so a later set replaces what the getter returns.
             DataContext = value;
+            _viewModel = value;
         }
     }
 }
