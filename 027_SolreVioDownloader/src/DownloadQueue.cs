@@ -355,7 +355,7 @@ namespace SolreVio.Downloader
                 if (downloadTask.IsDelFile == true)
                 {
                     //获取所有匹配的文件
-                    string[] files = Directory.GetFiles(Path.GetDirectoryName(downloadTask.dowonloadingModel.FilePath), Path.GetFileNameWithoutExtension(downloadTask.dowonloadingModel.FilePath) + "*");
+                    string[] files = Directory.GetFiles(Path.GetDirectoryName(downloadTask.dowonloadingModel.FilePath), Path.GetFileNameWithoutExtension(downloadTask.dowonloadingModel.FilePath) + ".*");
 
                     foreach (string file in files)
                     {
