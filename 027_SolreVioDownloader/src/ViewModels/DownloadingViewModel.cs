@@ -455,15 +455,14 @@ namespace SolreVio.Downloader.ViewModels
                     // returns true, cleanup is left to the queue, which is told isDelLocalFile.
                     if (!PublicViewModel.downloadQueue.CancelTask(DowonloadingModels[i].id_index, isDelLocalFile))
                     {
-                        if (isDelLocalFile)
+                        if (isDelLocalFile && !string.IsNullOrEmpty(DowonloadingModels[i].FilePath))
                         {
                             var fielpathdirectory = Path.GetDirectoryName(DowonloadingModels[i].FilePath);
                             var fielnamewithoutextension = Path.GetFileNameWithoutExtension(DowonloadingModels[i].FilePath);
                             // Every file in the folder whose name is the task's file name followed
                             // by a dot is matched, so partial and side files with the same stem are removed
-                            // as well. An empty or missing FilePath makes GetDirectoryName or
-                            // GetFiles throw, and the outer catch then stops the whole delete-all.
-                            string[] filenames = Directory.GetFiles(fielpathdirectory, fielnamewithoutextension + ".*");
+                            // as well.
+                            string[] filenames = Directory.Exists(fielpathdirectory) ? Directory.GetFiles(fielpathdirectory, fielnamewithoutextension + ".*") : Array.Empty<string>();
                             foreach (var filename in filenames)
                             {
                                 try
