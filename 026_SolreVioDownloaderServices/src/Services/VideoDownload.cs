@@ -42,9 +42,9 @@ namespace SolreVio.Downloader.Services.Services
         private readonly IConfigManagerService _configManagerService;
 
         /// <summary>
-        /// Relative path, so it resolves against the process working directory.
+        /// Beside the application, whatever the process working directory.
         /// </summary>
-        private const string ytDlpPath = "FFmpeg\\minitooldownload.exe";
+        private static readonly string ytDlpPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FFmpeg\\minitooldownload.exe");
 
         DownloadProcessTools downloadProcess;
 
