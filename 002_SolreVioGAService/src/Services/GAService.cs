@@ -105,8 +105,8 @@ public class GAService : IGAService
             using (var process = new Process())
             {
                 process.StartInfo.UseShellExecute = false;
-                // Relative path, so it resolves against the current working directory.
-                process.StartInfo.FileName = "GA/experience.exe";
+                // Beside the application, whatever the current working directory.
+                process.StartInfo.FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GA/experience.exe");
                 process.StartInfo.CreateNoWindow = true;
                 // Passed through ArgumentList, so spaces and ampersands in the URL stay one
                 // argument.
