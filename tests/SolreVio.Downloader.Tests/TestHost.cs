@@ -50,9 +50,9 @@ internal static class TestHost
         TestSetup.LinkTool("FFmpeg\\minitooldownload.exe", "/usr/bin/yt-dlp");
         TestSetup.LinkTool("FFmpeg\\ffmpeg.exe", "/usr/bin/ffmpeg");
         TestSetup.LinkTool("FFmpeg\\ffprobe.exe", "/usr/bin/ffprobe");
-        // 026 starts the downloader by a path relative to the working directory, which is the
-        // program's folder when it runs.
-        Directory.SetCurrentDirectory(BaseDir);
+        // The program can be started from any folder: 026 finds the downloader beside it, not in
+        // the working directory.
+        Directory.SetCurrentDirectory(Root);
 
         var services = new ServiceCollection();
         services.AddLogFactoryService(opt => opt.SetConfigRelativePath("Logs"));
