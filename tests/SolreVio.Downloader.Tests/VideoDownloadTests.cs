@@ -201,4 +201,15 @@ public class VideoDownloadTests
         Assert.DoesNotContain(run.Events, e => e.Type == ReturnType.down_success);
         Assert.False(File.Exists(path) || File.Exists(path + ".part"));
     }
+
+    [Fact]
+    public async Task A_failed_download_into_a_removed_folder_reports_the_error()
+    {
+        var path = Path.Combine(TestHost.SavePath, "removed-" + Guid.NewGuid(), "clip.mp4");
+        var run = new Run(Parameter(TestHost.Site.Url("missing.mp4"), path, "mp4"));
+
+        Assert.Equal(ReturnType.down_error, (await run.Finished).Type);
+        Assert.NotEqual(0, await run.ExitCode.WaitAsync(Limit));
+        Assert.DoesNotContain(run.Events, e => e.Type == ReturnType.down_success);
+    }
 }
