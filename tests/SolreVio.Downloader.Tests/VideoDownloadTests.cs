@@ -137,6 +137,31 @@ public class VideoDownloadTests
         Assert.Equal(new[] { path, subtitles }.Order(), Directory.GetFiles(TestHost.SavePath, Path.GetFileNameWithoutExtension(path) + "*").Order());
     }
 
+    [Fact]
+    public async Task Progress_under_a_decimal_comma_culture_is_the_percentage_the_downloader_prints()
+    {
+        var path = NewPath("mp4");
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+        Run run;
+        try
+        {
+            run = new Run(Parameter(TestHost.Site.Url("slow.mp4"), path, "mp4"));
+            Assert.Equal(0, await run.ExitCode.WaitAsync(Limit));
+            Assert.Equal(ReturnType.down_success, (await run.Finished).Type);
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+            CultureInfo.DefaultThreadCurrentCulture = null;
+        }
+
+        // The downloader prints tenths ("45.3%"), which a decimal comma would read as 453.
+        var progress = run.Events.Where(e => e.Type == ReturnType.down_normal).Select(e => e.Progress.percentage).ToList();
+        Assert.Contains(progress, p => p > 50);
+        Assert.Contains(progress, p => p % 1 != 0);
+    }
+
     [Theory]
     [InlineData(false, "mp3", null, null, "mp3")]
     [InlineData(false, "wav", null, null, "pcm_s16le")]
