@@ -39,7 +39,7 @@ namespace Windows.UI.Xaml.Media
                 // needs _inner, so it has to come first.
                 global::WinRT.ComWrappersHelper.Init(hasInner, this, thisPtr, inner, out this._inner);
                 // Built after Init because the lambda captures _inner.
-                _defaultLazy = new global::System.Lazy<IGradientBrush>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(IGradientBrush), _inner));
+                _defaultLazy = new global::System.Lazy<IGradientBrush>(() => (IGradientBrush)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IGradientBrush), _inner));
                 _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
             }
             finally
@@ -113,7 +113,7 @@ namespace Windows.UI.Xaml.Media
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.IGradientBrush))));
             // The lambda reads _inner on first use, so _inner must be assigned before any
             // forwarder runs.
-            _defaultLazy = new global::System.Lazy<IGradientBrush>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(IGradientBrush), _inner));
+            _defaultLazy = new global::System.Lazy<IGradientBrush>(() => (IGradientBrush)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IGradientBrush), _inner));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
@@ -154,7 +154,7 @@ namespace Windows.UI.Xaml.Media
         /// </summary>
         protected GradientBrush(WinRT.DerivedComposed _) : base(_)
         {
-            _defaultLazy = new global::System.Lazy<IGradientBrush>(() => new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
+            _defaultLazy = new global::System.Lazy<IGradientBrush>(() => (IGradientBrush)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
@@ -236,13 +236,13 @@ namespace Windows.UI.Xaml.Media
         /// <summary>
         /// Same wrapper as the one built in the object-reference constructor.
         /// </summary>
-        private global::Windows.UI.Xaml.Media.IGradientBrush CreateDefaultInterface() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IGradientBrush), _inner);
-        private global::Windows.UI.Xaml.Media.IGradientBrush CreateComposedDefaultInterface() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IGradientBrush), _inner);
+        private global::Windows.UI.Xaml.Media.IGradientBrush CreateDefaultInterface() => (global::Windows.UI.Xaml.Media.IGradientBrush)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IGradientBrush), _inner);
+        private global::Windows.UI.Xaml.Media.IGradientBrush CreateComposedDefaultInterface() => (global::Windows.UI.Xaml.Media.IGradientBrush)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IGradientBrush), _inner);
         /// <summary>
         /// The derived variant wraps NativeObject as IInspectable, matching the lazy set in the
         /// DerivedComposed constructor.
         /// </summary>
-        private global::Windows.UI.Xaml.Media.IGradientBrush CreateDerivedDefaultInterface() => new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.UI.Xaml.Media.IGradientBrush CreateDerivedDefaultInterface() => (global::Windows.UI.Xaml.Media.IGradientBrush)(object)new global::WinRT.IInspectable(((global::WinRT.IWinRTObject)this).NativeObject);
         internal partial class _IGradientBrushFactory : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
             /// <summary>

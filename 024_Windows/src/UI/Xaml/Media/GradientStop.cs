@@ -91,7 +91,7 @@ namespace Windows.UI.Xaml.Media
             // Narrows the incoming reference to IGradientStop, so _inner holds that interface.
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Windows.UI.Xaml.Media.IGradientStop))));
             // The lambda reads _inner on first use, so _inner must be assigned first.
-            _defaultLazy = new global::System.Lazy<IGradientStop>(() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(IGradientStop), _inner));
+            _defaultLazy = new global::System.Lazy<IGradientStop>(() => (IGradientStop)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IGradientStop), _inner));
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>();
         }
         /// <summary>
@@ -193,7 +193,7 @@ namespace Windows.UI.Xaml.Media
         }
 
 
-        private global::Windows.UI.Xaml.Media.IGradientStop CreateDefaultInterface() => new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IGradientStop), _inner);
+        private global::Windows.UI.Xaml.Media.IGradientStop CreateDefaultInterface() => (global::Windows.UI.Xaml.Media.IGradientStop)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.UI.Xaml.Media.IGradientStop), _inner);
         internal partial class _IGradientStopStatics : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
 
