@@ -162,11 +162,11 @@ namespace SolreVio.Captura.Controls
             {
                 if (originLeftTopScreenLocation.X < ScopeLimitUtil.ScopeLeft)
                 {
-                    originLeftTopLocation.X = ScopeLimitUtil.ScopeLeft + _strokeThickness;
+                    originLeftTopLocation.X = AdornedElement.PointFromScreen(new Point(ScopeLimitUtil.ScopeLeft, originLeftTopScreenLocation.Y)).X + _strokeThickness;
                 }
                 if (originLeftTopScreenLocation.Y < ScopeLimitUtil.ScopeTop)
                 {
-                    originLeftTopLocation.Y = ScopeLimitUtil.ScopeTop + _strokeThickness;
+                    originLeftTopLocation.Y = AdornedElement.PointFromScreen(new Point(originLeftTopScreenLocation.X, ScopeLimitUtil.ScopeTop)).Y + _strokeThickness;
                 }
             }
             
@@ -183,7 +183,7 @@ namespace SolreVio.Captura.Controls
                 }
                 if (originRightTopScreenLocation.Y < ScopeLimitUtil.ScopeTop)
                 {
-                    originRightTopLocation.Y = ScopeLimitUtil.ScopeTop + _strokeThickness;
+                    originRightTopLocation.Y = AdornedElement.PointFromScreen(new Point(originRightTopScreenLocation.X, ScopeLimitUtil.ScopeTop)).Y + _strokeThickness;
                 }
             }
             _rightToppolyline.Arrange(new Rect(originRightTopLocation, boundaryRect.Size));
@@ -195,7 +195,7 @@ namespace SolreVio.Captura.Controls
             {
                 if (originLeftBottomScreenLocation.X < ScopeLimitUtil.ScopeLeft)
                 {
-                    originLeftBottomLocation.X = ScopeLimitUtil.ScopeLeft + _strokeThickness;
+                    originLeftBottomLocation.X = AdornedElement.PointFromScreen(new Point(ScopeLimitUtil.ScopeLeft, originLeftBottomScreenLocation.Y)).X + _strokeThickness;
                 }
                 if (originLeftBottomScreenLocation.Y > ScopeLimitUtil.ScopeTop + ScopeLimitUtil.ScopeHeight)
                 {
