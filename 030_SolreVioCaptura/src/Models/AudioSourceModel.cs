@@ -106,8 +106,10 @@ namespace SolreVio.Captura.Models {
                     MicPeakLevel = 0;
 
                     if (value) {
+                        _selectedMicrophone?.StartListeningForPeakLevel();
                         continueListeningMicrophone.Set();
                     } else {
+                        _selectedMicrophone?.StopListeningForPeakLevel();
                         continueListeningMicrophone.Reset();
                     }
                 }
@@ -122,8 +124,10 @@ namespace SolreVio.Captura.Models {
                     SpeakerPeakLevel = 0;
 
                     if (value) {
+                        _selectedSpeaker?.StartListeningForPeakLevel();
                         continueListeningSpeaker.Set();
                     } else {
+                        _selectedSpeaker?.StopListeningForPeakLevel();
                         continueListeningSpeaker.Reset();
                     }
                 }
