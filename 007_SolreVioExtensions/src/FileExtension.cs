@@ -31,8 +31,8 @@ namespace SolreVio.Extensions
             // Starts from the already rounded KB value, so the MB figure is rounded twice; for
             // example, 1572864 bytes becomes 1536.00 KB, then 1.50 MB.
             var fileSize = filePath.GetFileSizeToKb();
-            var fileSize2 = (double)fileSize / 1024;
-            return double.Parse(fileSize2.ToString("F2"));
+            var fileSizeMb = (double)fileSize / 1024;
+            return double.Parse(fileSizeMb.ToString("F2"));
         }
         /// <summary>
         /// 文件大小转换成文字

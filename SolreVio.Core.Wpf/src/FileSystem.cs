@@ -96,18 +96,18 @@ namespace SolreVio.Core.Wpf
 
             foreach (FileInfo file in files)
             {
-                string temppath = Path.Combine(destPath, file.Name);
-                if (File.Exists(temppath))
+                string destFilePath = Path.Combine(destPath, file.Name);
+                if (File.Exists(destFilePath))
                 {
-                    FileInfo destFile = new FileInfo(temppath);
+                    FileInfo destFile = new FileInfo(destFilePath);
                     if (file.LastWriteTime > destFile.LastWriteTime)
                     {
-                        file.CopyToFile(temppath, true);
+                        file.CopyToFile(destFilePath, true);
                     }
                 }
                 else
                 {
-                    file.CopyToFile(temppath, true);
+                    file.CopyToFile(destFilePath, true);
                 }
             }
             DirectoryInfo[] dirs = dir.GetDirectories();

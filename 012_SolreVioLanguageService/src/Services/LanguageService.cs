@@ -133,16 +133,16 @@ namespace SolreVio.LanguageService.Services
             {
                 using (StreamReader streamReader = new StreamReader(fileName))
                 {
-                    string fileCursorPosition = streamReader.ReadToEnd();
+                    string fileText = streamReader.ReadToEnd();
 
-                    string[] strArray = fileCursorPosition.Split('\n');
-                    for (int index = 0; index < strArray.Length; ++index)
+                    string[] lines = fileText.Split('\n');
+                    for (int index = 0; index < lines.Length; ++index)
                     {
-                        if (strArray[index].StartsWith("language"))
+                        if (lines[index].StartsWith("language"))
                         {
                             // Takes the text after the last '=' and turns underscores into
                             // hyphens, so "language=zh_CN\r" gives "zh-CN".
-                            language = strArray[index].Split(new[] {'='}, StringSplitOptions.RemoveEmptyEntries)
+                            language = lines[index].Split(new[] {'='}, StringSplitOptions.RemoveEmptyEntries)
                                 .Last().Replace("_", "-").TrimEnd();
                             break;
                         }

@@ -250,9 +250,9 @@ internal class DbService : IDbService, IDisposable
             if (tableName == typeof(EncodeFormatConfigModel).GetTableName() &&
                 !string.IsNullOrWhiteSpace(formatName))
             {
-                var eModel = xmlHelper.GetVideoFormatConfig(formatName);
-                if (eModel == null) return list;
-                var copy = eModel.Copy<EncodeFormatConfigModel>();
+                var xVideoFormatConfig = xmlHelper.GetVideoFormatConfig(formatName);
+                if (xVideoFormatConfig == null) return list;
+                var copy = xVideoFormatConfig.Copy<EncodeFormatConfigModel>();
                 copy.FormatName = formatName;
                 list.Add(copy.Copy<T>());
                 return list;
@@ -400,13 +400,13 @@ internal class DbService : IDbService, IDisposable
                 else
                 {
                     XExportConfigPlatformType xType = null;
-                    foreach (var item in xExportConfig.Platforms)
+                    foreach (var xPlatform in xExportConfig.Platforms)
                     {
-                        foreach (var type1 in item.Types)
+                        foreach (var xPlatformType in xPlatform.Types)
                         {
-                            if (type1.Name == type)
+                            if (xPlatformType.Name == type)
                             {
-                                xType = type1;
+                                xType = xPlatformType;
                                 break;
                             }
                         }

@@ -10,7 +10,7 @@ namespace SolreVio.LogService.Helper
         /// This assembly is filtered out so frames from the logging helpers are never reported as
         /// the caller.
         /// </summary>
-        private static readonly Assembly nlogAssembly = typeof(StackTraceUsageUtils).Assembly;
+        private static readonly Assembly logServiceAssembly = typeof(StackTraceUsageUtils).Assembly;
         private static readonly Assembly mscorlibAssembly = typeof(string).Assembly;
         private static readonly Assembly systemAssembly = typeof(System.Diagnostics.Debug).Assembly;
 
@@ -91,7 +91,7 @@ namespace SolreVio.LogService.Helper
             var assembly = method?.DeclaringType?.Assembly ?? method?.Module?.Assembly;
             // A null return means the frame is skipped; frames in this assembly, the core library
             // or the assembly holding Debug are never chosen.
-            if (assembly == nlogAssembly)
+            if (assembly == logServiceAssembly)
             {
                 return null;
             }
