@@ -31,7 +31,7 @@ namespace SolreVio.Extensions
             // Starts from the already rounded KB value, so the MB figure is rounded twice; for
             // example, 1572864 bytes becomes 1536.00 KB, then 1.50 MB.
             var fileSize = filePath.GetFileSizeToKb();
-            var fileSizeMb = (double)fileSize / 1024;
+            var fileSizeMb = fileSize / 1024;
             return double.Parse(fileSizeMb.ToString("F2"));
         }
         /// <summary>
@@ -41,7 +41,7 @@ namespace SolreVio.Extensions
         /// <returns></returns>
         public static string ToFileSizeString(this double fileSizeKb)
         {
-            var fileSizeMb = (double)fileSizeKb / 1024;
+            var fileSizeMb = fileSizeKb / 1024;
             // Switches to GB at 1024 MB. Anything smaller stays in MB, so 512 KB shows as "0.50
             // MB".
             if (fileSizeMb >= 1024)
@@ -57,7 +57,7 @@ namespace SolreVio.Extensions
         /// <returns></returns>
         public static double ToFileSizeMB(this double fileSizeKb)
         {
-            var fileSizeMb = (double)fileSizeKb / 1024;
+            var fileSizeMb = fileSizeKb / 1024;
             return double.Parse(fileSizeMb.ToString("F2"));
         }
         /// <summary>
