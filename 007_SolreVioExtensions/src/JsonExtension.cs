@@ -19,8 +19,7 @@ namespace SolreVio.Extensions
         public static string ToJson(this object obj)
         {
             // Indented output makes the text readable in files, at the cost of extra whitespace.
-            var str = JsonConvert.SerializeObject(obj, Formatting.Indented);
-            return str;
+            return JsonConvert.SerializeObject(obj, Formatting.Indented);
         }
 
         /// <summary>

@@ -86,7 +86,6 @@ namespace SolreVio.Core.Wpf
         /// </summary>
         public static bool CopyFolder(string sourcePath, string destPath)
         {
-            bool retVal = true;
             if (!Directory.Exists(destPath))
             {
                 Directory.CreateDirectory(destPath);
@@ -116,7 +115,7 @@ namespace SolreVio.Core.Wpf
                 CopyFolder(dirs[i].FullName, Path.Combine(destPath,dirs[i].Name));
             }
 
-            return retVal;
+            return true;
         }
     }
 }

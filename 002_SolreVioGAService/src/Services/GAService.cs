@@ -87,8 +87,7 @@ public class GAService : IGAService
         lock (R_Urls)
         {
             var currentLanguageName = _languageService.GetCurrentLanguage().Name;
-            var s = string.Format(_trackingUrl, currentLanguageName, mt_edition);
-            updateFeedUrl = s + "&mt_func=" + param;
+            updateFeedUrl = string.Format(_trackingUrl, currentLanguageName, mt_edition) + "&mt_func=" + param;
             // Every URL is kept, not only feature ones, so the list grows with each non-feature
             // record.
             R_Urls.Add(updateFeedUrl);
@@ -111,8 +110,7 @@ public class GAService : IGAService
                 // Passed through ArgumentList, so spaces and ampersands in the URL stay one
                 // argument.
                 process.StartInfo.ArgumentList.Add(updateFeedUrl ?? string.Empty);
-                var b = process.Start();
-                if (b)
+                if (process.Start())
                 {
                     _loggerService?.Info($"Record url: {updateFeedUrl}");
                 }

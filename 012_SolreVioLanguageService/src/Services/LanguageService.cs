@@ -170,8 +170,7 @@ namespace SolreVio.LanguageService.Services
             {
                 using StreamWriter streamWriter = new StreamWriter(filePath);
                 // The file is rewritten with only this section and key.
-                string str = $"[Config]\nlanguage={language}";
-                streamWriter.Write(str);
+                streamWriter.Write($"[Config]\nlanguage={language}");
             }
             catch (Exception e)
             {
