@@ -136,10 +136,10 @@ internal class FFMpegHelp : FFmpegCli
     /// <returns></returns>
     public async Task<string> CompositeSubtitles(string Videopath, string SubtitlesPath, string SavePath = "")
     {
-        string SubtitlesPathPath_srt = string.Empty;
+        string srtPath = string.Empty;
         if (string.IsNullOrEmpty(Videopath))
         {
-            return SubtitlesPathPath_srt;
+            return srtPath;
         }
 
         string VideoDirectoryName = Path.GetDirectoryName(Videopath);
@@ -147,25 +147,25 @@ internal class FFMpegHelp : FFmpegCli
         string videoExtension = Path.GetExtension(Videopath);
 
         //视频路径同目录，截取路径保存为srt格式
-        SubtitlesPathPath_srt = Path.Combine(VideoDirectoryName, videoFileName + ".srt");
+        srtPath = Path.Combine(VideoDirectoryName, videoFileName + ".srt");
 
         // Converts unless the subtitle already is the target .srt file.
         bool isSameFile = !string.IsNullOrEmpty(SubtitlesPath)
-            && string.Equals(Path.GetFullPath(SubtitlesPath), Path.GetFullPath(SubtitlesPathPath_srt), StringComparison.OrdinalIgnoreCase);
+            && string.Equals(Path.GetFullPath(SubtitlesPath), Path.GetFullPath(srtPath), StringComparison.OrdinalIgnoreCase);
         if (!isSameFile)
         {
             var argsString = new StringBuilder();
             argsString.Append(" -i");
             argsString.Append(" \"" + SubtitlesPath + "\"");
-            argsString.Append(" \"" + SubtitlesPathPath_srt + "\"");
+            argsString.Append(" \"" + srtPath + "\"");
             await this.ExecuteAsync(argsString.ToString());
         }
         // Deletes the source subtitle once the .srt exists.
-        if (!isSameFile && File.Exists(SubtitlesPathPath_srt))
+        if (!isSameFile && File.Exists(srtPath))
         {
             File.Delete(SubtitlesPath);
         }
-        return SubtitlesPathPath_srt;
+        return srtPath;
     }
 
 
@@ -232,7 +232,7 @@ internal class FFMpegHelp : FFmpegCli
         }
         string AudioDirectoryName = Path.GetDirectoryName(Audiopath);
         string Audiofilename = Path.GetFileNameWithoutExtension(Audiopath);
-        string srt = Path.GetExtension(Audiopath);
+        string audioExtension = Path.GetExtension(Audiopath);
         // Accepts the extension with or without a leading dot: "mp3" becomes ".mp3".
         if(!AudioEXT.Contains("."))
         {
@@ -244,7 +244,7 @@ internal class FFMpegHelp : FFmpegCli
 
         bool converted = true;
         //验证路径是否为srt格式，不是则转换存储
-        if (!srt.Equals(".srt"))
+        if (!audioExtension.Equals(".srt"))
         {
             //执行转码操作
             var argsString = new StringBuilder();

@@ -26,9 +26,9 @@ internal class FFProbeHelp : FFmpegCli
     /// <summary>
     /// Relative path, resolved against the process working directory when the tool is started.
     /// </summary>
-    private static string ffmpegExeName = @"FFmpeg\ffprobe.exe";
+    private static string ffprobeExeName = @"FFmpeg\ffprobe.exe";
 
-    public FFProbeHelp() : base(ffmpegExeName)
+    public FFProbeHelp() : base(ffprobeExeName)
     {
     }
 
@@ -110,7 +110,7 @@ internal class FFProbeHelp : FFmpegCli
         // and nothing is thrown.
         var psi = new ProcessStartInfo
         {
-            FileName = ffmpegExeName,
+            FileName = ffprobeExeName,
             Arguments = parameter,
             RedirectStandardOutput = true,
             RedirectStandardError = true,
@@ -165,8 +165,8 @@ internal class FFProbeHelp : FFmpegCli
         {
             // r_frame_rate is a fraction such as "30000/1001", giving 29.97 after rounding to two
             // places.
-            string[] t = videoStreamModel.R_FrameRate.Split('/');
-            double r = Math.Round(double.Parse(t[0]) / double.Parse(t[1]), 2);
+            string[] fractionParts = videoStreamModel.R_FrameRate.Split('/');
+            double r = Math.Round(double.Parse(fractionParts[0]) / double.Parse(fractionParts[1]), 2);
             videoStreamModel.FrameRate = r;
         }
         if (video["side_data_list"] != null)
@@ -178,9 +178,9 @@ internal class FFProbeHelp : FFmpegCli
                 // they match the displayed picture.
                 if (((string)side_data_list[0]["rotation"]).Contains("90") || ((string)side_data_list[0]["rotation"]).Contains("270"))
                 {
-                    int txtHeight = videoStreamModel.Height;
+                    int height = videoStreamModel.Height;
                     videoStreamModel.Height = videoStreamModel.Width;
-                    videoStreamModel.Width = txtHeight;
+                    videoStreamModel.Width = height;
                 }
             }
         }
@@ -198,25 +198,25 @@ internal class FFProbeHelp : FFmpegCli
                     {
                         // The fractional part is cut to three digits: "00:01:02.500000000" becomes
                         // "00:01:02.500", 62.5 seconds.
-                        string xHao = arrayTimes[1];
-                        if (xHao.Length > 3)
+                        string millisecondDigits = arrayTimes[1];
+                        if (millisecondDigits.Length > 3)
                         {
-                            xHao = xHao.Substring(0, 3);
+                            millisecondDigits = millisecondDigits.Substring(0, 3);
                         }
 
-                        double.TryParse(xHao, out var xiaoHao);
-                        formatTime = $"{arrayTimes[0]}.{xiaoHao:000}";
+                        double.TryParse(millisecondDigits, out var milliseconds);
+                        formatTime = $"{arrayTimes[0]}.{milliseconds:000}";
                     }
                     else if (arrayTimes.Length == 3)
                     {
-                        string xHao = arrayTimes[2];
-                        if (xHao.Length > 3)
+                        string millisecondDigits = arrayTimes[2];
+                        if (millisecondDigits.Length > 3)
                         {
-                            xHao = xHao.Substring(0, 3);
+                            millisecondDigits = millisecondDigits.Substring(0, 3);
                         }
 
-                        double.TryParse(xHao, out var xiaoHao);
-                        formatTime = $"{arrayTimes[0]}.{arrayTimes[1]}.{xiaoHao:000}";
+                        double.TryParse(millisecondDigits, out var milliseconds);
+                        formatTime = $"{arrayTimes[0]}.{arrayTimes[1]}.{milliseconds:000}";
                     }
                     if (TimeSpan.TryParse(formatTime, out var time))
                     {

@@ -70,15 +70,15 @@ public class FFmpegHardwareCodeUtil
             return false;
         }
 
-        string appInfoContent = File.ReadAllText(hardwareInfoFilePath);
-        if (string.IsNullOrWhiteSpace(appInfoContent))
+        string hardwareInfoContent = File.ReadAllText(hardwareInfoFilePath);
+        if (string.IsNullOrWhiteSpace(hardwareInfoContent))
         {
             return false;
         }
 
         // Expects comma-separated entries of the form "type#flag"; fewer than two entries counts
         // as failure.
-        var infos = appInfoContent.Split(',');
+        var infos = hardwareInfoContent.Split(',');
 
         if (infos.Length < 2)
         {
@@ -87,13 +87,13 @@ public class FFmpegHardwareCodeUtil
 
         foreach (string hardwareInfo in infos)
         {
-            var hardartInfos = hardwareInfo.Split('#');
-            if (hardartInfos.Length >= 2)
+            var hardwareInfoParts = hardwareInfo.Split('#');
+            if (hardwareInfoParts.Length >= 2)
             {
                 var type = new HardType
                 {
-                    Type = hardartInfos[0],
-                    IsCanUser = hardartInfos[1].ToLower() == "t"
+                    Type = hardwareInfoParts[0],
+                    IsCanUser = hardwareInfoParts[1].ToLower() == "t"
                 };
                 HardwareTypes.Add(type);
             }
