@@ -199,8 +199,7 @@ internal class FFMpegHelp : FFmpegCli
             tempPath = Path.Combine(Path.GetDirectoryName(Videopath), Path.GetFileNameWithoutExtension(Videopath) + Guid.NewGuid().ToString() + Path.GetExtension(Videopath));
             argsString.Append(" \"" + tempPath + "\"");
         }
-        string Result = argsString.ToString();
-        var result = await this.ExecuteAsync(Result);
+        var result = await this.ExecuteAsync(argsString.ToString());
         if (result.IsSuccess)
         {
             if (!string.IsNullOrEmpty(tempPath))

@@ -166,8 +166,7 @@ internal class FFProbeHelp : FFmpegCli
             // r_frame_rate is a fraction such as "30000/1001", giving 29.97 after rounding to two
             // places.
             string[] fractionParts = videoStreamModel.R_FrameRate.Split('/');
-            double r = Math.Round(double.Parse(fractionParts[0]) / double.Parse(fractionParts[1]), 2);
-            videoStreamModel.FrameRate = r;
+            videoStreamModel.FrameRate = Math.Round(double.Parse(fractionParts[0]) / double.Parse(fractionParts[1]), 2);
         }
         if (video["side_data_list"] != null)
         {
