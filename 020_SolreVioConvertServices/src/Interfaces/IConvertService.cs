@@ -71,7 +71,7 @@ namespace SolreVio.Convert.Services.Interfaces
         /// 设置导出目录
         /// </summary>
         /// <returns></returns>
-        bool SetExportPath(ExportPathModel importPathModel);
+        bool SetExportPath(ExportPathModel exportPathModel);
 
         /// <summary>
         /// 设置导出记录名

@@ -20,8 +20,8 @@ namespace SolreVio.Convert.Services.Interfaces
         /// <summary>
         /// 添加自定义目录地址（已经存在则不添加）
         /// </summary>
-        /// <param name="customImportPath"></param>
-        ExportPathModel? AddCustomExportPath(string customImportPath);
+        /// <param name="customExportPath"></param>
+        ExportPathModel? AddCustomExportPath(string customExportPath);
 
         /// <summary>
         /// 获取当前临时设置的目录设置
@@ -33,7 +33,7 @@ namespace SolreVio.Convert.Services.Interfaces
         /// 设置当前临时设置的目录设置
         /// </summary>
         /// <returns></returns>
-        bool SetExportPathItem(ExportPathModel importPathModel);
+        bool SetExportPathItem(ExportPathModel exportPathModel);
 
         /// <summary>
         /// 获取导出配置

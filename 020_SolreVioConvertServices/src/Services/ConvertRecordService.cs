@@ -91,14 +91,14 @@ namespace SolreVio.Convert.Services.Services {
                 Name = filePath.GetFileName(),
                 FileType = FileOperation.GetFileType(Path.GetExtension(filePath))
             };
-            var r = await _mpegService.GetMediaInfoAsync(filePath);
-            if (!r.IsSuccess)
+            var mediaInfoResult = await _mpegService.GetMediaInfoAsync(filePath);
+            if (!mediaInfoResult.IsSuccess)
             {
                 return Result.Create<ConvertRecordModel>(((int) ErrorCode.FFmpegGetInfoError).ToString(),
-                    $"error:{r.Code},{r.Message}");
+                    $"error:{mediaInfoResult.Code},{mediaInfoResult.Message}");
             }
 
-            var mediaInfo = r.Data;
+            var mediaInfo = mediaInfoResult.Data;
             // The media info is cached only when the new record already has an id; otherwise
             // GetMediaInfoAsync reads the file again later.
             if (materialModel.Id != null)
@@ -305,10 +305,10 @@ namespace SolreVio.Convert.Services.Services {
         {
             try
             {
-                var r = _convertRecords.FirstOrDefault(c => c.Id == record.Id);
-                if (r != null)
+                var queuedRecord = _convertRecords.FirstOrDefault(c => c.Id == record.Id);
+                if (queuedRecord != null)
                 {
-                    _convertRecords.Remove(r);
+                    _convertRecords.Remove(queuedRecord);
                 }
 
                 // The record leaves the queue before any file is touched, so a failed delete still
@@ -419,13 +419,13 @@ namespace SolreVio.Convert.Services.Services {
                 {
                     // This blocks on the async call with .Result, and a failure returns null
                     // without caching anything.
-                    var r = _mpegService.GetMediaInfoAsync(record.SourceFileAddress).Result;
-                    if (!r.IsSuccess)
+                    var mediaInfoResult = _mpegService.GetMediaInfoAsync(record.SourceFileAddress).Result;
+                    if (!mediaInfoResult.IsSuccess)
                     {
                         return null;
                     }
 
-                    item = r.Data;
+                    item = mediaInfoResult.Data;
                 }
 
 

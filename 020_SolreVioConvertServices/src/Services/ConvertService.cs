@@ -160,16 +160,16 @@ namespace SolreVio.Convert.Services.Services
         /// <summary>
         /// Queued records that are not converting take the new folder.
         /// </summary>
-        public bool SetExportPath(ExportPathModel importPathModel)
+        public bool SetExportPath(ExportPathModel exportPathModel)
         {
-            if (importPathModel == null)
+            if (exportPathModel == null)
             {
                 return false;
             }
 
             foreach (var record in IdleRecords())
             {
-                record.ExportPathItem = importPathModel;
+                record.ExportPathItem = exportPathModel;
                 _convertRecordService.ReSetExportInfo(record);
             }
 

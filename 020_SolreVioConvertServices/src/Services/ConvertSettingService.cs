@@ -150,13 +150,13 @@ internal class ConvertSettingService : IConvertSettingService
     private List<ExportConfigPlatformModel> GetDbUserExportConfig()
     {
         var configType = $"ExportConfigType={ExportConfigType.User}";
-        var dbRecentlyTypes = this._dbService.Query<ExportConfigPlatformModel>(configType);
-        if (!dbRecentlyTypes.Any())
+        var dbUserTypes = this._dbService.Query<ExportConfigPlatformModel>(configType);
+        if (!dbUserTypes.Any())
         {
             return new List<ExportConfigPlatformModel>();
         }
 
-        foreach (var exportConfigPlatformModel in dbRecentlyTypes)
+        foreach (var exportConfigPlatformModel in dbUserTypes)
         {
             var platformTypeModels = this._dbService.Query<ExportConfigPlatformTypeModel>(
                 $"{configType} and Platform={exportConfigPlatformModel?.Name}");
@@ -175,7 +175,7 @@ internal class ConvertSettingService : IConvertSettingService
             }
         }
 
-        return dbRecentlyTypes;
+        return dbUserTypes;
     }
 
     /// <summary>
@@ -185,9 +185,9 @@ internal class ConvertSettingService : IConvertSettingService
     private ExportConfigPlatformItemModel GetExportConfigPlatformItemDefault(string platformName = "Video")
     {
         var exportConfigPlatforms = this.GetExportConfigPlatforms();
-        var exportConfigPlatformItemModels =
+        var systemPlatform =
             exportConfigPlatforms.FirstOrDefault(p => p?.ExportConfigType == ExportConfigType.System);
-        var items = exportConfigPlatformItemModels?.Types.FirstOrDefault()?.Items;
+        var items = systemPlatform?.Types.FirstOrDefault()?.Items;
         if (items != null && items.Any())
         {
             return items[0];
@@ -240,19 +240,19 @@ internal class ConvertSettingService : IConvertSettingService
     /// When the folder lacks read and write permission, the app cache path is used instead, if one
     /// is set. An existing entry with the same path is returned without touching the configuration.
     /// </summary>
-    public ExportPathModel? AddCustomExportPath(string customImportPath)
+    public ExportPathModel? AddCustomExportPath(string customExportPath)
     {
         // 校验修改权限
-        if (!FileSystem.FolderHasReadAndWritePermission(customImportPath))
+        if (!FileSystem.FolderHasReadAndWritePermission(customExportPath))
         {
-            this._loggerService.Error($"No permission to create file to directory: {customImportPath}");
+            this._loggerService.Error($"No permission to create file to directory: {customExportPath}");
             if (this._appConfigModel!.OutPutCachePath is not null)
             {
-                customImportPath = this._appConfigModel.OutPutCachePath;
+                customExportPath = this._appConfigModel.OutPutCachePath;
             }
         }
 
-        var exportPathModel = this._exportPaths.FirstOrDefault(it => it?.ExportPath == customImportPath);
+        var exportPathModel = this._exportPaths.FirstOrDefault(it => it?.ExportPath == customExportPath);
         if (exportPathModel is not null)
         {
             return exportPathModel;
@@ -268,7 +268,7 @@ internal class ConvertSettingService : IConvertSettingService
 
         var createExportPathModel = new ExportPathModel
         {
-            Type = PathType.Custom, ExportPath = customImportPath
+            Type = PathType.Custom, ExportPath = customExportPath
         };
 
         this._exportPaths.Add(createExportPathModel);
@@ -285,7 +285,7 @@ internal class ConvertSettingService : IConvertSettingService
 
         // Saving the custom path turns off the same-as-source flag, so the next start selects this
         // path first.
-        systemConfigModel.ConvertSavePath = customImportPath;
+        systemConfigModel.ConvertSavePath = customExportPath;
         systemConfigModel.ConvertExportPathIsSourcePath = false;
         this._configManagerService.SaveSystemConfigModel(systemConfigModel);
 
@@ -433,15 +433,15 @@ internal class ConvertSettingService : IConvertSettingService
         // Only the first user platform is read, and only its first type's items are treated as the
         // full set of user items. These are the items loaded unfiltered by type in the user
         // loader.
-        var systemTypesItems = dbUserTypes.FirstOrDefault()?.Types;
-        if (systemTypesItems is { Count: > 0 })
+        var userTypes = dbUserTypes.FirstOrDefault()?.Types;
+        if (userTypes is { Count: > 0 })
         {
             // Each user item is moved into every system type whose Name equals the item's Type. An
             // item matching no system type is removed and the index is stepped back, so the next
             // item, now at the same index, is not skipped.
-            for (var index = 0; index < systemTypesItems[0]?.Items.Count; index++)
+            for (var index = 0; index < userTypes[0]?.Items.Count; index++)
             {
-                var exportConfigPlatformItemModel = systemTypesItems[0]?.Items[index];
+                var exportConfigPlatformItemModel = userTypes[0]?.Items[index];
                 var isIn = false;
                 foreach (var exportConfigPlatformModel in dbSystemTypes)
                 {
@@ -459,7 +459,7 @@ internal class ConvertSettingService : IConvertSettingService
                 }
 
                 if (isIn) continue;
-                systemTypesItems[0]?.Items.Remove(exportConfigPlatformItemModel);
+                userTypes[0]?.Items.Remove(exportConfigPlatformItemModel);
                 index--;
             }
         }
