@@ -458,9 +458,7 @@ namespace SolreVio.Convert.Services.Services {
         {
             lock (LockObject)
             {
-                var c = _convertRecords.Count(c => c.Name == fileName);
-               
-                return c;
+                return _convertRecords.Count(c => c.Name == fileName);
             }
         }
 
