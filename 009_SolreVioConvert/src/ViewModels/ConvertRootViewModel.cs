@@ -452,11 +452,11 @@ public partial class ConvertRootViewModel : ObservableObject
 
         // The index is zero-based, so it is shifted to give a count. For example, index 4 shows as
         // 5 files added.
-        var tempIndex = index + 1;
+        var addedCount = index + 1;
         _addFileDialogContent.ViewModel.FileName =
             Path.GetFileName(convertRecord.SourceFileAddress);
 
-        _addFileDialogContent.ViewModel.AddFileCount = tempIndex;
+        _addFileDialogContent.ViewModel.AddFileCount = addedCount;
     }
 
     #endregion

@@ -399,12 +399,12 @@ public partial class ConvertingViewModel : ConvertBaseViewModel
         UpdateBatchConvertProgress();
 
         // After the reset above every picked task is None, so this selects the whole batch.
-        var successTask = tasks.Where(c => c.ConvertStatus is ConvertStatus.None or ConvertStatus.Completed or ConvertStatus.Deleting or ConvertStatus.Cancel);
+        var batchTasks = tasks.Where(c => c.ConvertStatus is ConvertStatus.None or ConvertStatus.Completed or ConvertStatus.Deleting or ConvertStatus.Cancel);
         // These flags limit each warning dialog to one per batch, however many tasks fail the
         // check.
         var isShowNoPermission = false;
         var isSourceFileNoExist = false;
-        foreach (var convertTask in successTask)
+        foreach (var convertTask in batchTasks)
         {
             if (!isShowNoPermission && !CheckExportFileDirHasPermission(convertTask))
             {
@@ -669,10 +669,10 @@ public partial class ConvertingViewModel : ConvertBaseViewModel
         var exportPaths = _convertSettingService?.GetExportPaths();
         if (exportPaths is not null)
         {
-            foreach (var service in exportPaths)
+            foreach (var exportPath in exportPaths)
             {
-                if (service is null) continue;
-                var item = service.ConvertToExportPathItemModel();
+                if (exportPath is null) continue;
+                var item = exportPath.ConvertToExportPathItemModel();
                 ExportPaths.Add(item);
             }
         }

@@ -55,14 +55,14 @@ public partial class AddFilesErrorContentViewModel : ObservableObject
     /// </summary>
     private void ComputeWinHeight()
     {
-        var norList = _baseHeight - TextHeight;
+        var heightWithoutRows = _baseHeight - TextHeight;
         int textCout = ItemList.Count;
         if (textCout > 10)
         {
             textCout = 10;
         }
 
-        WindowHeight = norList + (textCout * TextHeight);
+        WindowHeight = heightWithoutRows + (textCout * TextHeight);
     }
 
     [RelayCommand]

@@ -146,9 +146,9 @@ namespace SolreVio.Convert.ViewModels.DialogBoxs.EncodeFormat
 
         private void ShowUserCustomEncodeFormatViewDialog(EncodeFormatItemModel? encodeFormatItem)
         {
-            var ep = encodeFormatItem?.ExportConfigPlatformItem;
+            var exportConfigPlatformItem = encodeFormatItem?.ExportConfigPlatformItem;
             var userCustomEncodeFormatView = new UserCustomEncodeFormatView(
-                new UserCustomEncodeFormatViewModel(SelectTypeItem?.ExportConfigPlatformType, ep, _isSourceFileAudio))
+                new UserCustomEncodeFormatViewModel(SelectTypeItem?.ExportConfigPlatformType, exportConfigPlatformItem, _isSourceFileAudio))
             {
                 ViewModel =
                 {
@@ -186,16 +186,16 @@ namespace SolreVio.Convert.ViewModels.DialogBoxs.EncodeFormat
                 return;
             }
 
-            var v = _convertSettingService?.DelUserExportConfigItem(item);
-            if (!v.GetValueOrDefault())
+            var isDeleted = _convertSettingService?.DelUserExportConfigItem(item);
+            if (!isDeleted.GetValueOrDefault())
             {
                 return;
             }
 
             // The row is removed by Id only after the service reports success, so the list and the
             // saved settings stay in step.
-            var ec = Items.FirstOrDefault(s => s?.Id == item.Id);
-            Items.Remove(ec);
+            var deletedItem = Items.FirstOrDefault(s => s?.Id == item.Id);
+            Items.Remove(deletedItem);
         }
 
         protected override void SelectValueItemChanged(EncodeFormatItemModel? encodeFormatItem)
@@ -231,11 +231,11 @@ namespace SolreVio.Convert.ViewModels.DialogBoxs.EncodeFormat
                 return;
             }
 
-            var cs = ConvertToTypes(searchType);
-            Types = cs;
+            var foundTypes = ConvertToTypes(searchType);
+            Types = foundTypes;
             // The first match becomes the category and any earlier selection is cleared, as it may
             // belong to a category now filtered out.
-            SelectTypeItem = cs.Any() ? cs[0] : null;
+            SelectTypeItem = foundTypes.Any() ? foundTypes[0] : null;
             Items = ConvertToItems(SelectTypeItem);
             SelectItem = null;
         }

@@ -58,8 +58,8 @@ namespace SolreVio.Convert.ViewModels.DialogBoxs.EncodeFormat
                 return;
             }
 
-            var v = _convertSettingService?.DelUserExportConfigItem(item);
-            if (v.GetValueOrDefault())
+            var isDeleted = _convertSettingService?.DelUserExportConfigItem(item);
+            if (isDeleted.GetValueOrDefault())
             {
                 // Removes the same instance that was passed in, not a lookup by Id.
                 Items.Remove(encodeFormatItem);

@@ -509,9 +509,9 @@ namespace SolreVio.Convert.ViewModels.DialogBoxs.EncodeFormat
             // Reached only when no source item was given or its decoder name was not found among
             // VideoFormatDecoders.
             if (!needInitVideoFormatDecoders) return;
-            var videoFormatDecoderModel1 = VideoFormatDecoders.FirstOrDefault(t => t.IsDefault);
-            _selectVideoFormatDecoder = videoFormatDecoderModel1;
-            _selectVideoResolution = videoFormatDecoderModel1?.Resolutions.FirstOrDefault(t => t.IsDefault);
+            var defaultVideoFormatDecoder = VideoFormatDecoders.FirstOrDefault(t => t.IsDefault);
+            _selectVideoFormatDecoder = defaultVideoFormatDecoder;
+            _selectVideoResolution = defaultVideoFormatDecoder?.Resolutions.FirstOrDefault(t => t.IsDefault);
             VideoFameRates.Clear();
 
             if (_selectVideoResolution?.FameRates.Count > 0)
@@ -533,7 +533,7 @@ namespace SolreVio.Convert.ViewModels.DialogBoxs.EncodeFormat
                 _selectVideoDecoderQualityItemBit = _selectVideoDecoderQuality.Items.FirstOrDefault(s => s.IsDefault);
             }
 
-            _selectAudioFormatDecoder = videoFormatDecoderModel1?.Acodecs.FirstOrDefault(s => s.IsDefault);
+            _selectAudioFormatDecoder = defaultVideoFormatDecoder?.Acodecs.FirstOrDefault(s => s.IsDefault);
             _selectAudioChannel = _selectAudioFormatDecoder?.Channels.FirstOrDefault(s => s.IsDefault);
             _selectAudioSampleRate = _selectAudioChannel?.Samplerates.FirstOrDefault(s => s.IsDefault);
             _selectAudioBitRate = _selectAudioChannel?.Bitrates.FirstOrDefault(s => s.IsDefault);
