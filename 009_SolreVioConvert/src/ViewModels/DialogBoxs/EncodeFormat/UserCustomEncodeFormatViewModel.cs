@@ -311,8 +311,7 @@ namespace SolreVio.Convert.ViewModels.DialogBoxs.EncodeFormat
 
         private void CheckCanCreate()
         {
-            var isChang = CheckIsUpdate();
-            CanCreate = isChang;
+            CanCreate = CheckIsUpdate();
         }
 
         /// <summary>
