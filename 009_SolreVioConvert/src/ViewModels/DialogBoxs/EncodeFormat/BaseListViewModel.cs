@@ -205,7 +205,6 @@ namespace SolreVio.Convert.ViewModels.DialogBoxs.EncodeFormat
             foreach (var exportConfigItem in exportConfigPlatformType.Items)
             {
                 var item = ConvertItem(exportConfigItem);
-                item.Name = item.Name;
                 items.Add(item);
             }
 
