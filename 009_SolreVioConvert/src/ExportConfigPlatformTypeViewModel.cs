@@ -70,7 +70,7 @@ namespace SolreVio.Convert
 
             set
             {
-                if (object.Equals((object)this.exportConfigPlatformType, (object)value))
+                if (object.Equals(this.exportConfigPlatformType, value))
                 {
                     return;
                 }
@@ -167,7 +167,7 @@ namespace SolreVio.Convert
 
             set
             {
-                if (object.Equals((object)this.items, (object)value))
+                if (object.Equals(this.items, value))
                 {
                     return;
                 }

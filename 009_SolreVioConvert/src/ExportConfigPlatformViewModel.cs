@@ -70,7 +70,7 @@ namespace SolreVio.Convert
 
             set
             {
-                if (object.Equals((object)this.types, (object)value))
+                if (object.Equals(this.types, value))
                 {
                     return;
                 }

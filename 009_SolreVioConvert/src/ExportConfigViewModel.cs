@@ -42,7 +42,7 @@ namespace SolreVio.Convert
             set
             {
                 // Assigning the same list again raises no change notification.
-                if (object.Equals((object)this.platforms, (object)value))
+                if (object.Equals(this.platforms, value))
                 {
                     return;
                 }

@@ -34,7 +34,7 @@ namespace SolreVio.Convert
 
             set
             {
-                if (object.Equals((object)this.typeItem, (object)value))
+                if (object.Equals(this.typeItem, value))
                 {
                     return;
                 }
@@ -70,7 +70,7 @@ namespace SolreVio.Convert
 
             set
             {
-                if (object.Equals((object)this.typeViewItem, (object)value))
+                if (object.Equals(this.typeViewItem, value))
                 {
                     return;
                 }
