@@ -22,19 +22,19 @@ namespace SolreVio.Convert
             }
             string pathRoot = Path.GetPathRoot(fileFullPath);
             DriveInfo[] drives = DriveInfo.GetDrives();
-            double num2 = 0.0;
+            double freeSpaceMb = 0.0;
             for (int i = 0; i < drives.Length; i++)
             {
                 if (drives[i].Name == pathRoot)
                 {
                     // Integer division by 1048576 turns bytes into whole megabytes, dropping the
                     // remainder: 1,572,864 free bytes gives 1, not 1.5.
-                    num2 = drives[i].TotalFreeSpace / 1048576L;
+                    freeSpaceMb = drives[i].TotalFreeSpace / 1048576L;
                 }
             }
-            // When no drive name matches the root, num2 stays 0, so only a fileSize of zero or
+            // When no drive name matches the root, freeSpaceMb stays 0, so only a fileSize of zero or
             // less returns true.
-            return (num2 >= fileSize);
+            return (freeSpaceMb >= fileSize);
         }
 
         /// <summary>

@@ -38,15 +38,15 @@ namespace SolreVio.Convert
                     {
                         // User presets are looked up only in the first type of the first platform
                         // of the user export config.
-                        List<ExportConfigPlatform> ecc = XMLHelper.Instance.userExportConfig.Platforms;
-                        for (int i = 0; i < ecc[0].Types[0].Items.Count; i++)
+                        List<ExportConfigPlatform> userPlatforms = XMLHelper.Instance.userExportConfig.Platforms;
+                        for (int i = 0; i < userPlatforms[0].Types[0].Items.Count; i++)
                         {
-                            TypeItem itm = ecc[0].Types[0].Items[i];
+                            TypeItem itm = userPlatforms[0].Types[0].Items[i];
                             // Match is by Id, so every user preset with that Id is removed from
                             // the saved list.
                             if (itm.Id == typeViewModel.Id)
                             {
-                                ecc[0].Types[0].Items.Remove(itm);
+                                userPlatforms[0].Types[0].Items.Remove(itm);
                             }
                         }
 

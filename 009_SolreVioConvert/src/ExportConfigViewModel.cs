@@ -27,8 +27,8 @@ namespace SolreVio.Convert
             this.exportConfig = exportConfig;
             for (int index = 0; index < exportConfig.Platforms.Count; ++index)
             {
-                ExportConfigPlatformViewModel obj = new ExportConfigPlatformViewModel(exportConfig.Platforms[index]);
-                this.Platforms.Add(obj);
+                ExportConfigPlatformViewModel platformViewModel = new ExportConfigPlatformViewModel(exportConfig.Platforms[index]);
+                this.Platforms.Add(platformViewModel);
             }
         }
 

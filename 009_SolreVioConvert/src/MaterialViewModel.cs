@@ -939,8 +939,8 @@ namespace SolreVio.Convert
 					// hours, minutes and seconds; any further part is ignored. A null, shorter or
 					// non-numeric duration throws and ends up in the catch.
 					string[] split = ExportDuration.Split(':');
-					TimeSpan time3 = new TimeSpan(int.Parse(split[0]), int.Parse(split[1]), int.Parse(split[2]));
-					double total = time3.TotalSeconds;
+					TimeSpan exportTime = new TimeSpan(int.Parse(split[0]), int.Parse(split[1]), int.Parse(split[2]));
+					double total = exportTime.TotalSeconds;
 					// A missing bitrate counts as 0; a bitrate that is not a plain number throws
 					// and yields 0 through the catch.
 					double vbitrate = double.Parse((SelectTypeItem.VideoBitRate != null) ? SelectTypeItem.VideoBitRate : "0");

@@ -70,11 +70,11 @@ namespace SolreVio.Convert.View
             if(splConvertedList.Visibility != Visibility.Visible)
             {
                 List<string> filesPaths = new List<string>();
-                Array _FilesPaths = e.Data.GetData(DataFormats.FileDrop) as Array;
+                Array droppedPaths = e.Data.GetData(DataFormats.FileDrop) as Array;
                 // Drops that carry no files give null here and are ignored.
-                if (_FilesPaths == null)
+                if (droppedPaths == null)
                     return;
-                foreach (object filesPath in _FilesPaths)
+                foreach (object filesPath in droppedPaths)
                 {
                     filesPaths.Add(filesPath.ToString());
                 }
