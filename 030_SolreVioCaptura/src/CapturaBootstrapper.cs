@@ -237,8 +237,8 @@ namespace SolreVio.Captura
         private void IsAppRunning(String mutexName)
         {
             _logger?.Info("start Screen Recorder check software running status");
-            m_mutex = new Mutex(true, mutexName, out var isAppRunning);
-            if (!isAppRunning)
+            m_mutex = new Mutex(true, mutexName, out var createdNew);
+            if (!createdNew)
             {
                 Application.Shutdown();
             }

@@ -18,9 +18,9 @@ namespace SolreVio.Captura
             {
                 if (message.message == WindowsMessageHotKey)
                 {
-                    int importance = message.wParam.ToInt32();
+                    int hotkeyId = message.wParam.ToInt32();
 
-                    HotKeyReceived?.Invoke(importance);
+                    HotKeyReceived?.Invoke(hotkeyId);
                 }
             };
         }

@@ -28,12 +28,12 @@ namespace SolreVio.Captura
 
             if (pointTransform != null) pt = pointTransform(pt);
 
-            var mouse = _settings.MouseSettings.MouseAreaRadius;
-            var mouseCircle = mouse * 2;
+            var radius = _settings.MouseSettings.MouseAreaRadius;
+            var mouseCircle = radius * 2;
             // The bounds are a square centred on the transformed cursor. With a radius of 20 at
             // (100, 50), the rectangle is (80, 30, 40, 40).
-            var x = pt.X - mouse;
-            var y = pt.Y - mouse;
+            var x = pt.X - radius;
+            var y = pt.Y - radius;
 
             editor.FillEllipse(_settings.MouseSettings.MouseAreaColor, new RectangleF(x, y, mouseCircle, mouseCircle));
         }

@@ -75,17 +75,17 @@ namespace SolreVio.Captura.Controls
         static void AddAdorners(FrameworkElement element)
         {
             var layer = System.Windows.Documents.AdornerLayer.GetAdornerLayer(element);
-            var flag = true;
+            var noResizeAdorner = true;
             // Without an adorner layer, nothing is added and no error is raised.
             if (layer != null)
             {
                 int size = (int)element.GetValue(BorderSizeProperty);
                 // Matches the exact type, so setting true twice or a repeated Loaded does not add
                 // a second ResizeAdorner.
-                flag = layer.GetAdorners(element)?.ToList()?.Any(t =>
+                noResizeAdorner = layer.GetAdorners(element)?.ToList()?.Any(t =>
                      t.GetType() == typeof(ResizeAdorner)
                 ) != true;
-                if (flag)
+                if (noResizeAdorner)
                 {
                     layer.Add(new ResizeAdorner(element));
                 }

@@ -39,12 +39,12 @@ namespace SolreVio.Captura.Controls
             Visibility = Visibility.Visible;
             Point point = e.MouseDevice.GetPosition(AdornedElement);
             var rect = _vBrush.Viewbox;
-            var ew = rect.Width / 2;
-            var eh = rect.Height / 2;
+            var halfWidth = rect.Width / 2;
+            var halfHeight = rect.Height / 2;
             // Centres the viewbox on the pointer: at (200, 150) it becomes (185, 135, 30, 30).
             // Rect is a struct, so the changed copy must be assigned back to the brush.
-            rect.X = point.X - ew;
-            rect.Y = point.Y - eh;
+            rect.X = point.X - halfWidth;
+            rect.Y = point.Y - halfHeight;
             _vBrush.Viewbox = rect;
             var size = AdornedElement.RenderSize;
             // The lens sits below and to the right of the pointer, but shifts left or up to stay

@@ -116,8 +116,8 @@ namespace SolreVio.Captura.Models {
 
                 // The previous device is matched by name. With no match the setter falls back to
                 // the first entry.
-                var mic2 = microphones.FirstOrDefault(M => M.Name == lastMicName);
-                SelectedMicrophone = mic2;
+                var previousMicrophone = microphones.FirstOrDefault(M => M.Name == lastMicName);
+                SelectedMicrophone = previousMicrophone;
             } catch (Exception e) {
                 throw e;
             }

@@ -113,8 +113,8 @@ namespace SolreVio.Captura.Models {
 
                 // The previous speaker is matched by name so the same device stays selected after
                 // a rebuild.
-                var mic1 = speakers.FirstOrDefault(M => M.Name == lastSpeakerName);
-                SelectedSpeaker = mic1;
+                var previousSpeaker = speakers.FirstOrDefault(M => M.Name == lastSpeakerName);
+                SelectedSpeaker = previousSpeaker;
             } catch (System.Exception e) {
                 throw e;
             }

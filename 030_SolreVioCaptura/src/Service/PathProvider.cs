@@ -66,9 +66,9 @@ namespace SolreVio.Captura.Service
 
         public static string GetLogPath()
         {
-            var settingPath = Path.Combine(CachePath, "Log");
-            CreateDirectoryIfNeedful(settingPath);
-            return settingPath;
+            var logPath = Path.Combine(CachePath, "Log");
+            CreateDirectoryIfNeedful(logPath);
+            return logPath;
         }
     }
 }

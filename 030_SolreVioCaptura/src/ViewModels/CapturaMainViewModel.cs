@@ -489,19 +489,19 @@ namespace SolreVio.Captura.ViewModels
                             return;
                         }
                         var dir = System.IO.Path.GetDirectoryName(info.FilePath);
-                        var ex = System.IO.Path.GetExtension(info.FilePath);
+                        var extension = System.IO.Path.GetExtension(info.FilePath);
                         try
                         {
                             // The directory and extension are kept. For example, "C:\v\a.mp4"
                             // renamed to "b" becomes "C:\v\b.mp4".
-                            var destPath = System.IO.Path.Combine(dir, info.VideoNameWhitoutExtesion + ex);
+                            var destPath = System.IO.Path.Combine(dir, info.VideoNameWhitoutExtesion + extension);
                             System.IO.File.Move(info.FilePath, destPath);
                             info.FilePath = destPath;
                             CaptureRecords.SaveRecord(SettingsViewModel.SettingsManager.RecordListPath);
                         }
-                        catch(Exception ex2)
+                        catch(Exception ex)
                         {
-                            _logger.Error(ex2);
+                            _logger.Error(ex);
                             // If the move fails, for example because the target exists, the
                             // displayed name reverts to the file's current name.
                             info.VideoNameWhitoutExtesion = System.IO.Path.GetFileNameWithoutExtension(info.FilePath);
