@@ -145,9 +145,9 @@ namespace SolreVio.UIContainer.ViewModels
                 // File names are split on '_' and the second part is taken as the culture name, so
                 // "messages_fr-FR.mo" yields "fr-FR"; names without an underscore are skipped, and
                 // any part after a second underscore is ignored.
-                string[] mm = shotName.Split('_');
-                if (mm.Length > 1)
-                    resultname.Add(mm[1]);
+                string[] nameParts = shotName.Split('_');
+                if (nameParts.Length > 1)
+                    resultname.Add(nameParts[1]);
             }
             return resultname;
         }

@@ -203,8 +203,8 @@ namespace SolreVio.UIContainer.Views.Update
 
                             SingletonBase<SolreVioLoger>.Instance.Log(LogType.Info, string.Format("TotalLength:{0}", TotalLength));
 
-                            byte[] by = new byte[6 * 1024];//設定寫入緩衝區大小
-                            int osize = stream.Read(by, 0, (int)by.Length);//outsize:每次從由httpWebRequest讀取到的緩衝區的大小
+                            byte[] buffer = new byte[6 * 1024];//設定寫入緩衝區大小
+                            int osize = stream.Read(buffer, 0, (int)buffer.Length);//outsize:每次從由httpWebRequest讀取到的緩衝區的大小
                             while (osize > 0)
                             {
                                 if (token.IsCancellationRequested)
@@ -212,9 +212,9 @@ namespace SolreVio.UIContainer.Views.Update
                                     SingletonBase<SolreVioLoger>.Instance.Log(LogType.Info, "Cancel Download");
                                     token.ThrowIfCancellationRequested();
                                 }
-                                netStream.Write(by, 0, osize);//每次從緩存區讀入的大小>0時，將其寫入指定的檔案
+                                netStream.Write(buffer, 0, osize);//每次從緩存區讀入的大小>0時，將其寫入指定的檔案
                                 CurrentLength += osize;
-                                osize = stream.Read(by, 0, (int)by.Length);
+                                osize = stream.Read(buffer, 0, (int)buffer.Length);
 
                                 int intPercentage = (int)((CurrentLength / TotalLength) * 100);
                                 Console.WriteLine(intPercentage);
