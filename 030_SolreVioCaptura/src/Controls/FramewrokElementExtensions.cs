@@ -24,7 +24,7 @@ namespace SolreVio.Captura.Controls
                 }
                 else
                 {
-                    parentElement = parentElement.FindParent<T>() as DependencyObject;
+                    parentElement = parentElement.FindParent<T>();
                     if (parentElement != null && parentElement is T)
                     {
                         return parentElement as T;

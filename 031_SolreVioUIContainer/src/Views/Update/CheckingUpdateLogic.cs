@@ -204,7 +204,7 @@ namespace SolreVio.UIContainer.Views.Update
                             SingletonBase<SolreVioLoger>.Instance.Log(LogType.Info, string.Format("TotalLength:{0}", TotalLength));
 
                             byte[] buffer = new byte[6 * 1024];//設定寫入緩衝區大小
-                            int osize = stream.Read(buffer, 0, (int)buffer.Length);//outsize:每次從由httpWebRequest讀取到的緩衝區的大小
+                            int osize = stream.Read(buffer, 0, buffer.Length);//outsize:每次從由httpWebRequest讀取到的緩衝區的大小
                             while (osize > 0)
                             {
                                 if (token.IsCancellationRequested)
@@ -214,7 +214,7 @@ namespace SolreVio.UIContainer.Views.Update
                                 }
                                 netStream.Write(buffer, 0, osize);//每次從緩存區讀入的大小>0時，將其寫入指定的檔案
                                 CurrentLength += osize;
-                                osize = stream.Read(buffer, 0, (int)buffer.Length);
+                                osize = stream.Read(buffer, 0, buffer.Length);
 
                                 int intPercentage = (int)((CurrentLength / TotalLength) * 100);
                                 Console.WriteLine(intPercentage);
