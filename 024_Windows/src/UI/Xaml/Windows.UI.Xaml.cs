@@ -240,12 +240,12 @@ namespace Windows.UI.Xaml
             var __this = GetType() != typeof(global::Windows.UI.Xaml.ResourceDictionary) ? this : null;
             // The factory hands back two references: the outer-facing object and a separate inner
             // instance, which the finally block always releases.
-            var _inner = _IResourceDictionaryFactory.Instance.CreateInstance(__this, out var __innerInstance);
+            var composed = _IResourceDictionaryFactory.Instance.CreateInstance(__this, out var __innerInstance);
             try
             {
                 // Init decides whether the wrapper is composed (a subclass) or standalone, and
                 // stores the reference later used for interface calls in this._inner.
-                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.ResourceDictionary), this, _inner, __innerInstance, out this._inner);
+                global::WinRT.ComWrappersHelper.Init(GetType() != typeof(global::Windows.UI.Xaml.ResourceDictionary), this, composed, __innerInstance, out this._inner);
                 // The default interface is built on first use only, so an object that is never
                 // called through IResourceDictionary never creates that wrapper.
                 _defaultLazy = new global::System.Lazy<IResourceDictionary>(() => (IResourceDictionary)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IResourceDictionary), this._inner));
