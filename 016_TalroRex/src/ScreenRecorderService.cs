@@ -111,11 +111,11 @@ namespace TalroRex
                 source.DeviceName = ((DisplayRecordingSource)Recorder.GetDisplays()[0]).DeviceName;
             }
 
-            List<RecordingSourceBase> lst = new List<RecordingSourceBase>();
-            lst.Add(source);
+            List<RecordingSourceBase> recordingSources = new List<RecordingSourceBase>();
+            recordingSources.Add(source);
 
-            var r = screenRecordingOptions.RegionRect;
-            int bitRateKbps = screenRecordingOptions.VideoBitRate;
+            var region = screenRecordingOptions.RegionRect;
+            int bitRateMbps = screenRecordingOptions.VideoBitRate;
             // Volumes are rounded to two decimals, e.g. 0.456 becomes 0.46. A value of 0 or below
             // disables that device.
             float outputVolume = (float)Math.Round(screenRecordingOptions.OutputVolume, 2);
@@ -123,14 +123,14 @@ namespace TalroRex
 
             var recOptions = new RecorderOptions
             {
-                SourceOptions = new SourceOptions { RecordingSources = lst },
+                SourceOptions = new SourceOptions { RecordingSources = recordingSources },
                 OutputOptions = new OutputOptions
                 {
                     IsVideoCaptureEnabled = true,
                     RecorderMode = RecorderMode.Video,
-                    OutputFrameSize = new ScreenSize(r.Width, r.Height),
+                    OutputFrameSize = new ScreenSize(region.Width, region.Height),
                     Stretch = StretchMode.Uniform,
-                    SourceRect = new ScreenRect(Math.Abs(r.X), Math.Abs(r.Y), r.Width, r.Height)
+                    SourceRect = new ScreenRect(Math.Abs(region.X), Math.Abs(region.Y), region.Width, region.Height)
                 },
                 AudioOptions = new AudioOptions
                 {
@@ -144,7 +144,7 @@ namespace TalroRex
                 },
                 VideoEncoderOptions = new VideoEncoderOptions
                 {
-                    Bitrate = 1000000 * bitRateKbps,
+                    Bitrate = 1000000 * bitRateMbps,
                     Framerate = screenRecordingOptions.FrameRate,
                     Encoder = new H264VideoEncoder()
                     {
