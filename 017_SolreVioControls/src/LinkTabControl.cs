@@ -88,19 +88,19 @@ namespace SolreVio.Controls
         /// </summary>
         private void ListView_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            var SelectIndex = ListView.SelectedIndex;
-            if (SelectIndex < 0)
+            var selectedIndex = ListView.SelectedIndex;
+            if (selectedIndex < 0)
                 return;
-            var containerItem = ListView.ItemContainerGenerator.ContainerFromIndex(SelectIndex);
+            var containerItem = ListView.ItemContainerGenerator.ContainerFromIndex(selectedIndex);
             // The list and the content must hold the same items in the same order, with
             // ContentPresenter containers. The position is relative to the viewport, so adding the
             // current offset gives the absolute offset. For example, an item 120 below the
             // viewport top with offset 300 is scrolled to 420.
-            var ScoView = (ContentItemsList.ItemContainerGenerator.ContainerFromIndex(SelectIndex) as ContentPresenter).TranslatePoint(new Point(0, 0), ContentScrollViewer);
+            var itemPosition = (ContentItemsList.ItemContainerGenerator.ContainerFromIndex(selectedIndex) as ContentPresenter).TranslatePoint(new Point(0, 0), ContentScrollViewer);
             var scroll = ContentScrollViewer.VerticalOffset;
             // Set before scrolling because ScrollChanged is raised after the offset moves.
             _IsItemChanged = true;
-            ContentScrollViewer.ScrollToVerticalOffset(ScoView.Y + scroll);
+            ContentScrollViewer.ScrollToVerticalOffset(itemPosition.Y + scroll);
         }
 
         /// <summary>
