@@ -21,7 +21,7 @@ public partial class DialogPromptWindow : Window
         // The XAML uses CenterOwner, so the window centres on the application's main window.
         this.Owner = Application.Current.MainWindow;
         this.title = Title;
-        this.Loaded += (e, s) =>
+        this.Loaded += (sender, e) =>
         {
             // Loaded can fire again if the window is reloaded; clearing first keeps the hosted
             // control from being added twice.
