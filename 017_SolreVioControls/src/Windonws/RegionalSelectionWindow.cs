@@ -157,7 +157,7 @@ namespace SolreVio.Controls.Windonws
 
         private void _buttonComplete_Click(object sender, RoutedEventArgs e)
         {
-            Clipboard.SetImage((BitmapSource)CutBitmap());
+            Clipboard.SetImage(CutBitmap());
             Close();
         }
 
@@ -290,7 +290,7 @@ namespace SolreVio.Controls.Windonws
             try
             {
                 var source = PresentationSource.FromVisual(this) as HwndSource;
-                var target = source?.CompositionTarget as HwndTarget;
+                var target = source?.CompositionTarget;
                 if (target is not null)
                     target.RenderMode = RenderMode.SoftwareOnly;
             }
