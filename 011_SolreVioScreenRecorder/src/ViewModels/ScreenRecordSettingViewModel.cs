@@ -100,7 +100,7 @@ public class ScreenRecordSettingViewModel : ObservableObject
         foreach (var item in _items)
         {
             // Pages whose DataContext is not a BaseSettingViewModel are left as they were.
-            if (((FrameworkElement)item.Content).DataContext is BaseSettingViewModel vm) vm.Reset(_recordingSettingModel);
+            if (item.Content.DataContext is BaseSettingViewModel vm) vm.Reset(_recordingSettingModel);
         }
         Logger.Info("screen record setting reset success.");
     }
