@@ -160,7 +160,7 @@ namespace SolreVio.ScreenRecorder.ViewModels.SettingViewModels
                 VideoFrameRates.Add(new VideoFrameRateModel($"{vframe} fps", vframe));
             }
             // Matched by numeric rate, so the display text never affects which item is picked.
-            SelectVideoFrameRateItem = this._videoFrameRates.FirstOrDefault(f => f.FrameRate is var fFrameRate && fFrameRate == this.RecordingSettingModel.FrameRate);
+            SelectVideoFrameRateItem = this._videoFrameRates.FirstOrDefault(f => f.FrameRate == this.RecordingSettingModel.FrameRate);
 
             //录制的视频编码
             VideoCodes.Clear();
@@ -178,7 +178,7 @@ namespace SolreVio.ScreenRecorder.ViewModels.SettingViewModels
                 VideoQualitys.Add(new VideoQualityModel(Translation._(key), value));
             }
             // If the stored quality has no entry in the dictionary, nothing is selected.
-            SelectVideoQualityItem = this._videoQualitys.FirstOrDefault(f => f.Quality is int fQuality && fQuality == this.RecordingSettingModel.Quality);
+            SelectVideoQualityItem = this._videoQualitys.FirstOrDefault(f => f.Quality == this.RecordingSettingModel.Quality);
         }
     }
 }
