@@ -24,14 +24,14 @@ namespace SolreVio.ScreenRecorder.Services.Extensions
             if ((hotkeyModel.KeyName >= (Keys.D0)) && (hotkeyModel.KeyName <= (Keys.D9)))
             {
                 // Keys.D0 through D9 are 48 through 57, so for example D7 minus 48 gives "7".
-                name += ((int)hotkeyModel.KeyName - 48).ToString();
+                name += ((int)hotkeyModel.KeyName - (int)Keys.D0).ToString();
             }
             //小键盘
             else if ((hotkeyModel.KeyName >= (Keys.NumPad0)) && (hotkeyModel.KeyName <= (Keys.NumPad9)))
             {
                 // Keys.NumPad0 through NumPad9 are 96 through 105, so for example NumPad3 gives
                 // "3".
-                name += ((int)hotkeyModel.KeyName - 96).ToString();
+                name += ((int)hotkeyModel.KeyName - (int)Keys.NumPad0).ToString();
             }
             else
             {
