@@ -61,9 +61,7 @@ namespace SolreVio.ScreenRecorder.Services.Services
         /// <returns></returns>
         public ScreenRecordingOptions GetFullScreenDefaultOptions()
         {
-            ScreenRecordingOptions options = new();
-
-            return options;
+            return new ScreenRecordingOptions();
         }
         /// <summary>
         /// 获取局部录制默认设置
@@ -71,9 +69,7 @@ namespace SolreVio.ScreenRecorder.Services.Services
         /// <returns></returns>
         public ScreenRecordingOptions GetSelectRegionDefaultOptions()
         {
-            ScreenRecordingOptions options = new();
-
-            return options;
+            return new ScreenRecordingOptions();
         }
 
 
