@@ -265,7 +265,7 @@ namespace SolreVio.Downloader
             var dowonloadingModel = downloadTask.dowonloadingModel;
             // State 2 means downloading; later code treats any other state after Download returns
             // as cancelled or failed.
-            dowonloadingModel.State = 2;
+            dowonloadingModel.State = (int)DownloadState.Downloading;
             _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Working);
             // Callback from the downloader; each message kind updates the model and persists it.
             downloadTask.videoDownload.downAction = (ReturnType, DownloadProgress) =>
@@ -349,7 +349,7 @@ namespace SolreVio.Downloader
             await downloadTask.videoDownload.Download(downloadparameter);
 
             ////如果当前任务已经是取消或者失败状态,且需要删除文件
-            if (downloadTask.CancellationTokenSource.Token.IsCancellationRequested == true || dowonloadingModel.State != 2)
+            if (downloadTask.CancellationTokenSource.Token.IsCancellationRequested == true || dowonloadingModel.State != (int)DownloadState.Downloading)
             {
                 // Files are removed only when the cancel asked for it.
                 if (downloadTask.IsDelFile == true)

@@ -98,7 +98,7 @@ namespace SolreVio.Downloader.ViewModels
             // on this order.
             Items.Add(new TabItemModel("Downloading", new DownloadingView()));
             Items.Add(new TabItemModel("Completed", new DownloadCompletedView()));
-            SelectTabIndex = 0;
+            SelectTabIndex = (int)DownloaderState.Downloading;
         }
         
         /// <summary>
@@ -144,7 +144,7 @@ namespace SolreVio.Downloader.ViewModels
         [RelayCommand(CanExecute = nameof(CanDeleteAll))]
         private void DelegateAll(string newText)
         {
-            if (SelectTabIndex == 0)
+            if (SelectTabIndex == (int)DownloaderState.Downloading)
             {
                 PublicViewModel.downloadingViewModel.DeleteAll();
             }
