@@ -103,17 +103,17 @@ namespace SolreVio.Downloader
         {
             var systemConfigModel = _configManagerService?.GetSystemConfigModel();
             // Without a config the default count is used, so that downloads can still start.
-            var temp_SlimCount = new SettingInformation().OriginalMaxDownloadCount;
+            var configuredCount = new SettingInformation().OriginalMaxDownloadCount;
             if (systemConfigModel != null)
-                temp_SlimCount = systemConfigModel.DownloadTaskCount;
-            if (temp_SlimCount > 0) _logService.Info($"Downloader SemaphoreSlimCount Count:{temp_SlimCount}");
+                configuredCount = systemConfigModel.DownloadTaskCount;
+            if (configuredCount > 0) _logService.Info($"Downloader SemaphoreSlimCount Count:{configuredCount}");
             lock (_semaphorlockObject)
             {
                 // A new semaphore is created only when the count differs, so repeated settings
                 // broadcasts with the same value keep the current one.
-                if (temp_SlimCount != SlimCount)
+                if (configuredCount != SlimCount)
                 {
-                    SlimCount = temp_SlimCount;
+                    SlimCount = configuredCount;
                     // Initial and maximum are both SlimCount, for example 3 allows three WaitAsync
                     // calls to pass before the fourth waits.
                     _semaphore = new SemaphoreSlim(SlimCount, SlimCount);
@@ -141,12 +141,12 @@ namespace SolreVio.Downloader
             { dowonloadingModel = dowonloadingModel };
             // A task with the same id_index still waiting in the queue is reused and given a fresh
             // token instead of being enqueued twice.
-            var tempTask = _taskQueue.FirstOrDefault(t => t.dowonloadingModel.id_index.Equals(dowonloadingModel.id_index));
-            if (tempTask != null)
+            var queuedTask = _taskQueue.FirstOrDefault(t => t.dowonloadingModel.id_index.Equals(dowonloadingModel.id_index));
+            if (queuedTask != null)
             {
                 // The new token clears an earlier cancellation so the queued entry is started
                 // again rather than skipped.
-                tempTask.CancellationTokenSource = new CancellationTokenSource();   
+                queuedTask.CancellationTokenSource = new CancellationTokenSource();   
             }
             else
             {
@@ -268,39 +268,39 @@ namespace SolreVio.Downloader
             dowonloadingModel.State = (int)DownloadState.Downloading;
             _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Working);
             // Callback from the downloader; each message kind updates the model and persists it.
-            downloadTask.videoDownload.downAction = (ReturnType, DownloadProgress) =>
+            downloadTask.videoDownload.downAction = (returnType, progress) =>
                 {
-                    if (ReturnType.ToString().Equals("down_normal"))
+                    if (returnType.ToString().Equals("down_normal"))
                     {
-                        var pares = DownloadProgress.percentage;
+                        var percentage = progress.percentage;
                         // Progress only moves forward, so a lower percentage reported later is
                         // ignored.
-                        if (pares > dowonloadingModel.Progress)
+                        if (percentage > dowonloadingModel.Progress)
                         {
-                            dowonloadingModel.Progress = pares;
+                            dowonloadingModel.Progress = percentage;
                         }
                     }
-                    else if (ReturnType.ToString().Equals("info"))
+                    else if (returnType.ToString().Equals("info"))
                     {
                         // The "info" message carries the final output path, which decides the file
                         // name and what deletion later matches.
-                        dowonloadingModel.FileName = Path.GetFileName(DownloadProgress.Info);
-                        dowonloadingModel.FilePath = DownloadProgress.Info;
+                        dowonloadingModel.FileName = Path.GetFileName(progress.Info);
+                        dowonloadingModel.FilePath = progress.Info;
                         PublicViewModel.downloadingViewModel.UpdataToDatabase(dowonloadingModel);
                     }
                     //替换和截取都算完成状态
-                    else if (ReturnType.ToString().Equals("down_success"))
+                    else if (returnType.ToString().Equals("down_success"))
                     {
                         dowonloadingModel.State = 0;
                         // State 0 with progress 100 marks a completed download.
                         dowonloadingModel.Progress = 100;
                         //如果是有截取的，文件大小时间都可能改变，重新查询下，并更细数据库
-                        if (DownloadProgress.IsCropping)
+                        if (progress.IsCropping)
                         {
                             try
                             {
                                 _logService.Info("Download successful, data Size--" + dowonloadingModel.Size);
-                                dowonloadingModel.Duration = DownloadProgress.Newduration;
+                                dowonloadingModel.Duration = progress.Newduration;
                                 if (File.Exists(dowonloadingModel.FilePath))
                                 {
                                     FileInfo fileInfo = new FileInfo(dowonloadingModel.FilePath);
@@ -319,7 +319,7 @@ namespace SolreVio.Downloader
                         _logService.Info("Download success." + downloadTask.dowonloadingModel.Url);
                         _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Finish);
                     }
-                    else if (ReturnType.ToString().Equals("down_error"))
+                    else if (returnType.ToString().Equals("down_error"))
                     {
                         // State 1 marks a failed download.
                         dowonloadingModel.State = 1;
@@ -387,7 +387,7 @@ namespace SolreVio.Downloader
         public bool CancelTask(int id_index, bool IdDelFIle = false)
         {
             // Looks in the waiting queue first, then among active downloads.
-            var task = FindTaskByUrl(id_index);
+            var task = FindTaskByIdIndex(id_index);
             if (task != null)
             {
                 _workingStatusService?.ChangeWorkingStatus(task.dowonloadingModel.UUID, WorkingStatus.Finish);
@@ -404,7 +404,7 @@ namespace SolreVio.Downloader
         /// <summary>
         /// Matches by id_index, not by URL.
         /// </summary>
-        private DownloadTask? FindTaskByUrl(int id_index)
+        private DownloadTask? FindTaskByIdIndex(int id_index)
         {
             DownloadTask task = null;
             lock (_lockObject)
