@@ -270,7 +270,7 @@ namespace SolreVio.Downloader
             // Callback from the downloader; each message kind updates the model and persists it.
             downloadTask.videoDownload.downAction = (returnType, progress) =>
                 {
-                    if (returnType.ToString().Equals("down_normal"))
+                    if (returnType == ReturnType.down_normal)
                     {
                         var percentage = progress.percentage;
                         // Progress only moves forward, so a lower percentage reported later is
@@ -280,7 +280,7 @@ namespace SolreVio.Downloader
                             dowonloadingModel.Progress = percentage;
                         }
                     }
-                    else if (returnType.ToString().Equals("info"))
+                    else if (returnType == ReturnType.info)
                     {
                         // The "info" message carries the final output path, which decides the file
                         // name and what deletion later matches.
@@ -289,7 +289,7 @@ namespace SolreVio.Downloader
                         PublicViewModel.downloadingViewModel.UpdataToDatabase(dowonloadingModel);
                     }
                     //替换和截取都算完成状态
-                    else if (returnType.ToString().Equals("down_success"))
+                    else if (returnType == ReturnType.down_success)
                     {
                         dowonloadingModel.State = 0;
                         // State 0 with progress 100 marks a completed download.
@@ -319,7 +319,7 @@ namespace SolreVio.Downloader
                         _logService.Info("Download success." + downloadTask.dowonloadingModel.Url);
                         _workingStatusService?.ChangeWorkingStatus(dowonloadingModel.UUID, WorkingStatus.Finish);
                     }
-                    else if (returnType.ToString().Equals("down_error"))
+                    else if (returnType == ReturnType.down_error)
                     {
                         // State 1 marks a failed download.
                         dowonloadingModel.State = 1;
