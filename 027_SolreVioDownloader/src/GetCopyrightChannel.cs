@@ -26,15 +26,15 @@ namespace SolreVio.Downloader
                     MyWebClient.Credentials = CredentialCache.DefaultCredentials;
                     MyWebClient.Encoding = Encoding.UTF8;
                     string CopyrightChannelUrl = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["CopyrightChannelUrl"].Value;
-                    var reViewInfo = MyWebClient.DownloadString(CopyrightChannelUrl);
+                    var response = MyWebClient.DownloadString(CopyrightChannelUrl);
                     //判断返回结果
-                    if (!reViewInfo.Contains("errcode"))
+                    if (!response.Contains("errcode"))
                     {
                         lock (_locker)
                         {
                             // The whole list is replaced, so a failed fetch leaves the earlier or
                             // empty list in place.
-                            PublicViewModel.listCopyRightChannel = JsonConvert.DeserializeObject<List<CopyRightChannel>>(reViewInfo);
+                            PublicViewModel.listCopyRightChannel = JsonConvert.DeserializeObject<List<CopyRightChannel>>(response);
                         }
 
                     }
@@ -53,15 +53,15 @@ namespace SolreVio.Downloader
 
         public static bool CanDown(string ChannelId)
         {
-            bool CanDown = false;
+            bool canDown = false;
             // Blocked when the given id contains any listed ChannelId as a substring; an empty
             // list allows everything.
             var model = PublicViewModel.listCopyRightChannel.FirstOrDefault(t => ChannelId.Contains(t.ChannelId));
             if (model == null)
             {
-                CanDown = true;
+                canDown = true;
             }
-            return CanDown;
+            return canDown;
         }
     }
 }

@@ -11,7 +11,7 @@ namespace SolreVio.Downloader.Utils
         /// </summary>
         public static bool SupportAddress(this string Address)
         {
-            bool f= false;
+            bool isSupported= false;
             if (string.IsNullOrEmpty(Address)) { return false; }
             // Lowercasing makes the match case-insensitive, so "YouTube.com" and "youtube.com" are
             // treated alike.
@@ -25,13 +25,13 @@ namespace SolreVio.Downloader.Utils
                     Address.Contains("instagram") || 
                     Address.Contains("tiktok"))
                 {
-                    f= true;
+                    isSupported= true;
                 }
             }
             catch (Exception)
             {
             }
-            return f;
+            return isSupported;
         }
     }
 }

@@ -181,7 +181,7 @@ public partial class DownloadVideoListViewModel : ObservableObject
 
         // Starts at "0" so the added audio options still carry a size when the source lists no
         // audio-only format.
-        string mp4A = "0";
+        string audioFilesize = "0";
         foreach (var info in videRulInFormationModel.formats) //format可用格式信息
         {
             try
@@ -193,7 +193,7 @@ public partial class DownloadVideoListViewModel : ObservableObject
                     {
                         // Each audio-only entry overwrites this, so the mp3 and wav options show
                         // the size of the last audio-only format. If there is none they keep "0".
-                        mp4A = info.Filesize;
+                        audioFilesize = info.Filesize;
                         continue;
                     }
                     Formats.Add(info);
@@ -206,12 +206,12 @@ public partial class DownloadVideoListViewModel : ObservableObject
         }
         Format mp3 = new Format()
         {
-            Filesize = mp4A,
+            Filesize = audioFilesize,
             FileFormat = "mp3"
         };
         var wav = new Format()
         {
-            Filesize = mp4A,
+            Filesize = audioFilesize,
             FileFormat = "wav"
         };
 
@@ -225,10 +225,10 @@ public partial class DownloadVideoListViewModel : ObservableObject
             // would empty the list, so only format and resolution are used to dedupe. Otherwise
             // entries with size "0" are dropped, and the two audio entries drop too if they carry
             // a zero size.
-            var dataCount = Formats.ToList().FindAll(s => s.FilesizeM.Equals("0"));
-            if (dataCount.Count == Formats.Count)
+            var zeroSizeFormats = Formats.ToList().FindAll(s => s.FilesizeM.Equals("0"));
+            if (zeroSizeFormats.Count == Formats.Count)
             {
-                var mp43 = Formats.Where(f => !f.FileFormat.Equals("mhtml"))
+                var distinctFormats = Formats.Where(f => !f.FileFormat.Equals("mhtml"))
                     .GroupBy(p => new
                     {
                         p.FileFormat,
@@ -239,11 +239,11 @@ public partial class DownloadVideoListViewModel : ObservableObject
                 // Reverse runs after GroupBy keeps the first of each group, so earlier entries win
                 // ties and the final list shows them in reversed order. wav and mp3 were inserted
                 // first, so they end up last.
-                mp43.Reverse();
-                Formats = new ObservableCollection<Format>(mp43);
+                distinctFormats.Reverse();
+                Formats = new ObservableCollection<Format>(distinctFormats);
                 return;
             }
-            var mp4 = Formats.Where(f => !f.FileFormat.Equals("mhtml") && !f.FilesizeM.Equals("0"))
+            var sizedFormats = Formats.Where(f => !f.FileFormat.Equals("mhtml") && !f.FilesizeM.Equals("0"))
                 .GroupBy(p => new
                 {
                     p.FileFormat,
@@ -251,8 +251,8 @@ public partial class DownloadVideoListViewModel : ObservableObject
                 })
                 .Select(g => g.First())
                 .ToList();
-            mp4.Reverse();
-            Formats = new ObservableCollection<Format>(mp4);
+            sizedFormats.Reverse();
+            Formats = new ObservableCollection<Format>(sizedFormats);
         }
     }
 

@@ -92,7 +92,7 @@ namespace SolreVio.Downloader.ViewModels
             // Any add or remove refreshes the delete-all command's CanExecute.
             // PublicViewModel.downloaderViewModel may still be null while the view models are
             // being built, hence the null check.
-            DowonloadingModels.CollectionChanged += (E, S) => PublicViewModel.downloaderViewModel?.DelegateAllCommand.NotifyCanExecuteChanged();
+            DowonloadingModels.CollectionChanged += (_, _) => PublicViewModel.downloaderViewModel?.DelegateAllCommand.NotifyCanExecuteChanged();
             // This is async void and returns at its first await, so history items may arrive after
             // the visibility check below. OnDownloadingModelsChanged, attached just below,
             // corrects it when they do.
@@ -144,9 +144,9 @@ namespace SolreVio.Downloader.ViewModels
         [RelayCommand]
         public void PauseAll(DowonloadingModel dowonloadingModel)
         {
-            foreach (DowonloadingModel dowonloadingModel1 in DowonloadingModels)
+            foreach (DowonloadingModel model in DowonloadingModels)
             {
-                Pause(dowonloadingModel1);
+                Pause(model);
             }
         }
 
