@@ -104,7 +104,7 @@ namespace SolreVio.Downloader.Services.Services
                     }else
                     {
                         if(Resolution.ToLower().Contains("x"))
-                        Resolution = Resolution.Split('x')?[0]?.ToString()??"";
+                        Resolution = Resolution.Split('x')?[0]??"";
                     }
                 }
                 if (string.IsNullOrEmpty(Audiobitrate))

@@ -1,5 +1,4 @@
 using SolreVio.Downloader.Model;
-using SolreVio.Models.Base;
 using SolreVio.Models.Download;
 
 namespace SolreVio.Downloader.Convert;
@@ -23,7 +22,7 @@ public static class ModelConvert
         // stay default.
         try
         {
-            ((ModelBase)historyModel).IdIndex = model.id_index;
+            historyModel.IdIndex = model.id_index;
             // Marks the record as new history rather than an older entry.
             historyModel.IsoldHistory = false;
             historyModel.title = model.Title;
