@@ -258,7 +258,7 @@ namespace SolreVio.Downloader.Services.Services
                         }
                         // True when the caller supplied a duration. Otherwise the duration is read
                         // from the file below.
-                        var IsnothaveTime = duration > 0;
+                        var hasDuration = duration > 0;
                         if (duration <= 0)
                         {
                             var durationResult = await ffmpegService.GetMediaDurationAsync(videoPath);
@@ -293,7 +293,7 @@ namespace SolreVio.Downloader.Services.Services
                             {
                                 // Registered users get IsCropping set only when the duration had
                                 // to be probed, which passes the measured length back.
-                                if (!IsnothaveTime)
+                                if (!hasDuration)
                                 {
                                     downloadProgress.IsCropping = true;
                                     downloadProgress.Newduration = duration;
@@ -342,7 +342,7 @@ namespace SolreVio.Downloader.Services.Services
         {
             myloggerServic.Info("get video info by url:" + videoUrl + " begin.");
             var Output = string.Empty;
-            int IsPlaylist = 0;
+            int urlType = 0;
             try
             {
                 // Flat playlist JSON with an 8 s socket timeout and no retries, so an unreachable
@@ -356,11 +356,11 @@ namespace SolreVio.Downloader.Services.Services
                 {
                     if (urlinforModel.Type == "playlist")
                     {
-                        IsPlaylist = 1;
+                        urlType = 1;
                     }
                     else if (urlinforModel.Type == "video")
                     {
-                        IsPlaylist = 2;
+                        urlType = 2;
                     }
                 }
                 myloggerServic.Info("get video info by url:" + videoUrl + " finished.data:" + JsonConvert.SerializeObject(urlinforModel));
@@ -373,7 +373,7 @@ namespace SolreVio.Downloader.Services.Services
 
             // Result has the form "<code>MINISPLIT<json>", where code is 0 for error or unknown, 1
             // for playlist and 2 for video.
-            return IsPlaylist.ToString() + "MINISPLIT" + Output;
+            return urlType.ToString() + "MINISPLIT" + Output;
         }
         /// <summary>
         /// 删除文件

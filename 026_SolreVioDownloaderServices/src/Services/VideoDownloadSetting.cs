@@ -198,10 +198,10 @@ namespace SolreVio.Downloader.Services.Services
             var result = string.Empty;
             // Builds Documents\<ApplicationName>\YouTube Downloader. An empty string is returned
             // if the folder cannot be created.
-            var AppConfigPath = Path.Combine(_appConfigModel.DocumentsPath, _appConfigModel.ApplicationName, DownLoadFolderName);
-            if (DirectoryUtils.CreateFilePath(AppConfigPath))
+            var defaultDownloadPath = Path.Combine(_appConfigModel.DocumentsPath, _appConfigModel.ApplicationName, DownLoadFolderName);
+            if (DirectoryUtils.CreateFilePath(defaultDownloadPath))
             {
-                result = AppConfigPath;
+                result = defaultDownloadPath;
             }
             return result;
         }
