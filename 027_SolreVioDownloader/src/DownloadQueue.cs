@@ -304,8 +304,7 @@ namespace SolreVio.Downloader
                                 if (File.Exists(dowonloadingModel.FilePath))
                                 {
                                     FileInfo fileInfo = new FileInfo(dowonloadingModel.FilePath);
-                                    var Size = fileInfo.Length;
-                                    dowonloadingModel.Size = Size.ToString();
+                                    dowonloadingModel.Size = fileInfo.Length.ToString();
                                 }
 
                             }

@@ -88,7 +88,6 @@ namespace SolreVio.Downloader.Services.Services
             // the mp3 and wav extraction branches.
             string format = "bestaudio/best";
 
-            string ffpMpeg = ytDlpPath;
             string arg;
 
             if (IsPlayList)
@@ -316,8 +315,7 @@ namespace SolreVio.Downloader.Services.Services
                 }
             };
             // The handler above must be attached before this call, or early events are lost.
-            var result = await downloadProcess.VideoDownload(arg, ffpMpeg);
-            return result;
+            return await downloadProcess.VideoDownload(arg, ytDlpPath);
 
         }
         /// <summary>

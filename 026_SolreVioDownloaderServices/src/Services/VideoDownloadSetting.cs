@@ -222,12 +222,7 @@ namespace SolreVio.Downloader.Services.Services
         public DownloadHistoryModel GetDownLoaderHistoryLastt()
         {
             // Returns null when the history table is empty.
-            DownloadHistoryModel? downLoaderHistoryEntity = dbService.GetLastDefault<DownloadHistoryModel>();
-            if (downLoaderHistoryEntity == null)
-            {
-                downLoaderHistoryEntity = null;
-            }
-            return downLoaderHistoryEntity;
+            return dbService.GetLastDefault<DownloadHistoryModel>();
         }
     }
 }
