@@ -39,13 +39,6 @@ public static class ServiceCollectionLoadPlugModulesExtension
     {
         var assembly = Assembly.LoadFrom(assemblyFileName);
 
-        var plugModule = assembly.CreateInstance(clssName) as PlugModuleBase;
-
-        if (plugModule != null)
-        {
-            return plugModule;
-        }
-
-        return null;
+        return assembly.CreateInstance(clssName) as PlugModuleBase;
     }
 }
