@@ -140,19 +140,19 @@ namespace SolreVio.VideoConverter
                 var ifoFilePath = Path.Combine(dirPath, "info.json");
                 if (System.IO.File.Exists(ifoFilePath))
                 {
-                    var json = ifoFilePath.JsonFromByFile<ModuleInfoModel>();
+                    var infoModel = ifoFilePath.JsonFromByFile<ModuleInfoModel>();
 
                     // A folder whose info.json is unreadable or has no PlugLib is skipped with a
                     // log entry, and the other plug-ins still load.
-                    if (json == null || string.IsNullOrWhiteSpace(json.PlugLib) || string.IsNullOrWhiteSpace(json.PlugLib))
+                    if (infoModel == null || string.IsNullOrWhiteSpace(infoModel.PlugLib) || string.IsNullOrWhiteSpace(infoModel.PlugLib))
                     {
                         _logger.Error($"Plugin configuration is invalid file:{ifoFilePath}");
                         continue;
                     }
                     // PlugLib is resolved relative to its own plug-in folder, not the application
                     // folder.
-                    json.PlugLibFullPath = Path.Combine(dirPath, json.PlugLib);
-                    infoModels.Add(json);
+                    infoModel.PlugLibFullPath = Path.Combine(dirPath, infoModel.PlugLib);
+                    infoModels.Add(infoModel);
                 }
             }
 
@@ -296,10 +296,10 @@ namespace SolreVio.VideoConverter
             {
                 // This sets the variable for the current process only, using the current working
                 // directory rather than the application folder.
-                string errName = "DOTNET_ROOT(x86)";
+                string variableName = "DOTNET_ROOT(x86)";
                 string path = Directory.GetCurrentDirectory();
 
-                Environment.SetEnvironmentVariable(errName, path);
+                Environment.SetEnvironmentVariable(variableName, path);
                
 
                 _logger.Info($"AddEnvironmentVariable Path------------------" + path);

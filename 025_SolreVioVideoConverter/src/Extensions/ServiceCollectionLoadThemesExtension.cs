@@ -65,9 +65,9 @@ public static class ServiceCollectionLoadThemesExtension
                 KeyName = item,
                 DisplayName = item
             };
-            foreach (var item2 in appThemesByConfigs[item])
+            foreach (var themeUri in appThemesByConfigs[item])
             {
-                theme.Themes.Add(new Uri(item2));
+                theme.Themes.Add(new Uri(themeUri));
             }
 
             themes.Add(theme);

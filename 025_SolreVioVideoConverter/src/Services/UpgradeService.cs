@@ -183,9 +183,9 @@ public sealed class UpgradeService : SingletonBase<UpgradeService>
                                     currentLength += readLength;
                                     readLength = contentStream.Read(buffer, 0, buffer.Length);
                                     var progress = currentLength / (double)totalLength * 100;
-                                    var i = (int)progress;
-                                    Console.WriteLine(i);
-                                    OnReportProcessAction.Invoke(i);
+                                    var percent = (int)progress;
+                                    Console.WriteLine(percent);
+                                    OnReportProcessAction.Invoke(percent);
                                 }
 
                                 Logger.Debug($"currentLength:{currentLength}");
@@ -207,14 +207,14 @@ public sealed class UpgradeService : SingletonBase<UpgradeService>
                             var name = Path.Combine(AppPathUtil.UpgradeDownLoadSavePath, _setupName + "-" + UpdateInfo.LatestVersion + ".exe");
 
                             name = FileSystemUtil.GetUniqueFilePath(name); // 如果重名则重新生成文件路径
-                            var dPath = FileSystemUtil.ReNameFile(tempFilePath, name);
-                            if (!string.IsNullOrEmpty(dPath))
+                            var setupPath = FileSystemUtil.ReNameFile(tempFilePath, name);
+                            if (!string.IsNullOrEmpty(setupPath))
                             {
                                 _tempFileName = string.Empty;
                                 Logger.Debug("Rename file succeeded");
                                 IsDownLoading = false;
-                                FullyDownLoadPath = dPath;
-                                OnFullyDownloadedAction.Invoke(dPath);
+                                FullyDownLoadPath = setupPath;
+                                OnFullyDownloadedAction.Invoke(setupPath);
                             }
                         }
                     }

@@ -576,17 +576,17 @@ namespace SolreVio.VideoConverter.ViewModels
             httpWebRequest.KeepAlive = false;
             try
             {
-                using (WebResponse wr = httpWebRequest.GetResponse())
+                using (WebResponse response = httpWebRequest.GetResponse())
                 {
-                    Stream stream = wr.GetResponseStream();
+                    Stream stream = response.GetResponseStream();
                     if (stream != null)
                     {
                         INIConfigSource iniConfigSource = new INIConfigSource();
                         iniConfigSource.Load(stream);
                         string imgurl = iniConfigSource.Reader(ConfigSection, "VC_Block_ImageUrl");
                         string CurrentPageURL = iniConfigSource.Reader(ConfigSection, "VC_Block_Url");
-                        string _width = iniConfigSource.Reader(ConfigSection, "VC_Block_Width");
-                        string _height = iniConfigSource.Reader(ConfigSection, "VC_Block_height");
+                        string widthText = iniConfigSource.Reader(ConfigSection, "VC_Block_Width");
+                        string heightText = iniConfigSource.Reader(ConfigSection, "VC_Block_height");
                         string IsThereAMessage = iniConfigSource.Reader(ConfigSection, "IsThereAMessage");
                         // The popup is shown only when IsThereAMessage is present and is not "0".
                         if (IsThereAMessage == null || IsThereAMessage.Equals("0"))
@@ -596,10 +596,10 @@ namespace SolreVio.VideoConverter.ViewModels
                         int width = 400;
                         // TryParse writes 0 to its out value when the text is missing or not a
                         // number.
-                        int.TryParse(_width, out width);
+                        int.TryParse(widthText, out width);
 
                         int height = 300;
-                        int.TryParse(_height, out height);
+                        int.TryParse(heightText, out height);
                         // Both the image URL and the target page must be non-blank; otherwise
                         // isSuccess stays false and nothing is shown.
                         if (!string.IsNullOrWhiteSpace(imgurl) && !string.IsNullOrWhiteSpace(CurrentPageURL))
@@ -632,7 +632,7 @@ namespace SolreVio.VideoConverter.ViewModels
 
         public bool IsExistAdFile()
         {
-            bool flag = false;
+            bool isAllowed = false;
             try
             {
                 // On first run the file is absent, so it is created with "true" and the popup is
@@ -643,20 +643,20 @@ namespace SolreVio.VideoConverter.ViewModels
                 {
                     if (File.ReadAllText(path).Equals("true"))
                     {
-                        flag = true;
+                        isAllowed = true;
                     }
                 }
                 else
                 {
                     File.WriteAllText(path, "true");
-                    flag = true;
+                    isAllowed = true;
                 }
             }
             catch (Exception ex)
             {
                 Logger.Error($"IsExistAdFile：{ex}");
             }
-            return flag;
+            return isAllowed;
         }
 
         private void checkWebView2Runtiems()

@@ -69,13 +69,13 @@ public partial class VCAdvertisingView : Window
         }
         try
         {
-            System.Windows.Media.Imaging.BitmapImage bi3 = new System.Windows.Media.Imaging.BitmapImage();
-            bi3.BeginInit();
-            bi3.UriSource = new Uri(imgeuri);
-            bi3.CacheOption = System.Windows.Media.Imaging.BitmapCacheOption.OnLoad;
-            bi3.EndInit();
-            AdvertisingImage.Source = bi3;
-            AdvertisingImage.MouseLeftButtonDown += ((e, s) =>
+            System.Windows.Media.Imaging.BitmapImage bitmap = new System.Windows.Media.Imaging.BitmapImage();
+            bitmap.BeginInit();
+            bitmap.UriSource = new Uri(imgeuri);
+            bitmap.CacheOption = System.Windows.Media.Imaging.BitmapCacheOption.OnLoad;
+            bitmap.EndInit();
+            AdvertisingImage.Source = bitmap;
+            AdvertisingImage.MouseLeftButtonDown += ((_, _) =>
             {
                 NetworkUtil.ProcessStartUrl(AdvertisingBorwserUrl);
             });

@@ -11,7 +11,7 @@ namespace SolreVio.VideoConverter.Views.Settings;
 /// </summary>
 public partial class RecordView : BaseUserControl<RecordViewModel>
 {
-    public RecordView(RecordViewModel downloadViewModel) : base(downloadViewModel)
+    public RecordView(RecordViewModel recordViewModel) : base(recordViewModel)
     {
         InitializeComponent();
     }
