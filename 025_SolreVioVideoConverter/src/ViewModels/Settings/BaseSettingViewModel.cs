@@ -21,7 +21,7 @@ namespace SolreVio.VideoConverter.ViewModels.Settings
 
         public virtual void Reset(SystemConfigModel systemConfig)
         {
-            // The sync flags 023 sets after its one-time import are kept from the replaced
+            // The sync flags DataSyncService sets after its one-time import are kept from the replaced
             // config, so that saving a reset does not make the next start import the old data again.
             systemConfig.IsSystemConfigSync = SystemConfig.IsSystemConfigSync;
             systemConfig.DownloadHistoryModelIsSynced = SystemConfig.DownloadHistoryModelIsSynced;
