@@ -42,7 +42,7 @@ namespace UploadFileProject
         /// </summary>
         public bool UpDataFile()
         {
-            bool flag = false;
+            bool anyUploaded = false;
             var dir = new DirectoryInfo(logSavePath);
 
             var enumerateFiles = dir.GetFiles("*.xml");
@@ -71,7 +71,7 @@ namespace UploadFileProject
 
                                 SingletonBase<SolreVioLoger>.Instance.Log(LogType.Debug, ">>>>>>Upload data: " + logSavePath + fileInfo.Name + " Success,File deleted");
 
-                                flag = true;
+                                anyUploaded = true;
                             }
                         }
                         else
@@ -96,7 +96,7 @@ namespace UploadFileProject
             }
             // True if at least one file was uploaded; deletions of empty files alone leave it
             // false.
-            return flag;
+            return anyUploaded;
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace UploadFileProject
         /// </summary>
         public bool CheckFileData(string path)
         {
-            bool flag = false;
+            bool hasLogData = false;
             try
             {
                 XmlDocument doc = new XmlDocument();
@@ -149,18 +149,18 @@ namespace UploadFileProject
 
                 if (nodeList.Count > 0)
                 {
-                    flag = true;
+                    hasLogData = true;
                 }
                 else
                 {
-                    flag = false;
+                    hasLogData = false;
                 }
             }
             catch (Exception)
             {
-                flag = false;
+                hasLogData = false;
             }
-            return flag;
+            return hasLogData;
         }
 
         /// <summary>
@@ -271,13 +271,13 @@ namespace UploadFileProject
                     // slash here.
                     currentDir = currentDir + "/" + subDir;
 
-                    FtpWebRequest r = (FtpWebRequest)WebRequest.Create(currentDir);
-                    r.Method = WebRequestMethods.Ftp.MakeDirectory;
-                    r.UseBinary = true;
-                    r.Credentials = new NetworkCredential(login, password);
-                    FtpWebResponse w = (FtpWebResponse)r.GetResponse();
-                    w.GetResponseStream().Close();
-                    w.Close();
+                    FtpWebRequest request = (FtpWebRequest)WebRequest.Create(currentDir);
+                    request.Method = WebRequestMethods.Ftp.MakeDirectory;
+                    request.UseBinary = true;
+                    request.Credentials = new NetworkCredential(login, password);
+                    FtpWebResponse response = (FtpWebResponse)request.GetResponse();
+                    response.GetResponseStream().Close();
+                    response.Close();
                 }
                 catch (WebException wex)
                 {

@@ -38,18 +38,18 @@ namespace UploadFileProject
                 var userDataFtpHelper = new FTPHelper(arguments[0]);
                 // Both tasks share one helper and scan the same folder, relying on the name filter
                 // to keep their file sets apart.
-                var t1 = Task.Run(action: () =>
+                var uploadTask = Task.Run(action: () =>
                 {
                     SingletonBase<SolreVioLoger>.Instance.Log(LogType.Warn, ">>>>>>>>Start recording current user data: " + arguments[0]);
                     userDataFtpHelper.UpDataFile();
                 });
-                var t2 = Task.Run(action: () =>
+                var logCheckTask = Task.Run(action: () =>
                 {
                     userDataFtpHelper.CheckLogFile();
                 });
                 // Waits at most five minutes; unfinished uploads are cut off by the exit in
                 // finally, and files not yet deleted stay for the next run.
-                Task.WaitAll(new[] { t1, t2 }, 5 * 60 * 1000);
+                Task.WaitAll(new[] { uploadTask, logCheckTask }, 5 * 60 * 1000);
             }
             finally
             {
