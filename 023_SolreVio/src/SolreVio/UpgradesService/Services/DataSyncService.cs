@@ -355,7 +355,7 @@ namespace SolreVio.UpgradesService.Services
                     downloadHistoryModel.ext = item["Format"].ToString();
                     downloadHistoryModel.resolution = item["DownloadOption"]["Label"].ToString();
                     downloadHistoryModel.Url = item["Video"]["Url"].ToString();
-                    downloadHistoryModel.Duration = StringToMin(item["Video"]["Duration"].ToString());
+                    downloadHistoryModel.Duration = StringToSeconds(item["Video"]["Duration"].ToString());
                     downloadHistoryModel.Author = item["Video"]["Author"].ToString();
                     downloadHistoryModel.FilePath = item["FilePath"].ToString();
                     downloadHistoryModel.FileName = item["FileName"].ToString();
@@ -408,17 +408,16 @@ namespace SolreVio.UpgradesService.Services
         /// </summary>
         /// <param name="timeString"></param>
         /// <returns></returns>
-        private double StringToMin(string timeString)
+        private double StringToSeconds(string timeString)
         {
-            // Despite the name this returns seconds, and 0 when the text does not parse;
-            // "01:02:03" gives 3723.
-            double min = 0;
+            // Returns 0 when the text does not parse; "01:02:03" gives 3723.
+            double seconds = 0;
             TimeSpan timeSpan;
             if (TimeSpan.TryParse(timeString, out timeSpan))
             {
-                min = timeSpan.TotalSeconds;
+                seconds = timeSpan.TotalSeconds;
             }
-            return min;
+            return seconds;
         }
 
         /// <summary>
@@ -444,13 +443,13 @@ namespace SolreVio.UpgradesService.Services
                     string FilePath = jToken.Value<string>("FilePath");
                     // A path with no extension throws on Substring(1), and that record is skipped;
                     // "a.mp4" gives "MP4".
-                    var VideoName = Path.GetExtension(FilePath).Substring(1).ToUpper();
+                    var formatName = Path.GetExtension(FilePath).Substring(1).ToUpper();
                     CaptureRecordModel captureRecordModel = new CaptureRecordModel();
                     TimeSpan timeSpan = TimeSpan.Parse(Duration);
                     captureRecordModel.Duration = timeSpan.TotalSeconds;
                     captureRecordModel.Size = Size;
                     captureRecordModel.FilePath = FilePath;
-                    captureRecordModel.FormatName = VideoName;
+                    captureRecordModel.FormatName = formatName;
                     list.Add(captureRecordModel);
                 }
                 catch (Exception ex)
