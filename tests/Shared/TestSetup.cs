@@ -6,7 +6,7 @@ namespace SolreVio.Tests.Shared;
 
 /// <summary>
 /// Setup the test projects share: the programs the code starts, linked under the names it uses (on
-/// Linux "FFmpeg\ffmpeg.exe" is one file name), and the log factory registered as 025 App does.
+/// Linux "FFmpeg\ffmpeg.exe" is one file name), and the log factory registered as SolreVio.VideoConverter App does.
 /// </summary>
 internal static class TestSetup
 {

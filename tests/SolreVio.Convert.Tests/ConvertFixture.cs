@@ -52,7 +52,7 @@ internal static class TestEnvironment
 }
 
 /// <summary>
-/// The services joined as the program joins them (025 App.OnConfigureIoC, then the Convert
+/// The services joined as the program joins them (SolreVio.VideoConverter App.OnConfigureIoC, then the Convert
 /// plug-in's AddConvertService), with the tables and the settings row that the upgrade service
 /// lays down at start: two conversions at most at once is the program's default, one is used here
 /// so that the order can be checked.

@@ -18,7 +18,7 @@ using Xunit;
 namespace SolreVio.Downloader.Tests;
 
 /// <summary>
-/// Joins the services the way 025 App and the Downloader plug-in do (log factory, the services of
+/// Joins the services the way SolreVio.VideoConverter App and the Downloader plug-in do (log factory, the services of
 /// App.OnConfigureIoC that the downloader uses, AddDownloaderService, then the provider handed to
 /// Ioc.Default), once per run. Every path is under a temporary folder (the per-user data folder
 /// through XDG_DATA_HOME, the SQLite file, the save folder). Debian's yt-dlp and ffmpeg stand under
@@ -50,7 +50,7 @@ internal static class TestHost
         TestSetup.LinkTool("FFmpeg\\minitooldownload.exe", "/usr/bin/yt-dlp");
         TestSetup.LinkTool("FFmpeg\\ffmpeg.exe", "/usr/bin/ffmpeg");
         TestSetup.LinkTool("FFmpeg\\ffprobe.exe", "/usr/bin/ffprobe");
-        // The program can be started from any folder: 026 finds the downloader beside it, not in
+        // The program can be started from any folder: SolreVio.Downloader.Services finds the downloader beside it, not in
         // the working directory.
         Directory.SetCurrentDirectory(Root);
 
@@ -66,7 +66,7 @@ internal static class TestHost
         var provider = services.BuildServiceProvider();
         Ioc.Default.ConfigureServices(provider);
 
-        // The tables and the settings row that 023 creates at the program's first start.
+        // The tables and the settings row that SolreVio.UpgradesService creates at the program's first start.
         var db = provider.GetRequiredService<IDbService>();
         db.CreateUpdateTable<SystemConfigModel>();
         db.CreateUpdateTable<DownloadHistoryModel>();

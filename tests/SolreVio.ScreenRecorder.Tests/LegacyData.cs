@@ -2,7 +2,7 @@ namespace SolreVio.ScreenRecorder.Tests;
 
 /// <summary>
 /// The files an earlier version of the program left in the per-user data folder, under the names
-/// 023 reads them from (XMLHelper's "Configs\..." paths are single file names on Linux).
+/// SolreVio.UpgradesService reads them from (XMLHelper's "Configs\..." paths are single file names on Linux).
 /// </summary>
 internal static class LegacyData
 {

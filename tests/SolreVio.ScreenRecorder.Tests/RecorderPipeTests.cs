@@ -11,7 +11,7 @@ using Xunit;
 namespace SolreVio.ScreenRecorder.Tests;
 
 /// <summary>
-/// 028's pipe client against the real TalroRex process (016 with the ScreenRecorderLib stand-in).
+/// SolreVio.ScreenRecorder.Services's pipe client against the real TalroRex process (TalroRex with the ScreenRecorderLib stand-in).
 /// The recording service above it is reached only through its failure handler: its StartRecorder
 /// reads the screen size and the hotkeys through Windows Forms, which does not run on Linux.
 /// </summary>
@@ -72,7 +72,7 @@ public class RecorderPipeTests
     [Fact]
     public void A_recorder_failure_reaches_the_client_and_the_recorder_log()
     {
-        // The failure goes on to 028's recording service as its StartRecorder wires it, and the
+        // The failure goes on to SolreVio.ScreenRecorder.Services's recording service as its StartRecorder wires it, and the
         // service reports it to the view model once.
         var service = TestHost.Provider.GetRequiredService<IScreenRecorderService>();
         var reports = new ConcurrentQueue<FFmpegErrorType>();
@@ -88,7 +88,7 @@ public class RecorderPipeTests
         Assert.Contains(file, failed.Task.Result.Error);
         Assert.Single(reports, FFmpegErrorType.Errorr);
         recorder.Dispose();
-        // 028 hands TalroRex its log path (under the program's data folder, as the code names it).
+        // SolreVio.ScreenRecorder.Services hands TalroRex its log path (under the program's data folder, as the code names it).
         Assert.Contains(file, File.ReadAllText(Path.Combine(TestHost.CachePath, "Logs\\recorder.log")));
     }
 

@@ -12,8 +12,8 @@ using Xunit;
 namespace SolreVio.ScreenRecorder.Tests;
 
 /// <summary>
-/// The recordings list as the plug-in's view model drives it: 028's IScreenRecorderService over the
-/// database rows, and 011's record model with its ffmpeg thumbnail.
+/// The recordings list as the plug-in's view model drives it: SolreVio.ScreenRecorder.Services's IScreenRecorderService over the
+/// database rows, and SolreVio.ScreenRecorder's record model with its ffmpeg thumbnail.
 /// </summary>
 public class RecordsListTests
 {

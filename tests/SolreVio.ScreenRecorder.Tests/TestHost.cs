@@ -21,13 +21,13 @@ using Xunit;
 namespace SolreVio.ScreenRecorder.Tests;
 
 /// <summary>
-/// Joins the services the way 025 App and the ScreenRecorder plug-in do (log factory, App's
+/// Joins the services the way SolreVio.VideoConverter App and the ScreenRecorder plug-in do (log factory, App's
 /// OnConfigureIoC, the plug-in's AddScreenRecorderService, the provider handed to Ioc.Default, then
-/// 023's CheckUpdateApp), once per test run. Every per-user folder is under a temporary root
+/// SolreVio.UpgradesService's CheckUpdateApp), once per test run. Every per-user folder is under a temporary root
 /// (XDG_DATA_HOME, HOME). Files the code opens are made under the names it uses:
 /// Plugs/ScreenRecorder/TalroRex/TalroRex.exe runs the TalroRex built beside the tests, and on Linux
 /// "FFmpeg\ffmpeg.exe" is a single file name linked to Debian's ffmpeg. Before the first run the
-/// legacy files that 023 migrates are laid out.
+/// legacy files that SolreVio.UpgradesService migrates are laid out.
 /// </summary>
 internal static class TestHost
 {
@@ -42,7 +42,7 @@ internal static class TestHost
 
     public static string LegacyRecordFolder => Path.Combine(Root, "Legacy Records");
 
-    /// <summary>The row as 023's CheckUpdateApp left it, before any test changed it.</summary>
+    /// <summary>The row as SolreVio.UpgradesService's CheckUpdateApp left it, before any test changed it.</summary>
     public static SystemConfigModel SystemConfigAfterUpgrade { get; private set; }
 
     [ModuleInitializer]
@@ -83,7 +83,7 @@ internal static class TestHost
     }
 
     /// <summary>
-    /// 028 starts Plugs/ScreenRecorder/TalroRex/TalroRex.exe with the pipe name and log path.
+    /// SolreVio.ScreenRecorder.Services starts Plugs/ScreenRecorder/TalroRex/TalroRex.exe with the pipe name and log path.
     /// </summary>
     internal static void WriteTalroRexStarter()
     {

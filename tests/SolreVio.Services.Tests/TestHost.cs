@@ -11,7 +11,7 @@ using SolreVio.LogService;
 namespace SolreVio.Services.Tests;
 
 /// <summary>
-/// Joins the services the way 025 App does (log factory first, then OnConfigureIoC, then the
+/// Joins the services the way SolreVio.VideoConverter App does (log factory first, then OnConfigureIoC, then the
 /// provider handed to Ioc.Default), once per test run, with every path under a temporary folder:
 /// the per-user data folder (XDG_DATA_HOME), the SQLite file, and the files the code reads under
 /// the names it uses (on Linux "FFmpeg\ffmpeg.exe" and "\Configs\log4net.config" are single file
@@ -53,14 +53,14 @@ internal static class TestHost
         TestSetup.LinkTool("FFmpeg\\ffprobe.exe", "/usr/bin/ffprobe");
         File.Copy(Path.Combine(BaseDir, "Configs", "log4net.config"), BaseDir + "\\Configs\\log4net.config", true);
 
-        // 023 copies <exe dir>/Configs into the cache folder; XMLHelper reads them there.
+        // SolreVio.UpgradesService copies <exe dir>/Configs into the cache folder; XMLHelper reads them there.
         Directory.CreateDirectory(CachePath);
         foreach (var file in Directory.GetFiles(Path.Combine(BaseDir, "Configs", "Export")))
         {
             File.Copy(file, Path.Combine(CachePath, "Configs\\Export\\" + Path.GetFileName(file)), true);
         }
 
-        // en and ja are the shipped catalogs (012 Locale); fr is added here.
+        // en and ja are the shipped catalogs (SolreVio.LanguageService Locale); fr is added here.
         MoCatalog.Write(Path.Combine(BaseDir, "Locale", "fr", "LC_MESSAGES", "VideoConverter.mo"),
             new Dictionary<string, string> { ["Video Files"] = "Fichiers vidéo" });
         // A culture folder without the catalog is not offered.

@@ -11,7 +11,7 @@ using SolreVio.RegisterService;
 namespace SolreVio.VideoConverter.Tests;
 
 /// <summary>
-/// Joins the services that 025 App registers (log factory first, then the OnConfigureIoC
+/// Joins the services that SolreVio.VideoConverter App registers (log factory first, then the OnConfigureIoC
 /// services a test needs, in App's order, the provider handed to Ioc.Default), once per run, with
 /// the per-user data folder (XDG_DATA_HOME) under a temporary folder. The exe config the services
 /// read is the program's App.config, copied as the test host's config.

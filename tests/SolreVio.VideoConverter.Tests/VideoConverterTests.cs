@@ -41,7 +41,7 @@ public class VideoConverterTests
     /// <summary>
     /// Settings, reset then OK: the convert page shows the stored values, and after a reset its
     /// edits are saved into the reset settings (the object the dialog stores), the after-conversion
-    /// action under the name the database keeps, and 023's sync flags kept from the replaced settings.
+    /// action under the name the database keeps, and SolreVio.UpgradesService's sync flags kept from the replaced settings.
     /// </summary>
     [Fact]
     public void ConvertPageSavesItsEditsIntoTheSettingsItWasResetTo()

@@ -1,5 +1,5 @@
 // A small stand-in for the unserved NGettext.Wpf package, written from its callers in this
-// repository (012 LanguageService, 025 CultureInfoModel). Executing it with a culture name such as
+// repository (SolreVio.LanguageService LanguageService, SolreVio.VideoConverter CultureInfoModel). Executing it with a culture name such as
 // "ja" switches the culture the catalogs are read for.
 using System;
 using System.Globalization;

@@ -1,5 +1,5 @@
 // A small stand-in for the unserved NGettext.Wpf package, written from its callers in this
-// repository (012 LanguageOption). It sets up the gettext domain whose catalogs Translation reads.
+// repository (SolreVio.LanguageService LanguageOption). It sets up the gettext domain whose catalogs Translation reads.
 using System;
 using System.IO;
 

@@ -1,5 +1,5 @@
 // A small stand-in for the unserved NGettext.Wpf package, written from its callers in this
-// repository (025 CultureInfoModel reads CurrentCulture). It holds the culture in use.
+// repository (SolreVio.VideoConverter CultureInfoModel reads CurrentCulture). It holds the culture in use.
 using System;
 using System.Globalization;
 

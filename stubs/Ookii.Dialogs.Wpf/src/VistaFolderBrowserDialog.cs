@@ -1,5 +1,5 @@
 // Replacement for Ookii.Dialogs.Wpf's VistaFolderBrowserDialog, holding only the members that
-// 017 OpenDialog calls. It is not the Ookii library: it hands the work on to WPF's own
+// SolreVio.Controls OpenDialog calls. It is not the Ookii library: it hands the work on to WPF's own
 // Microsoft.Win32.OpenFolderDialog.
 using Microsoft.Win32;
 

@@ -1,5 +1,5 @@
 // Stand-in for the screen-capture library ScreenRecorderLib (not served by any registry), with only
-// the members 016 TalroRex calls. There is no capture device here: the recorder keeps the recording's
+// the members TalroRex calls. There is no capture device here: the recorder keeps the recording's
 // timeline (Record, Pause, Resume, Stop), raises the status events in order, and on Stop writes a real
 // short video of ffmpeg's test pattern ("ffmpeg" from PATH, mpeg4) at the requested path, as long as
 // the time spent recording (at least one second).

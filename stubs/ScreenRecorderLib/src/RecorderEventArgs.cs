@@ -1,6 +1,6 @@
 // Stand-in for the screen-capture library ScreenRecorderLib (not served by any registry): the
-// recorder status and the event-args types of the five Recorder events. 016 TalroRex serializes these
-// with Json.NET and 028 reads Status as its own RecorderStatus (Idle, Recording, Paused, Finishing, by
+// recorder status and the event-args types of the five Recorder events. TalroRex serializes these
+// with Json.NET and SolreVio.ScreenRecorder.Services reads Status as its own RecorderStatus (Idle, Recording, Paused, Finishing, by
 // number), so the members keep those names and that order.
 using System;
 

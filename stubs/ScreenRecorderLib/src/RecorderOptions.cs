@@ -1,5 +1,5 @@
 // Stand-in for the screen-capture library ScreenRecorderLib (not served by any registry): the option
-// classes and enums that 016 TalroRex sets, with only the members it uses. The stand-in reads the
+// classes and enums that TalroRex sets, with only the members it uses. The stand-in reads the
 // output size, frame rate, bitrate and log settings; the rest is carried but has no device to drive.
 using System.Collections.Generic;
 
