@@ -17,7 +17,7 @@ namespace Windows.UI.Xaml.Input
     [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Windows.Foundation.UniversalApiContract), 196608u)]
     [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.14393.0")]
     public sealed partial class AccessKeyInvokedEventArgs
-        : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject
+        : global::System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
 
         private ObjectReference<IUnknownVftbl> _inner;
