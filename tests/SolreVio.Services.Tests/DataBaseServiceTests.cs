@@ -92,4 +92,25 @@ public class DataBaseServiceTests
         // System presets have no writer.
         Assert.False(_db.Insert(new ExportConfigPlatformItemModel { ExportConfigType = ExportConfigType.System, Id = "x" }));
     }
+
+    [Fact]
+    public void User_preset_update_is_saved_to_the_user_xml()
+    {
+        var item = new ExportConfigPlatformItemModel
+        {
+            ExportConfigType = ExportConfigType.User, Id = Guid.NewGuid().ToString("N"), Type = "MP4", Name = "MP4_Before"
+        };
+        var userFile = Path.Combine(TestHost.CachePath, "Configs\\Export\\UserExportConfig.xml");
+        Assert.True(_db.Insert(item));
+
+        item.Name = "MP4_After";
+        Assert.True(_db.Update(item));
+        var saved = Assert.Single(_db.Query<ExportConfigPlatformItemModel>("ExportConfigType=User"), i => i.Id == item.Id);
+        Assert.Equal("MP4_After", saved.Name);
+        Assert.Contains("MP4_After", File.ReadAllText(userFile));
+
+        // Platforms have no writer.
+        Assert.False(_db.Update(new ExportConfigPlatformModel { ExportConfigType = ExportConfigType.User, Name = "UserExport" }));
+        Assert.True(_db.Delete(item));
+    }
 }

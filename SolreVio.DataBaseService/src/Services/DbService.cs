@@ -437,9 +437,10 @@ internal class DbService : IDbService, IDisposable
     {
         try
         {
-            var res = new XSystemConfig();
-            res.Config = data.Copy<XConfigs>();
-            return true;
+            // An item is saved as an insert saves it: AddXmlData replaces the item with the same Id
+            // and writes the file. The other tables kept in XML have no writer.
+            return data is ExportConfigPlatformItemModel itemModel &&
+                   AddXmlData(data, tabName, itemModel.ExportConfigType);
         }
         catch (Exception ex)
         {
@@ -473,7 +474,7 @@ internal class DbService : IDbService, IDisposable
 
             xType.Items.Add(xItem);
 
-            xmlHelper.SetXExportConfig(xExportConfig, exportConfigType);
+            if (!xmlHelper.SetXExportConfig(xExportConfig, exportConfigType)) return false;
 
             #endregion
 
@@ -509,7 +510,7 @@ internal class DbService : IDbService, IDisposable
                 xTypeItems.Remove(xTypeItem);
             }
 
-            xmlHelper.SetXExportConfig(xExportConfig, exportConfigType);
+            if (!xmlHelper.SetXExportConfig(xExportConfig, exportConfigType)) return false;
 
             #endregion
 
