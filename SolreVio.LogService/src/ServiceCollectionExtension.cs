@@ -20,7 +20,9 @@ namespace SolreVio.LogService
             // instance when IOptions is first read.
             services.Configure(setupAction);
             services.AddSingleton<ILogFactoryService, LogFactoryService>();
-            services.AddScoped<ILoggerService, LoggerService>();
+            // LoggerService needs a Type the container cannot supply, so the factory builds it under
+            // the name GetCurrentClassLogger falls back to.
+            services.AddScoped<ILoggerService>(provider => provider.GetRequiredService<ILogFactoryService>().GetLogger(typeof(LoggerService)));
             return services;
         }
     }

@@ -20,4 +20,14 @@ public class LogServiceTests
         Assert.Contains(typeof(LogServiceTests).FullName!, log);
         Assert.Contains("boom", log);
     }
+
+    [Fact]
+    public void Logger_from_the_container_writes_to_the_configured_log_folder()
+    {
+        var marker = Guid.NewGuid().ToString();
+
+        TestHost.Provider.GetRequiredService<ILoggerService>().Error(marker);
+
+        Assert.Contains(marker, File.ReadAllText(Path.Combine(TestHost.Root, "VideoConverterLogs", "VideoConverter.log")));
+    }
 }
