@@ -15,13 +15,14 @@ namespace SolreVio.LogService
             // LogsDirPath variable is not set here.
             if (!File.Exists(defaultLog4))
                 return;
-            SetConfigure(defaultLog4);
             //Logs Path
             var logsDirPath = Path.Combine((Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData)), "SolreVio Video Converter");
             logsDirPath = Path.Combine(logsDirPath, "Logs");
-            // The variable is set after log4net has read the config, so any appender that expands
-            // LogsDirPath at configure time sees the earlier value or none.
-            SetLogsDirPath(logsDirPath);
+            // The default is set before log4net reads the config, whose appenders expand
+            // LogsDirPath, and only when no earlier call (SetConfigRelativePath) set a folder.
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("LogsDirPath")))
+                SetLogsDirPath(logsDirPath);
+            SetConfigure(defaultLog4);
         }
 
         public void SetConfigRelative(string logsDirPath)

@@ -1,4 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
+using SolreVio.LogService;
 using SolreVio.LogService.Interfaces;
 using Xunit;
 
@@ -29,5 +30,26 @@ public class LogServiceTests
         TestHost.Provider.GetRequiredService<ILoggerService>().Error(marker);
 
         Assert.Contains(marker, File.ReadAllText(Path.Combine(TestHost.Root, "VideoConverterLogs", "VideoConverter.log")));
+    }
+
+    [Fact]
+    public void Default_setup_alone_writes_to_the_default_log_folder()
+    {
+        var factory = TestHost.Provider.GetRequiredService<ILogFactoryService>();
+        var marker = Guid.NewGuid().ToString();
+        Environment.SetEnvironmentVariable("LogsDirPath", null);
+        try
+        {
+            new LoggerSetingOption().SetConfigPathDefault();
+            factory.GetLogger(typeof(LogServiceTests)).Error(marker);
+
+            var log = File.ReadAllText(Path.Combine(TestHost.Root, "SolreVio Video Converter", "Logs", "VideoConverter.log"));
+            Assert.Contains(marker, log);
+        }
+        finally
+        {
+            // Back to the App setup the other tests log through.
+            new ServiceCollection().AddLogFactoryAsApp();
+        }
     }
 }
