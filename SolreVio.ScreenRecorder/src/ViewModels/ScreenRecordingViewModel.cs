@@ -857,7 +857,11 @@ namespace SolreVio.ScreenRecorder.ViewModels
                     // Duration is in seconds.
                     RecordingTime = TimeSpan.FromSeconds(captureRecord.Duration);
                     break;
-                case FFmpegErrorType.Other:Application.Current.ShowSolrevioMessgeBox(Translation._(error), SolrevioMessgeType.OK);
+                case FFmpegErrorType.Other:
+                    Application.Current.Dispatcher.Invoke(() =>
+                    {
+                        Application.Current.ShowSolrevioMessgeBox(Translation._(error), SolrevioMessgeType.OK);
+                    });
                     break;
 
                 case FFmpegErrorType.CreateRecordingFileComplete:
