@@ -59,6 +59,11 @@ public class RecordsListTests
         Assert.True(File.Exists(beta.FilePath));
         Assert.False(File.Exists(Path.Combine(folder, "beta.mp4")));
         Assert.Contains(List(folder, "Date", "Ascending"), r => r.FilePath == beta.FilePath && r.IdIndex == beta.IdIndex);
+        // A name already taken fails the move: the record and its row keep the file's own path.
+        Assert.False(_recorder.UpdateCaptureRecord(beta, "Alpha"));
+        Assert.Equal(Path.Combine(folder, "gamma.mp4"), beta.FilePath);
+        Assert.Equal("Alpha.mp4", File.ReadAllText(alpha.FilePath));
+        Assert.Contains(List(folder, "Date", "Ascending"), r => r.FilePath == beta.FilePath && r.IdIndex == beta.IdIndex);
 
         // Delete with the local file, then without it.
         _recorder.DelCaptureRecord(true, alphaTwo);

@@ -265,19 +265,20 @@ namespace SolreVio.ScreenRecorder.Services.Services
                 // The new name keeps the old folder and extension; fileName is passed without
                 // extension.
                 captureRecord.FilePath = Path.Combine(dirPath, fileName + extension);
-                // The database is updated before the file move, so a failed move leaves the row
-                // pointing at the new path while false is returned.
-                this._dbService.Update<CaptureRecordModel>(captureRecord);
                 // A missing source file still counts as success; only the stored path changes.
                 if (File.Exists(initFileName))
                 {
                     File.Move(initFileName, captureRecord.FilePath);
                 }
+                // The database is updated after the file move, so a failed move leaves the row
+                // at the old path.
+                this._dbService.Update<CaptureRecordModel>(captureRecord);
                 this._loggerService.Info($"screen service update records success:{initFileName}->{captureRecord.FilePath}");
                 return true;
             }
             catch (Exception ex)
             {
+                captureRecord.FilePath = initFileName;
                 this._loggerService.Error($"error:{initFileName},{fileName},IndexId:{captureRecord.IdIndex}", ex);
                 return false;
             }

@@ -302,8 +302,13 @@ public partial class ScreenRecorderViewModel : ObservableObject
                     Logger.Info($"fileName:" + screenRecorder.FileName + " is not Legal.");
                     return;
                 }
+                // A failed move keeps the file's old name, so the name reverts as above.
+                if (!_screenRecorderService.UpdateCaptureRecord(screenRecorder.CaptureRecord, screenRecorder.FileName))
+                {
+                    screenRecorder.FileName = screenRecorder.OlFileName;
+                    return;
+                }
                 screenRecorder.FileNamePath = filePath;
-                _screenRecorderService.UpdateCaptureRecord(screenRecorder.CaptureRecord, screenRecorder.FileName);
                 // OlFileName is updated only after the service update, so a later blur compares
                 // against the saved name.
                 screenRecorder.OlFileName = screenRecorder.FileName;
