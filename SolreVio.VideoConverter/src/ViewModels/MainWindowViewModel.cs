@@ -517,8 +517,8 @@ namespace SolreVio.VideoConverter.ViewModels
         }
         private void IsshowVCAdvertisingView()
         {
-            // The registration check runs off the UI thread. The popup is built inside
-            // Dispatcher.Invoke because WPF windows must be created on the UI thread.
+            // The registration check and the ad request run off the UI thread. The popup is built
+            // inside Dispatcher.Invoke because WPF windows must be created on the UI thread.
             Task.Factory.StartNew(()=> {
 
                 // Users with an active registration never see the popup.
@@ -527,12 +527,12 @@ namespace SolreVio.VideoConverter.ViewModels
                     return;
                 }
 
+                var ad = getAdvertisingInfo();
+                if (!ad.isSuccess)
+                {
+                    return;
+                }
                 Application.Current.Dispatcher.Invoke(() => {
-                    var ad = getAdvertisingInfo();
-                    if (!ad.isSuccess)
-                    {
-                        return;
-                    }
                     var advView = new VCAdvertisingView()
                     {
                         Width = ad.width,
