@@ -77,8 +77,8 @@ namespace UploadFileProject
                         else
                         {
                             
-                            // A file with no Log element, or one that fails to parse, is deleted
-                            // without uploading.
+                            // A file with no Log element is deleted without uploading; one that
+                            // fails to load throws above and is kept.
                             File.Delete(logSavePath + fileInfo.Name);
 
                             SingletonBase<SolreVioLoger>.Instance.Log(LogType.Debug, ">>>>>>" + logSavePath + fileInfo.Name + " No data, deleted file");
@@ -136,7 +136,7 @@ namespace UploadFileProject
 
         /// <summary>
         /// Returns true only when the file loads as XML and has at least one Log element anywhere
-        /// under the root; any load or parse error gives false.
+        /// under the root; a load or parse error is thrown, so callers keep the file.
         /// </summary>
         public bool CheckFileData(string path)
         {
@@ -158,7 +158,7 @@ namespace UploadFileProject
             }
             catch (Exception)
             {
-                hasLogData = false;
+                throw;
             }
             return hasLogData;
         }
