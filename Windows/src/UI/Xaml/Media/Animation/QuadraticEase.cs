@@ -7,6 +7,9 @@ using static WinRT.ExceptionHelpers;
 
 namespace Windows.UI.Xaml.Media.Animation
 {
+    /// <summary>
+    /// Drives animations along a quadratic (t^2) path.
+    /// </summary>
     [WindowsRuntimeType("Windows.Foundation.UniversalApiContract")]
     [ProjectedRuntimeClass("_default")]
     [ObjectReferenceWrapper("_inner")]
